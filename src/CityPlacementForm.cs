@@ -1652,7 +1652,7 @@ public sealed class CityPlacementForm : Form
 		string cultureName = mainForm.CultureName;
 		// The strings are loaded using the main window's culture name. CreateSpecificCulture
 		// throws if that name is unknown.
-		resourceManager = new ResourceManager("FMM_2014_Pre_Editor.DP_Editor_Settings", typeof(AddEntryDialog).Assembly);
+		resourceManager = new ResourceManager("FMM_2014_Pre_Editor.DP_Editor_Settings", typeof(EntryForm).Assembly);
 		culture = CultureInfo.CreateSpecificCulture(cultureName);
 		Text = resourceManager.GetString("but_SL2_1", culture);
 		grbxGeneralSettings.Caption = resourceManager.GetString("but_AIT_ST", culture);

@@ -2358,9 +2358,9 @@ public sealed class EntryForm : Form
     {
         var LocEx = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
         string LocLang = LocEx.CultureName;
-        // The resource set is located through AddEntryDialog's assembly, with the culture taken
+        // The resource set is located through EntryForm's assembly, with the culture taken
         // from the main form.
-        LocRM2 = new System.Resources.ResourceManager(StringResolver.DecodeString(-2052432075), typeof(AddEntryDialog).Assembly);
+        LocRM2 = new System.Resources.ResourceManager(StringResolver.DecodeString(-2052432075), typeof(EntryForm).Assembly);
         CultureInfo LocCI = System.Globalization.CultureInfo.CreateSpecificCulture(LocLang);
         CurrentCI2 = LocCI;
         this.Text = LocRM2.GetString(StringResolver.DecodeString(-2052428662), LocCI);

@@ -11,7 +11,7 @@ public sealed partial class LocalizedForm: System.Windows.Forms.Form {
     void ApplyLocalizedText() {
         var mainForm = (MainForm)System.Windows.Forms.Application.OpenForms["FrmMain"];
         var cultureName = mainForm.CultureName;
-        resourceManager = new System.Resources.ResourceManager("AboutXPE", typeof(AddEntryDialog).Assembly);
+        resourceManager = new System.Resources.ResourceManager("AboutXPE", typeof(EntryForm).Assembly);
         cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(cultureName);
         TextLabel01.Text = resourceManager.GetString("Label1.Text", cultureInfo);
         TextLabel02.Text = resourceManager.GetString("Label10.Text", cultureInfo);

@@ -64,7 +64,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
     public void ChangeLanguage()
     {
         String cultureName = this.CultureName;
-        Resources = new System.Resources.ResourceManager(StringResolver.DecodeString(-2052432075), typeof(AddEntryDialog).Assembly);
+        Resources = new System.Resources.ResourceManager(StringResolver.DecodeString(-2052432075), typeof(EntryForm).Assembly);
         culture = System.Globalization.CultureInfo.CreateSpecificCulture(cultureName);
         mainGroupBox.Caption = Resources.GetString(StringResolver.DecodeString(-2052445684), culture);
         okButton.Text = Resources.GetString(StringResolver.DecodeString(-2052445666), culture);

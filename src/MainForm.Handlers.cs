@@ -567,7 +567,7 @@ public sealed partial class MainForm : Form
                     {
                         // Assumes the record editor form is open; a null lookup throws on the
                         // Controls access.
-                        RecordEditorForm2 f = (RecordEditorForm2)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
                         int n;
                         n = 0;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -580,7 +580,7 @@ public sealed partial class MainForm : Form
                     }
                 case 1:
                     {
-                        RecordEditorForm2 f = (RecordEditorForm2)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
                         int n;
                         n = 1;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -593,7 +593,7 @@ public sealed partial class MainForm : Form
                     }
                 case 2:
                     {
-                        RecordEditorForm2 f = (RecordEditorForm2)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
                         int n;
                         n = 2;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -606,7 +606,7 @@ public sealed partial class MainForm : Form
                     }
                 case 3:
                     {
-                        RecordEditorForm2 f = (RecordEditorForm2)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
                         int n;
                         n = 3;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -619,7 +619,7 @@ public sealed partial class MainForm : Form
                     }
                 case 4:
                     {
-                        RecordEditorForm2 f = (RecordEditorForm2)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
                         int n;
                         n = 4;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);

@@ -82,10 +82,10 @@ public sealed partial class MainForm : Form
 
   private RecordEditorForm kitEditor;
   private LocalizedForm playerEditor;
-  private RecordEditorForm2 assistantEditor;
+  private EntryForm assistantEditor;
   private TeamEditorForm teamEditor;
-  private ClubEditorForm clubEditor;
-  public AddEntryDialog StaffDialog;
+  private TeamEditorForm clubEditor;
+  public EntryForm StaffDialog;
   public PlayerForm TeamSelectDialog;
   public EntryForm LeagueDialog;
   public CityPlacementForm SeasonDialog;
@@ -294,15 +294,15 @@ public sealed partial class MainForm : Form
 
     // Every failure in this block is swallowed. If the app setting is absent, the indexer returns
     // null and ToString throws, so CultureName keeps its field default and Resources and culture
-    // may stay null. ApplyLanguage then runs with whatever was set before the throw.
+    // may stay null. ChangeLanguage then runs with whatever was set before the throw.
     try
     {
       // This setting overrides the default CultureName given in the field initializer; it only
       // changes the language of the UI text, not the thread culture set above.
       CultureName = System.Configuration.ConfigurationManager.AppSettings[StringResolver.DecodeString(-2052447240)].ToString();
-      // The resource base name is looked up in the assembly that holds AddEntryDialog, so the
+      // The resource base name is looked up in the assembly that holds EntryForm, so the
       // resources must be embedded in that assembly under the decoded name.
-      Resources = new System.Resources.ResourceManager(StringResolver.DecodeString(-2052432075), typeof(AddEntryDialog).Assembly);
+      Resources = new System.Resources.ResourceManager(StringResolver.DecodeString(-2052432075), typeof(EntryForm).Assembly);
       culture = System.Globalization.CultureInfo.CreateSpecificCulture(CultureName);
     }
     catch
@@ -310,7 +310,7 @@ public sealed partial class MainForm : Form
 
     // This must run after InitializeComponent, because it works on controls that exist only once
     // the designer code has created them.
-    ApplyLanguage();
+    ChangeLanguage();
 
     // A fresh worker is created here in code, so the handlers below are the only ones attached to
     // ScanWorker.

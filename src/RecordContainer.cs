@@ -23,10 +23,10 @@ public sealed partial class RecordContainer
 
         public NamePairRecord(short first, short second, string third, string fourth)
         {
-            SetFirst(first);
-            SetSecond(second);
-            SetFirst(GetFirstText());
-            SetSecond(GetSecondText());
+            firstCode = first;
+            secondCode = second;
+            firstText = third;
+            secondText = fourth;
         }
     }
 }

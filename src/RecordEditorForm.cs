@@ -283,9 +283,9 @@ public sealed partial class RecordEditorForm : Form
         var mainForm = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
         var cultureName = mainForm.CultureName;
 
-        // The resource set is looked up in the assembly that contains AddEntryDialog, so this form
+        // The resource set is looked up in the assembly that contains EntryForm, so this form
         // shares that assembly's string tables.
-        this.resourceManager = new ResourceManager(StringResolver.DecodeString(-2052432075), typeof(AddEntryDialog).Assembly);
+        this.resourceManager = new ResourceManager(StringResolver.DecodeString(-2052432075), typeof(EntryForm).Assembly);
         this.culture = System.Globalization.CultureInfo.CreateSpecificCulture(cultureName);
 
         this.labelGeneralInfo.Text = this.resourceManager.GetString(StringResolver.DecodeString(-2052450251), this.culture);

@@ -59,7 +59,7 @@ public sealed partial class SettingsDialog : Form
             form.SharpData              = secondFlag;
             form.CultureName            = cmbLanguage.SelectedValue.ToString();
             // CultureName is set first so that the reload picks up the newly chosen language.
-            form.LoadLanguage();
+            form.ChangeLanguage();
             // The main window has already switched language here; if writing the config fails,
             // only the next start keeps the old language.
             SaveSettings("GameEditorLanguage", cmbLanguage.SelectedValue.ToString());
@@ -136,9 +136,9 @@ public sealed partial class SettingsDialog : Form
         var language            = form.CultureName;
 
         #region Resources
-        // AddEntryDialog's type is used only to find the assembly that holds the language
+        // EntryForm's type is used only to find the assembly that holds the language
         // resources.
-        this.resources          = new ResourceManager("FMM_2016_Pre_Editor.Language", typeof(AddEntryDialog).Assembly);
+        this.resources          = new ResourceManager("FMM_2016_Pre_Editor.Language", typeof(EntryForm).Assembly);
         // A neutral code such as "en" maps to a specific culture, so lookups fall back through the
         // normal resource chain.
         this.culture            = CultureInfo.CreateSpecificCulture(language);

@@ -1473,8 +1473,8 @@ public sealed class TeamEditorForm : Form
         MainForm f = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
         string fmLang = f.CultureName;
 
-        // The resource base name is resolved against the assembly that contains AddEntryDialog.
-        rm = new ResourceManager(StringResolver.DecodeString(-2052432075), typeof(AddEntryDialog).Assembly);
+        // The resource base name is resolved against the assembly that contains EntryForm.
+        rm = new ResourceManager(StringResolver.DecodeString(-2052432075), typeof(EntryForm).Assembly);
         ci = CultureInfo.CreateSpecificCulture(fmLang);
 
         detailsHeaderLabel.Text = Localize(-2052431952);
