@@ -8,5 +8,6 @@ public static class EditorProgram
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
+        Application.Run(new MainForm());
     }
 }

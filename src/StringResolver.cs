@@ -1,12 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
 /// <summary>
 /// Stand-in for the original string table, which the build hid from a reader and which is gone.
 /// Every key resolves to its own digits, so a name that is set and looked up through the same key
-/// still meets; no hidden text is decoded here.
+/// still meets; no hidden text is decoded here. The few keys without which a job cannot run at
+/// all get a value of the kind the code needs: the value the program's visible code uses for the
+/// same purpose, or a neutral one where it holds none.
 /// </summary>
 public static class StringResolver
 {
+    private static readonly Dictionary<int, string> Needed = new Dictionary<int, string>
+    {
+        // The culture the program runs under; the loader uses "en-GB" (MainForm.3.cs:22).
+        { -2052425117, "en-GB" },
+        // The game's current date, parsed with Convert.ToDateTime under that culture: today's date.
+        { -2052452847, DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) },
+        // The app setting of the language, which the options dialog saves as "GameEditorLanguage"
+        // (SettingsDialog.cs:64).
+        { -2052447240, "GameEditorLanguage" },
+        // The data files that the savers write and the loader opens under these names (MainForm.3.cs).
+        { -2052452644, "/dCoaching.dat" },
+        { -2052452735, "/dCountry.dat" },
+        { -2052443798, "/dCity.dat" },
+        { -2052443902, "/dStadium.dat" },
+        { -2052443660, "/dPitch.dat" },
+        { -2052443687, "/dPlayer.dat" },
+        { -2052443754, "/dPlayerContract.dat" },
+        { -2052444037, "/dClubManager.dat" },
+        { -2052443931, "/dClubCoach.dat" },
+        // The three name files that the loader opens by key alone: a file inside the data folder.
+        { -2052443960, "/-2052443960" },
+        { -2052444027, "/-2052444027" },
+        { -2052443280, "/-2052443280" },
+    };
+
     public static string DecodeString(int key)
     {
-        return key.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        string value;
+        if (Needed.TryGetValue(key, out value))
+            return value;
+        return key.ToString(CultureInfo.InvariantCulture);
     }
 }
