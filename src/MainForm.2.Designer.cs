@@ -50,7 +50,6 @@ public sealed partial class MainForm : Form
     this.DetailListView = new System.Windows.Forms.ListView();
     this.detailColumnHeader = new System.Windows.Forms.ColumnHeader();
     this.FolderPicker = new System.Windows.Forms.FolderBrowserDialog();
-    this.ScanWorker = new System.ComponentModel.BackgroundWorker();
     this.okButton = new System.Windows.Forms.Button();
     this.mainContextMenu = new System.Windows.Forms.ContextMenuStrip(this.Components);
     this.openMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -287,9 +286,6 @@ public sealed partial class MainForm : Form
     this.DetailListView.SelectedIndexChanged += new System.EventHandler(this.OnSectionSelected);
     this.detailColumnHeader.Text = "";
     this.detailColumnHeader.Width = 205;
-    this.ScanWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.LoadDataInBackground);
-    this.ScanWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.UpdateProgress);
-    this.ScanWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.OnWorkerCompleted);
     this.okButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(18)))), ((int)(((byte)(77)))), ((int)(((byte)(146)))));
     this.okButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(18)))), ((int)(((byte)(77)))), ((int)(((byte)(145)))));
     this.okButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -325,7 +321,7 @@ public sealed partial class MainForm : Form
     this.extraMenuItem.Name = StringResolver.DecodeString(-2052402937);
     this.extraMenuItem.Size = new System.Drawing.Size(160, 22);
     this.extraMenuItem.Text = StringResolver.DecodeString(-2052402928);
-    this.extraMenuItem.Click += new System.EventHandler(this.OnExtraMenuItemClick);
+    this.extraMenuItem.Click += new System.EventHandler(this.Button_ClickAbout);
     this.exitMenuItem.Name = StringResolver.DecodeString(-2052402710);
     this.exitMenuItem.Size = new System.Drawing.Size(160, 22);
     this.exitMenuItem.Text = StringResolver.DecodeString(-2052402746);
@@ -641,7 +637,7 @@ public sealed partial class MainForm : Form
     this.helpMenuItem.Name = StringResolver.DecodeString(-2052402229);
     this.helpMenuItem.Size = new System.Drawing.Size(154, 22);
     this.helpMenuItem.Text = StringResolver.DecodeString(-2052402263);
-    this.helpMenuItem.Click += new System.EventHandler(this.OnHelpMenuItemClick);
+    this.helpMenuItem.Click += new System.EventHandler(this.OpenHelpTopic);
     this.exportMenuItem.Name = StringResolver.DecodeString(-2052402300);
     this.exportMenuItem.Size = new System.Drawing.Size(154, 22);
     this.exportMenuItem.Text = StringResolver.DecodeString(-2052402581);
@@ -709,7 +705,7 @@ public sealed partial class MainForm : Form
     this.settingsContextItem.Name = StringResolver.DecodeString(-2052401800);
     this.settingsContextItem.Size = new System.Drawing.Size(139, 22);
     this.settingsContextItem.Text = StringResolver.DecodeString(-2052401888);
-    this.settingsContextItem.Click += new System.EventHandler(this.OnSettingsContextItemClick);
+    this.settingsContextItem.Click += new System.EventHandler(this.TeamBtn_Click_kit);
     this.optionsContextMenu.BackColor = System.Drawing.Color.White;
     this.optionsContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
     this.optionsContextItem});
@@ -722,7 +718,7 @@ public sealed partial class MainForm : Form
     this.optionsContextItem.Name = StringResolver.DecodeString(-2052401893);
     this.optionsContextItem.Size = new System.Drawing.Size(139, 22);
     this.optionsContextItem.Text = StringResolver.DecodeString(-2052401888);
-    this.optionsContextItem.Click += new System.EventHandler(this.OnOptionsContextItemClick);
+    this.optionsContextItem.Click += new System.EventHandler(this.TeamBtn_Click_gk);
     this.helpButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(18)))), ((int)(((byte)(77)))), ((int)(((byte)(146)))));
     this.helpButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(18)))), ((int)(((byte)(77)))), ((int)(((byte)(145)))));
     this.helpButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -739,9 +735,9 @@ public sealed partial class MainForm : Form
     this.helpButton.UseVisualStyleBackColor = false;
     this.helpButton.Click += new System.EventHandler(this.ShowThirdPopup);
     this.loadWorker.WorkerReportsProgress = true;
-    this.loadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.LoadWorkerDoWork);
-    this.loadWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.LoadWorkerProgressChanged);
-    this.loadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.LoadWorkerCompleted);
+    this.loadWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.preEditor_doWorkClear);
+    this.loadWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.preEditor_progessChange);
+    this.loadWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.preEditor_workCompleted);
     this.refreshButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(18)))), ((int)(((byte)(77)))), ((int)(((byte)(146)))));
     this.refreshButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(18)))), ((int)(((byte)(77)))), ((int)(((byte)(145)))));
     this.refreshButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -756,7 +752,7 @@ public sealed partial class MainForm : Form
     this.refreshButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.refreshButton.UseVisualStyleBackColor = false;
     this.refreshButton.Visible = false;
-    this.refreshButton.Click += new System.EventHandler(this.OnRefreshButtonClick);
+    this.refreshButton.Click += new System.EventHandler(this.ConvertButton_Click);
     this.menuList.Controls.Add(this.homeTabPage);
     this.menuList.Controls.Add(this.infoTabPage);
     this.menuList.Controls.Add(this.ownersTabPage);
@@ -850,7 +846,7 @@ public sealed partial class MainForm : Form
     this.websiteLinkLabel.Size = new System.Drawing.Size(672, 92);
     this.websiteLinkLabel.TabIndex = 44;
     this.websiteLinkLabel.Text = StringResolver.DecodeString(-2052402133);
-    this.websiteLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.OnWebsiteLinkClicked);
+    this.websiteLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.NavigateTo);
     this.statusLabel1.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
     this.statusLabel1.AutoSize = true;
     this.homeTablePanel.SetColumnSpan(this.statusLabel1, 2);
@@ -1417,6 +1413,7 @@ public sealed partial class MainForm : Form
     this.browseButton3.Text = StringResolver.DecodeString(-2052454198);
     this.browseButton3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.browseButton3.UseVisualStyleBackColor = false;
+    this.browseButton3.Click += new System.EventHandler(this.ApplyTextFilterD);
     this.TabClubs.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(240)))), ((int)(((byte)(243)))));
     this.TabClubs.Controls.Add(this.infoLabel4);
     this.TabClubs.Controls.Add(this.DirectorsListView);
@@ -1604,7 +1601,7 @@ public sealed partial class MainForm : Form
     this.settingsButton.Text = StringResolver.DecodeString(-2052454198);
     this.settingsButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.settingsButton.UseVisualStyleBackColor = false;
-    this.settingsButton.Click += new System.EventHandler(this.OnSettingsButtonClick);
+    this.settingsButton.Click += new System.EventHandler(this.DropDown_Button);
     this.TabAssistants.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(240)))), ((int)(((byte)(243)))));
     this.TabAssistants.Controls.Add(this.footerLabel2);
     this.TabAssistants.Controls.Add(this.ContractedPlayersListView);
@@ -1702,7 +1699,7 @@ public sealed partial class MainForm : Form
     this.optionsButton.Text = StringResolver.DecodeString(-2052454198);
     this.optionsButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.optionsButton.UseVisualStyleBackColor = false;
-    this.optionsButton.Click += new System.EventHandler(this.OnOptionsButtonClick);
+    this.optionsButton.Click += new System.EventHandler(this.dropDown_BtnDs);
     this.infoLabel6.AutoSize = true;
     this.infoLabel6.Font = new System.Drawing.Font(StringResolver.DecodeString(-2052435365), 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
     this.infoLabel6.ForeColor = System.Drawing.Color.RoyalBlue;
@@ -1794,6 +1791,7 @@ public sealed partial class MainForm : Form
     this.Controls.Add(this.okButton);
     this.Controls.Add(this.mainGroupBox);
     this.DoubleBuffered = true;
+    this.KeyPreview = true;
     this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringResolver.DecodeString(-2052432482))));
     this.MinimumSize = new System.Drawing.Size(941, 38);
     this.Name = StringResolver.DecodeString(-2052435146);
