@@ -673,12 +673,12 @@ public sealed partial class MainForm : Form
     /// </summary>
     private static bool HasPositiveRating(CoachRecord coach)
     {
-        return coach.Rating > 0;
+        return coach.Kind > 0;
     }
 
     private static short GetRatingValue(CoachRecord coach)
     {
-        return coach.Rating;
+        return coach.Kind;
     }
 
     /// <summary>

@@ -60,7 +60,7 @@ public sealed partial class MainForm : Form
         ItemsOffset = (int)reader12.BaseStream.Position;
 
         Awards = new List<CityRecord>();
-        DetectedAwards = new List<CityRecord>();
+        CityRecords = new List<CityRecord>();
         for (int i = 0; i < (int)countrylength; i++)
         {
             CityRecord p1 = new CityRecord(reader12);
@@ -98,7 +98,7 @@ public sealed partial class MainForm : Form
         reader2.ReadBytes(9); // 9byte Header
         var len2 = reader2.ReadInt32();
 
-        Clubs2Offset = (int)reader2.BaseStream.Position;
+        ExtraOffset = (int)reader2.BaseStream.Position;
 
         Clubs2 = new List<ThreeStringRecord>();
         for (int i = 0; i < (int)len2; i++)
@@ -119,7 +119,7 @@ public sealed partial class MainForm : Form
         DialogsOffset = (int)reader5.BaseStream.Position;
 
         Dialogs = new List<KitRecord>();
-        DetectedDialogs = new List<KitRecord>();
+        KitRecords = new List<KitRecord>();
         for (int i = 0; i < (int)liteams2dLen; i++)
         {
             KitRecord p1 = new KitRecord(reader5);
@@ -138,7 +138,7 @@ public sealed partial class MainForm : Form
         QuestsOffset = (int)reader3.BaseStream.Position;
 
         Quests = new List<KitDetailRecord>();
-        DetectedQuests = new List<KitDetailRecord>();
+        KitDetails = new List<KitDetailRecord>();
 
         for (int i = 0; i < (int)pitchlen1; i++)
         {
@@ -220,7 +220,7 @@ public sealed partial class MainForm : Form
 
         ExtendedInfos = new List<ExtendedInfo>();
 
-        ExtendedInfoOffset = (int)reader9.BaseStream.Position;
+        OtherOffset = (int)reader9.BaseStream.Position;
 
         for (int i = 0; i < len8; i++)
         {
@@ -238,7 +238,7 @@ public sealed partial class MainForm : Form
         short len9 = reader10.ReadInt16();
 
         Referees = new List<FixedRecord>();
-        DetectedReferees = new List<FixedRecord>();
+        FixedRecords = new List<FixedRecord>();
 
         SoundsOffset = (int)reader10.BaseStream.Position;
 
@@ -353,12 +353,10 @@ public sealed partial class MainForm : Form
 
         // Coaches, Scouts and Transfers must be loaded, and Divisions built, before this point,
         // because the joins above read them.
-        NameRecordPersonFilter nameFilter = new NameRecordPersonFilter();
         foreach (PlayerRecord p1 in Players) {
-            nameFilter.person = p1;
-            var nameSearch = firstNames.Find(nameFilter.MatchFirstNameRecordPerson);
-            var sSearch = secondNames.Find(nameFilter.MatchSecondNameRecordPerson);
-            var cSearch = commonNames.Find(nameFilter.MatchCommonNameRecordPerson);
+            var nameSearch = firstNames.Find(name => name.FirstNameID == p1.BirthYear);
+            var sSearch = secondNames.Find(name => name.SecondNameID == p1.ContractYears);
+            var cSearch = commonNames.Find(name => name.CommonNameID == p1.Experience);
 
             // A BirthYear of -1 blanks the first name even when a matching name record exists.
             if (p1.BirthYear != -1) { p1.FirstName = nameSearch.Fname; } else
@@ -383,9 +381,9 @@ public sealed partial class MainForm : Form
         foreach (CoachRecord c1 in Nations) {
             // Enum.GetName returns null for a value the enum does not define, so an unknown code
             // falls back to the same default text as the other two lookups.
-            c1.CoachingTypeString = Enum.GetName(typeof(Staffing.CoachRoles), c1.CoachingType) ?? StringResolver.DecodeString(-2052447139);
-            c1.SetBadgeName(Enum.GetName(typeof(Staffing.CoachBadge), c1.Badge) ?? StringResolver.DecodeString(-2052447139));
-            c1.SetAptitudeName(Enum.GetName(typeof(Staffing.CoachAptitude), c1.Aptitude) ?? StringResolver.DecodeString(-2052447139));
+            c1.CoachingTypeString = Enum.GetName(typeof(Staffing.CoachRoles), c1.Level) ?? StringResolver.DecodeString(-2052447139);
+            c1.SetName(Enum.GetName(typeof(Staffing.CoachBadge), c1.Rank) ?? StringResolver.DecodeString(-2052447139));
+            c1.SetDescription(Enum.GetName(typeof(Staffing.CoachAptitude), c1.Grade) ?? StringResolver.DecodeString(-2052447139));
         }
 
 
@@ -397,11 +395,8 @@ public sealed partial class MainForm : Form
         // ExtraSpawnPoints.
         ExtraSpawnPoints = new List<ItemRecord>();
 
-        PersonPictureFilter pictureFilter = new PersonPictureFilter();
         foreach (ItemRecord item in Clubs)
         {
-            pictureFilter.nationality = item;
-
             if (item.Range != -1)
             {
                 // Range is an index into Players. This works only because every player's FullName
@@ -411,27 +406,27 @@ public sealed partial class MainForm : Form
 
             if (item.ExtraA != -1)
             {
-                item.SetAliasOne(Players.Where(pictureFilter.MatchPictureCodeOne).FirstOrDefault().FullName);
+                item.SetAliasOne(Players.Where(p => p.Number == item.ExtraA).FirstOrDefault().FullName);
             }
 
             if (item.ExtraB != -1)
             {
-                item.SetAliasTwo(Players.Where(pictureFilter.MatchPictureCodeTwo).FirstOrDefault().FullName);
+                item.SetAliasTwo(Players.Where(p => p.Number == item.ExtraB).FirstOrDefault().FullName);
             }
 
             if (item.ExtraC != -1)
             {
-                item.SetAliasThree(Players.Where(pictureFilter.MatchPictureCodeThree).FirstOrDefault().FullName);
+                item.SetAliasThree(Players.Where(p => p.Number == item.ExtraC).FirstOrDefault().FullName);
             }
 
             if (item.ExtraD != -1)
             {
-                item.SetAliasFour(Players.Where(pictureFilter.MatchPictureCodeFour).FirstOrDefault().FullName);
+                item.SetAliasFour(Players.Where(p => p.Number == item.ExtraD).FirstOrDefault().FullName);
             }
 
             if (item.ExtraE != -1)
             {
-                item.SetAliasFive(Players.Where(pictureFilter.MatchPictureCodeFive).FirstOrDefault().FullName);
+                item.SetAliasFive(Players.Where(p => p.Number == item.ExtraE).FirstOrDefault().FullName);
             }
 
             // A Slot of -2 is rewritten to 1 before the switch, so it is stored and tagged as an
@@ -473,13 +468,11 @@ public sealed partial class MainForm : Form
             }
         }
 
-        NationalityFilter nationalityFilter = new NationalityFilter();
         // This second pass has to follow the first, because it searches ExtraSpawnPoints, which is
         // only complete once every item has been split.
         foreach (ItemRecord item in Clubs)
         {
-            nationalityFilter.nationality = item;
-            ItemRecord group = ExtraSpawnPoints.Find(nationalityFilter.MatchNationalityGroup);
+            ItemRecord group = ExtraSpawnPoints.Find(g => g.Weight == item.Weight);
 
             if (item.Weight == -1)
             {
@@ -528,25 +521,23 @@ public sealed partial class MainForm : Form
 
         Clubs3 = new List<PlayerRecord>();
         ContractedPlayers = new List<PlayerRecord>();
+        UnlistedPlayers = new List<PlayerRecord>();
 
-        PersonFinderB finder = new PersonFinderB();
         foreach (PlayerRecord player1 in Players)
         {
-            finder.person = player1;
-            
             // Handedness is cast straight to ClubRole, so an out-of-range number passes through to
             // GetDescription unchanged.
             player1.ClubRoleName = DateHelper.GetDescription((Staffing.ClubRole)player1.Handedness);
 
             if (player1.Floor != -1) {
-                player1.Profile = Nations.Find(finder.MatchPlayerRecord);
+                player1.Profile = Nations.Find(c => c.Kind == player1.Floor);
             }
 
             // Potential not equal to -1 marks a player with an attribute record. Those players go
             // to Clubs3, and the trait and rating steps below read the same record through Stats.
             if (player1.Potential != -1)
             {
-                player1.Stats = Attributes.Find(finder.MatchRosterRecord);
+                player1.Stats = Attributes.Find(a => a.Attribute01 == player1.Potential);
 
                 if (player1.ClubName == string.Empty || player1.ClubName == string.Empty || player1.ClubName == null)
                 {
@@ -560,7 +551,7 @@ public sealed partial class MainForm : Form
             // to ContractedPlayers. A player can land in both lists.
             if (player1.Ceiling != -1)
             {
-                player1.Skills = Assistants.Find(finder.MatchMemberRecord);
+                player1.Skills = Assistants.Find(s => s.Skill01 == player1.Ceiling);
 
                 if (player1.ClubName == string.Empty || player1.ClubName == string.Empty || player1.ClubName == null)
                 {
@@ -680,19 +671,19 @@ public sealed partial class MainForm : Form
 
             if (player1.Squad != -1)
             {
-                player1.ClubName = Clubs.Find(finder.MatchNationalityCode).Category;
+                player1.ClubName = Clubs.Find(c => c.Code == player1.Squad).Category;
             }
 
             if (player1.Form != -1)
             {
-                player1.Remarks = Clubs.Find(finder.MatchNationalityGroup).Category;
+                player1.Remarks = Clubs.Find(c => c.Code == player1.Form).Category;
             }
 
-            if (player1.Position.DayOfYear != -1 && player1.Position.Year != -1)
+            if (player1.Position.X != -1 && player1.Position.Y != -1)
             {
-                // The birth date is day-of-year counted from 1 January. For example, Year 1990
-                // with DayOfYear 32 gives 01/02/1990.
-                DateTime DoB = new DateTime((int)player1.Position.Year, 1, 1).AddDays((player1.Position.DayOfYear - 1));
+                // The birth date is the zero-based day of the year (X) in year Y, read by
+                // DateHelper.ToDate as elsewhere. For example, Y 1990 with X 31 gives 01/02/1990.
+                DateTime DoB = DateHelper.ToDate(player1.Position.X, player1.Position.Y);
                 string DoBformatted = DoB.ToString("dd/MM/yyyy");
                 // The date is formatted and then parsed back with "dd/MM/yyyy" under the en-GB
                 // culture set at the top. The round trip only holds while those two match.
@@ -708,9 +699,9 @@ public sealed partial class MainForm : Form
 
             // All three lookups run for every player, but each result is used only under its own
             // field check below.
-            var predProf = ExtraSpawnPoints.Find(finder.MatchNationalityName);
-            var predNatProf = ExtraSpawnPoints.Find(finder.MatchNationalityAlt);
-            var predNatItemProf = ExtraSpawnPoints.Find(finder.MatchNationalityCallup);
+            var predProf = ExtraSpawnPoints.Find(n => n.Weight == player1.Morale);
+            var predNatProf = ExtraSpawnPoints.Find(n => n.Weight == player1.Fitness);
+            var predNatItemProf = ExtraSpawnPoints.Find(n => n.Code == player1.Status);
 
             player1.Nation = predProf.Category;
             if (player1.Fitness != -1)
@@ -787,7 +778,7 @@ public sealed partial class MainForm : Form
             List<double> holdDistVal = new List<double>();
             List<cityLocations> holdClosestCity = new List<cityLocations>();
 
-            CityMatches = new List<CityRecord>();
+            CityRecords2 = new List<CityRecord>();
             // A sentinel distance far larger than any distance on Earth, so the first city
             // compared always becomes the current best.
             holdDistVal.Add(50000000);
@@ -829,9 +820,9 @@ public sealed partial class MainForm : Form
                 }
 
                 // If no candidate beat the sentinel, for example because Cities is empty,
-                // holdClosestCity[0] throws. That city is then left out of CityMatches.
+                // holdClosestCity[0] throws. That city is then left out of CityRecords2.
                 try {
-                    CityMatches.Add(new CityRecord()
+                    CityRecords2.Add(new CityRecord()
                     {
                         Status = city.Status,
                         cityID = city.cityID,

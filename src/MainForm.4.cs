@@ -11,15 +11,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 	#region Add
 	public void SaveAndReload()
 	{
-		// The context captures the new record as teamDate. The reload below compares PictureID
-		// against its Experience.
-		SaveContext context = new SaveContext();
+		// The reload below compares PictureID against the new record's Experience.
 		SaveAllData2();
 		Layers = new List<CharacterRecord>();
 		PlayerForm form3 = (PlayerForm)Application.OpenForms[StringResolver.DecodeString(-2052424825)];
 		// Only the first record of the open player form is appended.
 		var form1 = form3.Records[0];
-		context.teamDate = form1;
 		Layers.Add(form1);
 
 		//get current total
@@ -49,24 +46,24 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 		dataOut.Write(form1.Level);
 		dataOut.Write(form1.Strength);
 		dataOut.Write(form1.Agility);
-		dataOut.Write(form1.Weapon.Day);
-		dataOut.Write(form1.Weapon.Year);
+		dataOut.Write(form1.Weapon.X);
+		dataOut.Write(form1.Weapon.Y);
 		dataOut.Write(form1.Helmet);
 		dataOut.Write(form1.Armor);
 		dataOut.Write(form1.Boots);
 		dataOut.Write(form1.Gender);
-		dataOut.Write(form1.Mount.Day);
-		dataOut.Write(form1.Mount.Year);
-		dataOut.Write(form1.Pet.Day);
-		dataOut.Write(form1.Pet.Year);
+		dataOut.Write(form1.Mount.X);
+		dataOut.Write(form1.Mount.Y);
+		dataOut.Write(form1.Pet.X);
+		dataOut.Write(form1.Pet.Y);
 		dataOut.Write(form1.ClassCode);
 		dataOut.Write(form1.Race);
 		dataOut.Write(form1.Map);
 		dataOut.Write(form1.Mode);
-		dataOut.Write(form1.Guild.Day);
-		dataOut.Write(form1.Guild.Year);
-		dataOut.Write(form1.Party.Day);
-		dataOut.Write(form1.Party.Year);
+		dataOut.Write(form1.Guild.X);
+		dataOut.Write(form1.Guild.Y);
+		dataOut.Write(form1.Party.X);
+		dataOut.Write(form1.Party.Y);
 		dataOut.Write(form1.Rank);
 		// Convert.ToUInt16 throws OverflowException for a Score below 0 or above 65535. That
 		// happens after the count has already been raised, so the count and the records would no
@@ -296,16 +293,13 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 				label => GetNameSourceLabel(label),
 				(pair, label) => CreateCommonNameFromTuple(pair, label)).ToList();
 
-			GroupedPersonCapture nameCapture = new GroupedPersonCapture();
-			nameCapture.groupCapture = context;
 			// Each player is expected to have a first-name and a second-name record. A failed Find
 			// returns null, and reading Fname or Sname would then throw.
 			foreach (PlayerRecord player in Players)
 			{
-				nameCapture.person = player;
-				FirstNameRecord firstName = Memberships.Find(nameCapture.MatchesPerson);
-				SecondNameRecord secondName = Tenures.Find(nameCapture.MatchesPerson);
-				CommonNameRecord commonName = Assignments.Find(nameCapture.MatchesPerson);
+				FirstNameRecord firstName = Memberships.Find(name => name.FirstNameID == player.BirthYear);
+				SecondNameRecord secondName = Tenures.Find(name => name.SecondNameID == player.ContractYears);
+				CommonNameRecord commonName = Assignments.Find(name => name.CommonNameID == player.Experience);
 
 				// With no common name, FullName joins first and second names. Otherwise the common
 				// name becomes FullName and all three go into Biography.
@@ -346,13 +340,10 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 					ExtraSpawnPoints.Add(item);
 			}
 
-			ContractContext contract = new ContractContext();
-			contract.teamCapture = context;
 			// This pass runs over the full item list, before Clubs is narrowed to ClubOptions.
 			foreach (ItemRecord item in Clubs)
 			{
-				contract.nationality = item;
-				ItemRecord nation = ExtraSpawnPoints.Find(contract.MatchesNationality);
+				ItemRecord nation = ExtraSpawnPoints.Find(g => g.Weight == item.Weight);
 
 				// A Weight of -1 means an empty description. Otherwise a matching nation must
 				// exist in ExtraSpawnPoints.
@@ -377,12 +368,12 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 			Directors = ExtraSpawnPoints;
 
 			NameGroups = Players.OrderBy(player => GetPlayerNameFull(player))
-				.GroupBy(player => context.GetFullNameKey(player))
+				.GroupBy(player => BuildFullNameKeyPair(player))
 				.Select(group => CreateClubPictureFromGroup(group))
 				.Distinct().ToList();
 
 			RoleGroups = Players.OrderBy(player => GetPlayerNameSpan(player))
-				.GroupBy(player => context.GetPersonNameKey(player))
+				.GroupBy(player => BuildPersonNamePair(player))
 				.Select(group => CreatePersonSummaryFromGroup(group))
 				.Distinct().ToList();
 
@@ -409,21 +400,18 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 
 			Clubs3 = new List<PlayerRecord>();
 			ContractedPlayers = new List<PlayerRecord>();
+			UnlistedPlayers = new List<PlayerRecord>();
 
-			PlayerContext playerContext = new PlayerContext();
-			playerContext.teamCapture = context;
 			foreach (PlayerRecord player in Players)
 			{
-				playerContext.person = player;
-
 				// A player whose PictureID equals the new record's Experience gets Temper set to
 				// 1.
-				if (player.PictureID == context.teamDate.Experience) player.Temper = Convert.ToByte(1);
+				if (player.PictureID == form1.Experience) player.Temper = Convert.ToByte(1);
 				// A Potential of -1 means no attribute record. Stats stays unset, and the training
 				// and stat blocks below are skipped under the same test.
 				if (player.Potential != -1)
 				{
-					player.Stats = Attributes.Find(playerContext.Matches);
+					player.Stats = Attributes.Find(a => a.Attribute01 == player.Potential);
 
 					if (player.ClubName == string.Empty || player.ClubName == string.Empty || player.ClubName == null) player.ClubName = string.Empty;
 
@@ -431,7 +419,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 				}
 				if (player.Ceiling != -1)
 				{
-					player.Skills = Assistants.Find(playerContext.Matches);
+					player.Skills = Assistants.Find(s => s.Skill01 == player.Ceiling);
 
 					if (player.ClubName == string.Empty || player.ClubName == string.Empty || player.ClubName == null)
 						player.ClubName = string.Empty;
@@ -514,17 +502,17 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 					UnlistedPlayers.Add(player);
 
 				if (player.Squad != -1)
-					player.ClubName = Clubs.Find(playerContext.Matches).Category;
+					player.ClubName = Clubs.Find(c => c.Code == player.Squad).Category;
 				if (player.Form != -1)
-					player.Remarks = Clubs.Find(playerContext.MatchesForm).Category;
+					player.Remarks = Clubs.Find(c => c.Code == player.Form).Category;
 
 				// The age is computed only when both day and year are set. Otherwise Reputation
 				// keeps its previous value.
-				if (player.Position.Day != -1 && player.Position.Year != -1)
+				if (player.Position.X != -1 && player.Position.Y != -1)
 				{
 					// The date is formatted and parsed back with the same pattern, under the
 					// culture set above.
-					var birthText = DateHelper.ToDate(player.Position.Day, player.Position.Year).ToString(StringResolver.DecodeString(-2052424812));
+					var birthText = DateHelper.ToDate(player.Position.X, player.Position.Y).ToString(StringResolver.DecodeString(-2052424812));
 					DateTime birthDate = DateTime.ParseExact(birthText, StringResolver.DecodeString(-2052424812), CultureInfo.CurrentCulture);
 					var now = Convert.ToDateTime(CurrentDateText);
 					// The age drops by one if the birthday has not come yet this year. For
@@ -535,9 +523,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 					player.Reputation = age;
 				}
 
-				var nation = ExtraSpawnPoints.Find(playerContext.MatchesNation);
-				var secondNation = ExtraSpawnPoints.Find(playerContext.MatchesLanguage);
-				var loanNation = ExtraSpawnPoints.Find(playerContext.MatchesLoanClub);
+				var nation = ExtraSpawnPoints.Find(n => n.Weight == player.Morale);
+				var secondNation = ExtraSpawnPoints.Find(n => n.Weight == player.Fitness);
+				var loanNation = ExtraSpawnPoints.Find(n => n.Code == player.Status);
 				// Every player must match a nation, or reading Category throws. The
 				// second-language and loan lookups are only read when their field is not -1.
 				player.Nation = nation.Category;

@@ -30,24 +30,24 @@ public sealed partial class MainForm : Form
 			writer.Write(record.GetShortValue02());
 			writer.Write(record.GetShortValue03());
 			writer.Write(record.GetShortValue04());
-			writer.Write(record.GetPointValue01().Day);
-			writer.Write(record.GetPointValue01().Year);
+			writer.Write(record.GetPointValue01().X);
+			writer.Write(record.GetPointValue01().Y);
 			writer.Write(record.GetShortValue05());
 			writer.Write(record.GetShortValue06());
 			writer.Write(record.GetShortValue07());
 			writer.Write(record.GetByteValue01());
-			writer.Write(record.GetPointValue02().Day);
-			writer.Write(record.GetPointValue02().Year);
-			writer.Write(record.GetPointValue03().Day);
-			writer.Write(record.GetPointValue03().Year);
+			writer.Write(record.GetPointValue02().X);
+			writer.Write(record.GetPointValue02().Y);
+			writer.Write(record.GetPointValue03().X);
+			writer.Write(record.GetPointValue03().Y);
 			writer.Write(record.GetByteValue02());
 			writer.Write(record.GetByteValue03());
 			writer.Write(record.GetShortValue08());
 			writer.Write(record.GetByteValue04());
-			writer.Write(record.GetPointValue04().Day);
-			writer.Write(record.GetPointValue04().Year);
-			writer.Write(record.GetPointValue05().Day);
-			writer.Write(record.GetPointValue05().Year);
+			writer.Write(record.GetPointValue04().X);
+			writer.Write(record.GetPointValue04().Y);
+			writer.Write(record.GetPointValue05().X);
+			writer.Write(record.GetPointValue05().Y);
 			writer.Write(record.GetShortValue09());
 			// The value goes through Convert.ToUInt16, so it is written as two unsigned bytes, and
 			// a value outside 0 to 65535 throws after the count has already been bumped.
@@ -62,6 +62,8 @@ public sealed partial class MainForm : Form
 			writer.Write(record.GetByteValue12());
 			writer.Write(record.GetShortValue10());
 			writer.Write(record.GetShortValue11());
+			// Floor: the id of the coach row appended below, which links the player to it.
+			writer.Write(record.GetShortValue20());
 			writer.Write(record.GetShortValue12());
 			writer.Write(record.GetShortValue13());
 			writer.Write(record.GetShortValue14());
@@ -69,8 +71,8 @@ public sealed partial class MainForm : Form
 
 		using (BinaryWriter writer = OpenForAppend(skillFile))
 		{
-			// The skill row starts with the same short as the player row's second-to-last field,
-			// which ties the two records together.
+			// The skill row starts with the same short as the player row's Ceiling field, which
+			// ties the two records together.
 			writer.Write(record.GetShortValue11());
 			writer.Write(record.GetShortValue15());
 			writer.Write(record.GetShortValue16());
@@ -167,15 +169,12 @@ public sealed partial class MainForm : Form
 			.ToList();
 		Assignments = commonNames;
 
-		FirstNameMatcher matcher = new FirstNameMatcher();
 		foreach (PlayerRecord player in Players)
 		{
-			matcher.person = player;
-			// All three lookups use the same predicate; a player with no first- or second-name
-			// match throws a null dereference below.
-			FirstNameRecord firstName = firstNames.Find(matcher.MatchFirstName);
-			SecondNameRecord secondName = secondNames.Find(matcher.MatchFirstName);
-			CommonNameRecord commonName = commonNames.Find(matcher.MatchFirstName);
+			// A player with no first- or second-name match throws a null dereference below.
+			FirstNameRecord firstName = firstNames.Find(name => name.FirstNameID == player.BirthYear);
+			SecondNameRecord secondName = secondNames.Find(name => name.SecondNameID == player.ContractYears);
+			CommonNameRecord commonName = commonNames.Find(name => name.CommonNameID == player.Experience);
 			// Without a common name the full name is first plus second name; with one, the common
 			// name becomes FullName and the three parts go into Biography.
 			if (commonName == null)
@@ -227,25 +226,24 @@ public sealed partial class MainForm : Form
 
 		Clubs3 = new List<PlayerRecord>();
 		ContractedPlayers = new List<PlayerRecord>();
+		UnlistedPlayers = new List<PlayerRecord>();
 
-		PlayerFilterAlt filter = new PlayerFilterAlt();
 		foreach (PlayerRecord player in Players)
 		{
-			filter.person = player;
 			player.ClubRoleName = DateHelper.GetDescription((Staffing.ClubRole)player.Handedness);
 
 			// -1 marks an unset link throughout; each lookup is attempted only when its code is
 			// set.
 			if (player.Floor != -1)
 			{
-				player.Profile = Nations.Find(filter.MatchPlayerRecordAlt);
+				player.Profile = Nations.Find(c => c.Kind == player.Floor);
 			}
 
 			// Players with a Potential link go into Clubs3 and those with a Ceiling link into
 			// ContractedPlayers, so one player can appear in both lists or in neither.
 			if (player.Potential != -1)
 			{
-				player.Stats = Attributes.Find(filter.MatchRosterRecordAlt);
+				player.Stats = Attributes.Find(a => a.Attribute01 == player.Potential);
 				if (string.IsNullOrEmpty(player.ClubName))
 				{
 					player.ClubName = string.Empty;
@@ -255,7 +253,7 @@ public sealed partial class MainForm : Form
 
 			if (player.Ceiling != -1)
 			{
-				player.Skills = Assistants.Find(filter.MatchMemberRecordAlt);
+				player.Skills = Assistants.Find(s => s.Skill01 == player.Ceiling);
 				if (string.IsNullOrEmpty(player.ClubName))
 				{
 					player.ClubName = string.Empty;
@@ -357,8 +355,7 @@ public sealed partial class MainForm : Form
 				player.Composure = player.Stats.Attribute06;
 			}
 
-			// Players with neither list link are appended to UnlistedPlayers, which is not cleared
-			// here, so repeated reloads keep adding to it.
+			// Players with neither list link are appended to UnlistedPlayers, created anew above.
 			if (player.Ceiling == -1 && player.Potential == -1)
 			{
 				UnlistedPlayers.Add(player);
@@ -366,19 +363,19 @@ public sealed partial class MainForm : Form
 
 			if (player.Squad != -1)
 			{
-				player.ClubName = Clubs.Find(filter.MatchNationalityCodeAlt).Category;
+				player.ClubName = Clubs.Find(c => c.Code == player.Squad).Category;
 			}
 
 			if (player.Form != -1)
 			{
-				player.Remarks = Clubs.Find(filter.MatchNationalityGroupAlt).Category;
+				player.Remarks = Clubs.Find(c => c.Code == player.Form).Category;
 			}
 
 			// Both halves must be set before a birth date is built.
-			if (player.Position.Day != -1 && player.Position.Year != -1)
+			if (player.Position.X != -1 && player.Position.Y != -1)
 			{
 				string dateFormat = StringResolver.DecodeString(-2052424812);
-				string dateText = DateHelper.ToDate((int)player.Position.Day, (int)player.Position.Year).ToString(dateFormat);
+				string dateText = DateHelper.ToDate((int)player.Position.X, (int)player.Position.Y).ToString(dateFormat);
 				DateTime birthDate = DateTime.ParseExact(dateText, dateFormat, CultureInfo.CurrentCulture);
 				DateTime currentDate = Convert.ToDateTime(CurrentDateText);
 				// Age is the year difference, less one if the birthday has not yet come this year:
@@ -393,9 +390,9 @@ public sealed partial class MainForm : Form
 
 			// Nation is always taken from the first lookup and fails if it finds nothing; language
 			// and loan club are used only when their codes are set.
-			ItemRecord nationality = ExtraSpawnPoints.Find(filter.MatchNationalityNameAlt);
-			ItemRecord language = ExtraSpawnPoints.Find(filter.MatchNationalityAltAlt);
-			ItemRecord loanClub = ExtraSpawnPoints.Find(filter.MatchNationalityCallupAlt);
+			ItemRecord nationality = ExtraSpawnPoints.Find(n => n.Weight == player.Morale);
+			ItemRecord language = ExtraSpawnPoints.Find(n => n.Weight == player.Fitness);
+			ItemRecord loanClub = ExtraSpawnPoints.Find(n => n.Code == player.Status);
 			player.Nation = nationality.Category;
 			if (player.Fitness != -1)
 			{

@@ -69,8 +69,14 @@ public sealed partial class MainForm : Form
 
         lGeneralWriter = File.OpenWrite(DataFolder + StringResolver.DecodeString(-2052443931));
         lWrite = new BinaryWriter(lGeneralWriter) { BaseStream = { Position = countLocation } };
-        lWrite.Write(oldCount + 1);
+        lWrite.Write((short)(oldCount + 1));
         lWrite.BaseStream.Position = lWrite.BaseStream.Length; //move to end of file
+
+        // FixedRecord reads Id, Kind, Amount and Score before the 51-byte label, so they come first.
+        lWrite.Write(stats.GetExperience());
+        lWrite.Write(stats.GetDefense());
+        lWrite.Write(stats.GetGold());
+        lWrite.Write(stats.GetCost());
 
         //fix name size
         int num1 = stats.GetTitle().Length;
@@ -93,11 +99,6 @@ public sealed partial class MainForm : Form
                 lWrite.Write(0);
             }
         }
-
-        lWrite.Write(stats.GetExperience());
-        lWrite.Write(stats.GetDefense());
-        lWrite.Write(stats.GetGold());
-        lWrite.Write(stats.GetCost());
         lWrite.Close();
 
         lGeneralReader = File.Open(DataFolder + StringResolver.DecodeString(-2052443798), FileMode.Open);
@@ -110,7 +111,7 @@ public sealed partial class MainForm : Form
 
         lGeneralWriter = File.OpenWrite(DataFolder + StringResolver.DecodeString(-2052443798));
         lWrite = new BinaryWriter(lGeneralWriter) { BaseStream = { Position = countLocation } };
-        lWrite.Write(oldCount + 1);
+        lWrite.Write((short)(oldCount + 1));
         lWrite.BaseStream.Position = lWrite.BaseStream.Length; //move to end of file
 
         lWrite.Write(stats.GetAgility());
@@ -193,7 +194,7 @@ public sealed partial class MainForm : Form
         // starting here.
         ItemsOffset = (int)lCRead.BaseStream.Position;
         Awards = new List<CityRecord>();
-        ExtraCities = new List<CityRecord>();
+        CityRecords = new List<CityRecord>();
         for (var i = 0; i < cityCount; i++)
         {
             var city = new CityRecord(lCRead);
@@ -206,7 +207,7 @@ public sealed partial class MainForm : Form
         lFRead.ReadBytes(9);
         short fixedCount = lFRead.ReadInt16();
         Referees = new List<FixedRecord>();
-        ExtraFixed = new List<FixedRecord>();
+        FixedRecords = new List<FixedRecord>();
         // Records where the referee records start, for rewriting in SaveWithProgress.
         SoundsOffset = (int)lFRead.BaseStream.Position;
         for (var i = 0; i < fixedCount; i++)
@@ -275,23 +276,21 @@ public sealed partial class MainForm : Form
             }
         }
 
-        var filter = new NationalityNameFilter();
         foreach (var m in Clubs)
         {
-            filter.nationality = m;
-            var match = ExtraSpawnPoints.Find(filter.MatchNationalityName);
+            var match = ExtraSpawnPoints.Find(g => g.Weight == m.Weight);
             // A Weight of -1 clears the description. Otherwise the description is copied from the
             // matching spawn point's Category.
-            if (filter.nationality.Weight == -1)
+            if (m.Weight == -1)
             {
-                filter.nationality.Description = string.Empty;
+                m.Description = string.Empty;
             }
             else
             {
-                filter.nationality.Description = match.Category;
+                m.Description = match.Category;
                 if (match.Name == StringResolver.DecodeString(-2052442668))
                 {
-                    filter.nationality.Description = StringResolver.DecodeString(-2052442668);
+                    m.Description = StringResolver.DecodeString(-2052442668);
                 }
             }
         }
@@ -346,12 +345,12 @@ public sealed partial class MainForm : Form
         ClubsListView.SetObjects(Clubs2);
 
         // Assigns each city the name of the nearest known location, and adds only the placed
-        // cities to PlacedCities.
-        if (locationLookupEnabled)
+        // cities to CityRecords2.
+        if (IsLeague)
         {
             var minDistance = new List<double>();
             var lTempCities = new List<cityLocations>();
-            PlacedCities = new List<CityRecord>();
+            CityRecords2 = new List<CityRecord>();
             // Starting threshold for the first city. Any location nearer than this becomes the
             // current best.
             minDistance.Add(1e8);
@@ -388,7 +387,7 @@ public sealed partial class MainForm : Form
                     lTempCities.Add(x);
                 }
                 // If no location beat the threshold, lTempCities is empty. The index then throws,
-                // and the city is left out of PlacedCities.
+                // and the city is left out of CityRecords2.
                 try
                 {
                     var placed = new CityRecord
@@ -401,7 +400,7 @@ public sealed partial class MainForm : Form
                             Kind = city.Kind,
                             Level = city.Level
                         };
-                    PlacedCities.Add(placed);
+                    CityRecords2.Add(placed);
                     lTempCities.RemoveAt(0);
                     minDistance.RemoveAt(0);
                     // Resets the threshold before the next city, so earlier results don't limit
@@ -435,15 +434,15 @@ public sealed partial class MainForm : Form
 
         var lGeneralWriter = File.OpenWrite(DataFolder + StringResolver.DecodeString(-2052452644));
         var lWrite = new BinaryWriter(lGeneralWriter) { BaseStream = { Position = countLocation } };
-        lWrite.Write(oldCount + 1);
-        // Fields are written in the order Id, Level, Reserved1, Reserved2, which is the record
+        lWrite.Write((short)(oldCount + 1));
+        // Fields are written in the order Kind, Level, Rank, Grade, which is the record
         // layout in the file.
         lWrite.BaseStream.Position = lWrite.BaseStream.Length; //move to end of file
 
-        lWrite.Write(coach.Id);
+        lWrite.Write(coach.Kind);
         lWrite.Write(coach.Level);
-        lWrite.Write(coach.Reserved1);
-        lWrite.Write(coach.Reserved2);
+        lWrite.Write(coach.Rank);
+        lWrite.Write(coach.Grade);
         lWrite.Close();
         // Reloads the roster after the file is closed, so the reload reads the appended record.
         LoadRosterData();

@@ -62,32 +62,30 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 			while (enumerator.MoveNext()) {
 				CoachRecord current = enumerator.Current;
 				// A coach whose code has no enum member gets the fallback label instead of null.
-				current.CoachingTypeString = Enum.GetName(typeof(Staffing.CoachRoles), current.CoachingType) ?? StringResolver.DecodeString(-2052447139);
-				current.SetBadge(Enum.GetName(typeof(Staffing.CoachBadge), current.Badge) ?? StringResolver.DecodeString(-2052447139));
-				current.SetAptitude(Enum.GetName(typeof(Staffing.CoachAptitude), current.Aptitude) ?? StringResolver.DecodeString(-2052447139));
+				current.CoachingTypeString = Enum.GetName(typeof(Staffing.CoachRoles), current.Level) ?? StringResolver.DecodeString(-2052447139);
+				current.SetName(Enum.GetName(typeof(Staffing.CoachBadge), current.Rank) ?? StringResolver.DecodeString(-2052447139));
+				current.SetDescription(Enum.GetName(typeof(Staffing.CoachAptitude), current.Grade) ?? StringResolver.DecodeString(-2052447139));
 			}
 		}
 		// Joins players to name sources by code, then joins the result to Divisions to get text. A
 		// player with no match on either join has no FirstNameRecord.
-		IEnumerable<CityPair<int, short>> firstNameCodes = this.Players.Join<PlayerRecord, RatingRecord, short, CityPair<int, short>>(this.Coaches, this.GetPlayerFirstCodeValue, this.GetFirstSourceCodeValue, BuildFirstNameCodeTuple);
+		IEnumerable<CityPair<int, short>> firstNameCodes = this.Players.Join<PlayerRecord, RatingRecord, short, CityPair<int, short>>(this.Coaches, GetPlayerFirstCodeValue, GetFirstSourceCodeValue, BuildFirstNameCodeTuple);
 		List<FirstNameRecord> firstNames = firstNameCodes.Join<CityPair<int, short>, IdLabel, int, FirstNameRecord>(this.Divisions, GetFirstNameCodeTupleKey, GetNameSourceCodeIndex, CreateFirstNameFromCodeTuple).ToList<FirstNameRecord>();
 		this.Memberships = firstNames;
 		// The surname join has the same shape as the first-name join, using Scouts.
-		IEnumerable<ClubPair<short, int>> secondNameCodes = this.Players.Join<PlayerRecord, ScoreRecord, short, ClubPair<short, int>>(this.Scouts, this.GetPlayerSecondCodeValue, this.GetSecondSourceCodeValue, BuildSecondNameCodeTuple);
+		IEnumerable<ClubPair<short, int>> secondNameCodes = this.Players.Join<PlayerRecord, ScoreRecord, short, ClubPair<short, int>>(this.Scouts, GetPlayerSecondCodeValue, GetSecondSourceCodeValue, BuildSecondNameCodeTuple);
 		List<SecondNameRecord> secondNames = secondNameCodes.Join<ClubPair<short, int>, IdLabel, int, SecondNameRecord>(this.Divisions, GetSecondNameCodeTupleKey, GetNameSourceCodeOrdinal, CreateSecondNameFromCodeTuple).ToList<SecondNameRecord>();
 		this.Tenures = secondNames;
 		// The common-name join uses Transfers. Many players will have no entry here.
-		IEnumerable<ClubPair<short, int>> commonNameCodes = this.Players.Join<PlayerRecord, UnitStats, short, ClubPair<short, int>>(this.Transfers, GetPlayerThirdCodeValue, this.GetCommonSourceCodeValue, BuildCommonNameCodeTuple);
-		List<CommonNameRecord> commonNames = commonNameCodes.Join<ClubPair<short, int>, IdLabel, int, CommonNameRecord>(this.Divisions, GetCommonNameCodeTupleKey, GetNameSourceCodeSlot, this.CreateCommonNameFromCodeTuple).ToList<CommonNameRecord>();
+		IEnumerable<ClubPair<short, int>> commonNameCodes = this.Players.Join<PlayerRecord, UnitStats, short, ClubPair<short, int>>(this.Transfers, GetPlayerThirdCodeValue, GetCommonSourceCodeValue, BuildCommonNameCodeTuple);
+		List<CommonNameRecord> commonNames = commonNameCodes.Join<ClubPair<short, int>, IdLabel, int, CommonNameRecord>(this.Divisions, GetCommonNameCodeTupleKey, GetNameSourceCodeSlot, CreateCommonNameFromCodeTuple).ToList<CommonNameRecord>();
 		this.Assignments = commonNames;
-		NameRecordFilter nameFilter = new NameRecordFilter();
 		foreach (PlayerRecord current2 in this.Players) {
-			nameFilter.person = current2;
 			// Find returns null when a player has no first or second name record, and the
 			// dereferences below would then throw.
-			FirstNameRecord firstName = firstNames.Find(nameFilter.MatchFirstNameRecord);
-			SecondNameRecord secondName = secondNames.Find(nameFilter.MatchSecondNameRecord);
-			CommonNameRecord commonName = commonNames.Find(nameFilter.MatchCommonNameRecord);
+			FirstNameRecord firstName = firstNames.Find(name => name.FirstNameID == current2.BirthYear);
+			SecondNameRecord secondName = secondNames.Find(name => name.SecondNameID == current2.ContractYears);
+			CommonNameRecord commonName = commonNames.Find(name => name.CommonNameID == current2.Experience);
 			// With no common name, FullName is the first name plus a separator plus the surname.
 			// With a common name, it becomes FullName, and the full form goes into Biography.
 			if (commonName == null) {
@@ -108,16 +106,16 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 		this.Directors = this.ExtraSpawnPoints;
 		// Groups are built from sorted sequences. Distinct then removes duplicate entries, using
 		// whatever equality the entry types define.
-		IOrderedEnumerable<PlayerRecord> byNameCode = this.Players.OrderBy<PlayerRecord, string>(this.GetPlayerNameCodeValue);
-		IEnumerable<IGrouping<FullNameKey<string, short>, PlayerRecord>> fullNameGroups = byNameCode.GroupBy<PlayerRecord, FullNameKey<string, short>>(this.BuildFullNameCodeTuple);
+		IOrderedEnumerable<PlayerRecord> byNameCode = this.Players.OrderBy<PlayerRecord, string>(GetPlayerNameCodeValue);
+		IEnumerable<IGrouping<FullNameKey<string, short>, PlayerRecord>> fullNameGroups = byNameCode.GroupBy<PlayerRecord, FullNameKey<string, short>>(BuildFullNameCodeTuple);
 		this.NameGroups = fullNameGroups.Select<IGrouping<FullNameKey<string, short>, PlayerRecord>, PersonNameEntry>(CreateNationalityFromCodeTuple).Distinct<PersonNameEntry>().ToList<PersonNameEntry>();
 		IOrderedEnumerable<PlayerRecord> byNameText = this.Players.OrderBy<PlayerRecord, string>(GetPlayerNameCodeText);
-		IEnumerable<IGrouping<FullNameKey<string, short>, PlayerRecord>> personNameGroups = byNameText.GroupBy<PlayerRecord, FullNameKey<string, short>>(this.BuildPersonNameCodeTuple);
-		this.RoleGroups = personNameGroups.Select<IGrouping<FullNameKey<string, short>, PlayerRecord>, PersonNameRecord>(this.CreatePersonSummaryFromCodeTuple).Distinct<PersonNameRecord>().ToList<PersonNameRecord>();
-		IOrderedEnumerable<ItemRecord> byCodeText = this.ExtraSpawnPoints.OrderBy<ItemRecord, string>(this.GetNationalityCodeText);
+		IEnumerable<IGrouping<FullNameKey<string, short>, PlayerRecord>> personNameGroups = byNameText.GroupBy<PlayerRecord, FullNameKey<string, short>>(BuildPersonNameCodeTuple);
+		this.RoleGroups = personNameGroups.Select<IGrouping<FullNameKey<string, short>, PlayerRecord>, PersonNameRecord>(CreatePersonSummaryFromCodeTuple).Distinct<PersonNameRecord>().ToList<PersonNameRecord>();
+		IOrderedEnumerable<ItemRecord> byCodeText = this.ExtraSpawnPoints.OrderBy<ItemRecord, string>(GetNationalityCodeText);
 		// Items that fail IsNationalityCodeValid are kept out of the Positions groups.
 		IEnumerable<ItemRecord> validCodes = byCodeText.Where<ItemRecord>(IsNationalityCodeValid);
-		IEnumerable<IGrouping<NationalityKey<string, short>, ItemRecord>> nationalityGroups = validCodes.GroupBy<ItemRecord, NationalityKey<string, short>>(this.BuildNationalityCodeTuple);
+		IEnumerable<IGrouping<NationalityKey<string, short>, ItemRecord>> nationalityGroups = validCodes.GroupBy<ItemRecord, NationalityKey<string, short>>(BuildNationalityCodeTuple);
 		this.Positions = nationalityGroups.Select<IGrouping<NationalityKey<string, short>, ItemRecord>, NationalityRecord>(CreateNationalityFromCodeTuple).Distinct<NationalityRecord>().ToList<NationalityRecord>();
 		// These lists come from the raw name source tables joined to Divisions, not from players.
 		this.Links = this.Coaches.Join<RatingRecord, IdLabel, int, FirstNameRecord>(this.Divisions, GetFirstSourceCodeCount, GetNameSourceCodeCount, CreateFirstNameFromCodeCount).ToList<FirstNameRecord>();
@@ -125,23 +123,22 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 		this.Duties = this.Transfers.Join<UnitStats, IdLabel, int, CommonNameRecord>(this.Divisions, GetCommonSourceCodeCount, GetNameSourceCodeLevel, CreateCommonNameFromCodeCount).ToList<CommonNameRecord>();
 		this.Clubs3 = new List<PlayerRecord>();
 		this.ContractedPlayers = new List<PlayerRecord>();
+		this.UnlistedPlayers = new List<PlayerRecord>();
 		using (List<PlayerRecord>.Enumerator enumerator2 = this.Players.GetEnumerator()) {
-			PlayerFilterFull playerFilter = new PlayerFilterFull();
 			while (enumerator2.MoveNext()) {
 				PlayerRecord current3 = enumerator2.Current;
-				playerFilter.person = current3;
 				// Handedness is cast straight to ClubRole, so a value with no member reaches
 				// GetDescription unchanged.
 				current3.ClubRoleName = DateHelper.GetDescription((Staffing.ClubRole)current3.Handedness);
 				// A field value of -1 means none. Each lookup below runs only when its field is
 				// not -1.
 				if (current3.Floor != -1) {
-					current3.Profile = this.Nations.Find(playerFilter.MatchPlayerRecordFull);
+					current3.Profile = this.Nations.Find(c => c.Kind == current3.Floor);
 				}
 				if (current3.Potential != -1) {
 					// Stats is set only when Potential is not -1. The memo and attribute copies
 					// below use the same check, because Stats may be null otherwise.
-					current3.Stats = this.Attributes.Find(playerFilter.MatchRosterRecordFull);
+					current3.Stats = this.Attributes.Find(a => a.Attribute01 == current3.Potential);
 					// Replaces a null ClubName with an empty string, so later code only needs to
 					// handle empty.
 					if (current3.ClubName == string.Empty || current3.ClubName == string.Empty || current3.ClubName == null) {
@@ -152,7 +149,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 					this.Clubs3.Add(current3);
 				}
 				if (current3.Ceiling != -1) {
-					current3.Skills = this.Assistants.Find(playerFilter.MatchMemberRecordFull);
+					current3.Skills = this.Assistants.Find(s => s.Skill01 == current3.Ceiling);
 					if (current3.ClubName == string.Empty || current3.ClubName == string.Empty || current3.ClubName == null) {
 						current3.ClubName = string.Empty;
 					}
@@ -231,23 +228,23 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 					current3.Dribbling = current3.Stats.Attribute05;
 					current3.Composure = current3.Stats.Attribute06;
 				}
-				// Players with neither Ceiling nor Potential set go into UnlistedPlayers. That
-				// list is not created in this method, so it must exist before this runs.
+				// Players with neither Ceiling nor Potential set go into UnlistedPlayers, created
+				// anew above.
 				if (current3.Ceiling == -1 && current3.Potential == -1) {
 					this.UnlistedPlayers.Add(current3);
 				}
 				if (current3.Squad != -1) {
 					// Overwrites the ClubName set earlier. If Find returns null, reading Category
 					// throws.
-					current3.ClubName = this.Clubs.Find(playerFilter.MatchNationalityCodeFull).Category;
+					current3.ClubName = this.Clubs.Find(c => c.Code == current3.Squad).Category;
 				}
 				if (current3.Form != -1) {
-					current3.Remarks = this.Clubs.Find(playerFilter.MatchNationalityGroupFull).Category;
+					current3.Remarks = this.Clubs.Find(c => c.Code == current3.Form).Category;
 				}
-				if (current3.Position.Day != -1 && current3.Position.Year != -1) {
+				if (current3.Position.X != -1 && current3.Position.Y != -1) {
 					// Formats the day/year date and parses it back with the same format string.
 					// The parse uses the current culture.
-					string text2 = DateHelper.ToDate((int)current3.Position.Day, (int)current3.Position.Year).ToString(StringResolver.DecodeString(-2052424812));
+					string text2 = DateHelper.ToDate((int)current3.Position.X, (int)current3.Position.Y).ToString(StringResolver.DecodeString(-2052424812));
 					DateTime birthdate = DateTime.ParseExact(text2, StringResolver.DecodeString(-2052424812), CultureInfo.CurrentCulture);
 					DateTime now = Convert.ToDateTime(this.CurrentDateText);
 					// Age in whole years. With birth 2000-06-10 and now 2020-03-01, 2020 - 2000
@@ -260,9 +257,9 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 				}
 				// All three lookups run for every player, but each Category is read only when its
 				// field is set. The exception is nationItem, which is always dereferenced.
-				ItemRecord nationItem = this.ExtraSpawnPoints.Find(playerFilter.MatchNationalityNameFull);
-				ItemRecord languageItem = this.ExtraSpawnPoints.Find(playerFilter.MatchNationalityAltFull);
-				ItemRecord loanItem = this.ExtraSpawnPoints.Find(playerFilter.MatchNationalityCallupFull);
+				ItemRecord nationItem = this.ExtraSpawnPoints.Find(n => n.Weight == current3.Morale);
+				ItemRecord languageItem = this.ExtraSpawnPoints.Find(n => n.Weight == current3.Fitness);
+				ItemRecord loanItem = this.ExtraSpawnPoints.Find(n => n.Code == current3.Status);
 				current3.Nation = nationItem.Category;
 				if (current3.Fitness != -1) {
 					current3.Language = languageItem.Category;
@@ -286,7 +283,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 		// AgeGroups is built from Clubs3 after the loop, because ClubName must be final before the
 		// grouping key is computed.
 		IOrderedEnumerable<PlayerRecord> byNameLabel = this.Clubs3.OrderBy<PlayerRecord, string>(GetPlayerNameCodeLabel);
-		IEnumerable<IGrouping<ClubPictureKey<string, int>, PlayerRecord>> clubGroups = byNameLabel.GroupBy<PlayerRecord, ClubPictureKey<string, int>>(this.BuildPlayerNameClubTuple);
+		IEnumerable<IGrouping<ClubPictureKey<string, int>, PlayerRecord>> clubGroups = byNameLabel.GroupBy<PlayerRecord, ClubPictureKey<string, int>>(BuildPlayerNameClubTuple);
 		this.AgeGroups = clubGroups.Select<IGrouping<ClubPictureKey<string, int>, PlayerRecord>, ClubRecord>(CreateClubPictureFromCodeTuple).Distinct<ClubRecord>().ToList<ClubRecord>();
 		// The list views are filled last, once every record has been resolved.
 		this.FirstFastList.SetObjects(this.Clubs3);

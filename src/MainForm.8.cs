@@ -9,6 +9,9 @@ using ProtoBuf;
 
 public sealed partial class MainForm : Form
 {
+	private static Comparison<ItemRecord> nodeComparer;
+	private static Comparison<PlayerRecord> routeComparer;
+
 	/// <summary>
 	/// Runs on a BackgroundWorker thread, so it reports progress through ReportProgress instead of
 	/// touching controls. Each table is written to its own file in a fixed order, and the

@@ -18,28 +18,26 @@ public sealed partial class MainForm : Form
     private void SynchronizeData()
     {
         List<IdLabel> localShorts = new List<IdLabel>();
-        RecordMatchState shortState = new RecordMatchState();
         // Only short names whose source does not appear in Divisions are copied. The copies are
-        // new objects, so shortNamesBase is not changed.
-        foreach (IdLabel shortt in shortNamesBase)
+        // new objects, so IdLabels is not changed.
+        foreach (IdLabel shortt in IdLabels)
         {
-            shortState.source = shortt;
-            if (!Divisions.Any(shortState.MatchSourceName))
+            if (!Divisions.Any(label => label.Label == shortt.Label))
             {
                 localShorts.Add(new IdLabel { Label = shortt.Label, Id = shortt.Id });
             }
         }
         // Each join pairs a short name with the original table by a code key. Every match is added
         // as a short name with false as the last argument.
-        List<JoinedRecord<string, short, string>> joinedFirst = localShorts.Join(OriginalRatings,
+        List<JoinedRecord<string, short, string>> joinedFirst = localShorts.Join(RatingRecords,
             item => GetNameSourceCodeMarkerValue(item),
             item => GetFirstSourceCodeTotal(item),
             (item, item1) => BuildNameTripleFirst(item, item1)).ToList();
-        List<JoinedRecord<string, short, string>> joinedSecond = localShorts.Join(OriginalScores,
+        List<JoinedRecord<string, short, string>> joinedSecond = localShorts.Join(ScoreRecords,
             item => GetNameSourceCodeTotalValue(item),
             item => GetSecondSourceCodeTotal(item),
             (item, item1) => BuildNameTripleSecond(item, item1)).ToList();
-        List<JoinedRecord<string, short, string>> joinedCommon = localShorts.Join(OriginalUnitStats,
+        List<JoinedRecord<string, short, string>> joinedCommon = localShorts.Join(UnitStatRecords,
             item => GetNameSourceCodeTotalIndex(item),
             item => GetCommonSourceCodeTotal(item),
             (item, item1) => BuildNameTripleCommon(item, item1)).ToList();
@@ -58,7 +56,7 @@ public sealed partial class MainForm : Form
 
         foreach (FixedRecord a in Referees)
         {
-            foreach (FixedRecord a1 in OriginalReferees)
+            foreach (FixedRecord a1 in FixedRecords2)
             {
                 // Every pair is compared. If ids repeat in the original list, the last match wins.
                 if (a.Id == a1.Id)
@@ -70,7 +68,7 @@ public sealed partial class MainForm : Form
         }
         foreach (CityRecord a in Awards)
         {
-            foreach (CityRecord a1 in OriginalAwards)
+            foreach (CityRecord a1 in CityRecords3)
             {
                 if (a.cityID == a1.cityID)
                 {
@@ -80,7 +78,7 @@ public sealed partial class MainForm : Form
         }
         foreach (KitRecord a in Dialogs)
         {
-            foreach (KitRecord a1 in OriginalDialogs)
+            foreach (KitRecord a1 in KitRecords2)
             {
                 if (a.Id == a1.Id)
                 {
@@ -101,7 +99,7 @@ public sealed partial class MainForm : Form
         }
         foreach (KitDetailRecord a in Quests)
         {
-            foreach (KitDetailRecord a1 in OriginalQuests)
+            foreach (KitDetailRecord a1 in KitDetails2)
             {
                 // An exception for one pair is ignored, and the loop goes on with the next pair.
                 try
@@ -128,58 +126,55 @@ public sealed partial class MainForm : Form
             }
         }
 
-        List<PlayerRecord> markedPlayers = OriginalPlayers.Where(IsPlayerDdiOne).ToList();
+        List<PlayerRecord> markedPlayers = PlayerRecords.Where(IsPlayerDdiOne).ToList();
 
-        NameLookupState nameState = new NameLookupState();
         foreach (PlayerRecord player in markedPlayers)
         {
-            nameState.person = player;
-
             // If the player's first-name id is not in the list, the id is found again by name
             // text. The result is stored in BirthYear, which here holds the first-name id. After
             // that, the text stored under the current id is checked against the player's name, and
             // the id is reassigned by text if they differ.
-            if (!Memberships.Any(nameState.MatchFirstNameId))
+            if (!Memberships.Any(name => name.FirstNameID == player.BirthYear))
             {
-                FirstNameRecord first = Memberships.FirstOrDefault(nameState.MatchFirstNameText);
-                nameState.person.BirthYear = (short)first.FirstNameID;
+                FirstNameRecord first = Memberships.FirstOrDefault(name => name.Fname == player.FirstName);
+                player.BirthYear = (short)first.FirstNameID;
             }
-            FirstNameRecord currentFirst = Memberships.Find(nameState.MatchFirstNameIdAlt);
-            if (currentFirst.Fname != nameState.person.FirstName)
+            FirstNameRecord currentFirst = Memberships.Find(name => name.FirstNameID == player.BirthYear);
+            if (currentFirst.Fname != player.FirstName)
             {
-                FirstNameRecord first = Memberships.FirstOrDefault(nameState.MatchFirstNameTextAlt);
-                nameState.person.BirthYear = (short)first.FirstNameID;
+                FirstNameRecord first = Memberships.FirstOrDefault(name => name.Fname == player.FirstName);
+                player.BirthYear = (short)first.FirstNameID;
             }
 
             // The same check is made for the second name, stored in ContractYears.
-            if (!Tenures.Any(nameState.MatchSecondNameId))
+            if (!Tenures.Any(name => name.SecondNameID == player.ContractYears))
             {
-                SecondNameRecord second = Tenures.FirstOrDefault(nameState.MatchSecondNameText);
-                nameState.person.ContractYears = (short)second.SecondNameID;
+                SecondNameRecord second = Tenures.FirstOrDefault(name => name.Sname == player.Nickname);
+                player.ContractYears = (short)second.SecondNameID;
             }
-            SecondNameRecord currentSecond = Tenures.Find(nameState.MatchSecondNameIdAlt);
-            if (currentSecond.Sname != nameState.person.Nickname)
+            SecondNameRecord currentSecond = Tenures.Find(name => name.SecondNameID == player.ContractYears);
+            if (currentSecond.Sname != player.Nickname)
             {
-                SecondNameRecord second = Tenures.FirstOrDefault(nameState.MatchSecondNameTextAlt);
-                nameState.person.ContractYears = (short)second.SecondNameID;
+                SecondNameRecord second = Tenures.FirstOrDefault(name => name.Sname == player.Nickname);
+                player.ContractYears = (short)second.SecondNameID;
             }
 
             // The same check is made for the common name, stored in Experience.
-            if (!Assignments.Any(nameState.MatchCommonNameId))
+            if (!Assignments.Any(name => name.CommonNameID == player.Experience))
             {
-                CommonNameRecord common = Assignments.FirstOrDefault(nameState.MatchCommonNameText);
-                nameState.person.Experience = (short)common.CommonNameID;
+                CommonNameRecord common = Assignments.FirstOrDefault(name => name.Cname == player.Biography);
+                player.Experience = (short)common.CommonNameID;
             }
-            CommonNameRecord currentCommon = Assignments.Find(nameState.MatchCommonNameIdAlt);
-            if (currentCommon.Cname != nameState.person.Biography)
+            CommonNameRecord currentCommon = Assignments.Find(name => name.CommonNameID == player.Experience);
+            if (currentCommon.Cname != player.Biography)
             {
-                CommonNameRecord common = Assignments.FirstOrDefault(nameState.MatchCommonNameTextAlt);
-                nameState.person.Experience = (short)common.CommonNameID;
+                CommonNameRecord common = Assignments.FirstOrDefault(name => name.Cname == player.Biography);
+                player.Experience = (short)common.CommonNameID;
             }
         }
 
         PhotoState photoState = new PhotoState();
-        foreach (CharacterRecord character in OriginalCharacters)
+        foreach (CharacterRecord character in Characters2)
         {
             photoState.picture = character;
             foreach (PlayerRecord player in markedPlayers)
@@ -228,24 +223,24 @@ public sealed partial class MainForm : Form
             playersWriter.Write(photoState.picture.Level);
             playersWriter.Write(photoState.picture.Strength);
             playersWriter.Write(photoState.picture.Agility);
-            playersWriter.Write(photoState.picture.Weapon.First);
-            playersWriter.Write(photoState.picture.Weapon.Second);
+            playersWriter.Write(photoState.picture.Weapon.X);
+            playersWriter.Write(photoState.picture.Weapon.Y);
             playersWriter.Write(photoState.picture.Helmet);
             playersWriter.Write(photoState.picture.Armor);
             playersWriter.Write(photoState.picture.Boots);
             playersWriter.Write(photoState.picture.Gender);
-            playersWriter.Write(photoState.picture.Mount.First);
-            playersWriter.Write(photoState.picture.Mount.Second);
-            playersWriter.Write(photoState.picture.Pet.First);
-            playersWriter.Write(photoState.picture.Pet.Second);
+            playersWriter.Write(photoState.picture.Mount.X);
+            playersWriter.Write(photoState.picture.Mount.Y);
+            playersWriter.Write(photoState.picture.Pet.X);
+            playersWriter.Write(photoState.picture.Pet.Y);
             playersWriter.Write(photoState.picture.ClassCode);
             playersWriter.Write(photoState.picture.Race);
             playersWriter.Write(photoState.picture.Map);
             playersWriter.Write(photoState.picture.Mode);
-            playersWriter.Write(photoState.picture.Guild.First);
-            playersWriter.Write(photoState.picture.Guild.Second);
-            playersWriter.Write(photoState.picture.Party.First);
-            playersWriter.Write(photoState.picture.Party.Second);
+            playersWriter.Write(photoState.picture.Guild.X);
+            playersWriter.Write(photoState.picture.Guild.Y);
+            playersWriter.Write(photoState.picture.Party.X);
+            playersWriter.Write(photoState.picture.Party.Y);
             playersWriter.Write(photoState.picture.Rank);
             // Score is written as a UInt16. Convert.ToUInt16 throws OverflowException for negative
             // values or values above 65535.
@@ -260,6 +255,7 @@ public sealed partial class MainForm : Form
             playersWriter.Write(photoState.picture.Captures);
             playersWriter.Write(photoState.picture.Skill1);
             playersWriter.Write(photoState.picture.Skill2);
+            playersWriter.Write(photoState.picture.Skill3);
             playersWriter.Write(photoState.picture.GetSkill4());
             playersWriter.Write(photoState.picture.Skill5);
             playersWriter.Write(photoState.picture.Skill6);
@@ -284,8 +280,10 @@ public sealed partial class MainForm : Form
             attributesWriter.Write(photoState.picture.Attribute1);
             attributesWriter.Write(photoState.picture.Attribute2);
             attributesWriter.Write(photoState.picture.Attribute3);
-            attributesWriter.Write(photoState.picture.Attribute4);
+            attributesWriter.Write(photoState.picture.Flag1);
+            attributesWriter.Write(photoState.picture.Flag2);
             attributesWriter.Write(photoState.picture.Attribute5);
+            attributesWriter.Write(photoState.picture.Flag3);
             attributesWriter.Write(photoState.picture.Attribute6);
             attributesWriter.Write(photoState.picture.Attribute7);
             attributesWriter.Write(photoState.picture.Attribute8);
@@ -351,12 +349,12 @@ public sealed partial class MainForm : Form
 
             // Search boxes and views are cleared before the reload, so no view keeps showing
             // records from the lists about to be replaced.
-            SearchTextBox1.Text = string.Empty;
-            SearchTextBox2.Text = string.Empty;
-            SearchTextBox3.Text = string.Empty;
-            SearchTextBox4.Text = string.Empty;
-            SearchTextBox5.Text = string.Empty;
-            SearchTextBox6.Text = string.Empty;
+            filterTextBox1.Text = string.Empty;
+            filterTextBox2.Text = string.Empty;
+            filterTextBox3.Text = string.Empty;
+            filterTextBox4.Text = string.Empty;
+            filterTextBox5.Text = string.Empty;
+            filterTextBox6.Text = string.Empty;
             FirstFastList.SetObjects(null);
             ContractedPlayersListView.SetObjects(null);
             OwnersListView.SetObjects(null);
@@ -429,39 +427,36 @@ public sealed partial class MainForm : Form
             // then to Divisions to get the text. Players with no match in either join are left out
             // of the list.
             List<FirstNameRecord> firstNames = Players
-                .Join(Coaches, item => GetPlayerFirstCodeFinal(item), item => ReadCzaCode(item), (item, item1) => MakeIdCodePairFromRecord(item, item1))
-                .Join(Divisions, item => GetPairId(item), item => GetSourceIndex(item), (item, item1) => MakeFirstNameRecord(item, item1))
+                .Join(Coaches, item => GetPlayerFirstCodeFinal(item), item => GetFirstSourceKeyValue(item), (item, item1) => BuildFirstNameTuple(item, item1))
+                .Join(Divisions, item => GetFirstNameTupleKey(item), item => GetNameSourceSerial(item), (item, item1) => CreateFirstNameFromTuple(item, item1))
                 .ToList();
             Memberships = firstNames;
             List<SecondNameRecord> secondNames = Players
-                .Join(Scouts, item => ReadPersonDbf(item), item => ReadOtherDfv(item), (item, item1) => MakeCodeIdPair(item, item1))
-                .Join(Divisions, item => GetCodeIdPairId(item), item => GetSourceIndexB(item), (item, item1) => MakeSecondNameRecord(item, item1))
+                .Join(Scouts, item => GetSecondPlayerKey(item), item => GetSecondSourceKey(item), (item, item1) => BuildSecondNameTuple(item, item1))
+                .Join(Divisions, item => GetSecondNameTupleKey(item), item => GetNameSourceMarker(item), (item, item1) => CreateSecondNameFromTuple(item, item1))
                 .ToList();
             Tenures = secondNames;
             List<CommonNameRecord> commonNames = Players
-                .Join(Transfers, item => ReadPersonDbg(item), item => ReadClubCgm(item), (item, item1) => MakeClubCodePair(item, item1))
-                .Join(Divisions, item => GetClubPairId(item), item => GetSourceIndexC(item), (item, item1) => MakeCommonNameRecord(item, item1))
+                .Join(Transfers, item => GetThirdPlayerKey(item), item => GetCommonSourceKey(item), (item, item1) => BuildCommonNameTuple(item, item1))
+                .Join(Divisions, item => GetCommonNameTupleKey(item), item => GetNameSourceLabel(item), (item, item1) => CreateCommonNameFromTuple(item, item1))
                 .ToList();
             Assignments = commonNames;
 
-            CrossNameState crossState = new CrossNameState();
-            crossState.pictureFilter = photoState;
             foreach (PlayerRecord player in Players)
             {
-                crossState.person = player;
-                FirstNameRecord first = firstNames.Find(crossState.MatchFirstNameRecordPicture);
-                SecondNameRecord second = secondNames.Find(crossState.MatchSecondNameRecordPicture);
-                CommonNameRecord common = commonNames.Find(crossState.MatchCommonNameRecordPicture);
+                FirstNameRecord first = firstNames.Find(name => name.FirstNameID == player.BirthYear);
+                SecondNameRecord second = secondNames.Find(name => name.SecondNameID == player.ContractYears);
+                CommonNameRecord common = commonNames.Find(name => name.CommonNameID == player.Experience);
                 // When a player has no common name, the full name is the first name plus the
                 // surname. Otherwise the biography holds all three parts and the full name is the
                 // common name alone.
                 if (common == null)
                 {
-                    crossState.person.FullName = first.Fname + StringResolver.DecodeString(-2052455992) + second.Sname;
+                    player.FullName = first.Fname + StringResolver.DecodeString(-2052455992) + second.Sname;
                 }
                 else
                 {
-                    crossState.person.Biography = string.Concat(new string[]
+                    player.Biography = string.Concat(new string[]
                     {
                         first.Fname,
                         StringResolver.DecodeString(-2052442872),
@@ -469,7 +464,7 @@ public sealed partial class MainForm : Form
                         StringResolver.DecodeString(-2052442849),
                         second.Sname
                     });
-                    crossState.person.FullName = common.Cname;
+                    player.FullName = common.Cname;
                 }
             }
 
@@ -508,24 +503,21 @@ public sealed partial class MainForm : Form
                 }
             }
 
-            NationalityPictureFilter nationalityState = new NationalityPictureFilter();
-            nationalityState.pictureFilter = photoState;
             foreach (ItemRecord record in Clubs)
             {
-                nationalityState.nationality = record;
-                ItemRecord match = ExtraSpawnPoints.Find(nationalityState.MatchNationalityPicture);
+                ItemRecord match = ExtraSpawnPoints.Find(g => g.Weight == record.Weight);
                 // A Weight of -1 gives an empty description. In every other case a matching entry
                 // must exist in ExtraSpawnPoints, or match.Category throws.
-                if (nationalityState.nationality.Weight == -1)
+                if (record.Weight == -1)
                 {
-                    nationalityState.nationality.Description = string.Empty;
+                    record.Description = string.Empty;
                 }
                 else
                 {
-                    nationalityState.nationality.Description = match.Category;
+                    record.Description = match.Category;
                     if (match.Name == StringResolver.DecodeString(-2052442668))
                     {
-                        nationalityState.nationality.Description = StringResolver.DecodeString(-2052442668);
+                        record.Description = StringResolver.DecodeString(-2052442668);
                     }
                 }
             }
@@ -546,30 +538,31 @@ public sealed partial class MainForm : Form
             // The lookup lists are sorted by name before grouping. Each group therefore yields its
             // entry in name order, and Distinct then removes equal entries.
             NameGroups = Players
-                .OrderBy(item => GetPersonFullName(item))
+                .OrderBy(item => GetPlayerNameFull(item))
                 .GroupBy(item => photoState.MakePictureKey(item))
-                .Select(item => CreatePersonNameEntry(item))
+                .Select(item => CreateClubPictureFromGroup(item))
                 .Distinct()
                 .ToList();
             RoleGroups = Players
-                .OrderBy(item => GetPersonName(item))
+                .OrderBy(item => GetPlayerNameSpan(item))
                 .GroupBy(item => photoState.MakePictureKeyAlt(item))
-                .Select(item => CreatePersonNameRecord(item))
+                .Select(item => CreatePersonSummaryFromGroup(item))
                 .Distinct()
                 .ToList();
             Positions = ExtraSpawnPoints
-                .OrderBy(item => ReadNationalityName(item))
-                .Where(IsNotExcludedNationality)
-                .GroupBy(item => MakeNationalityKey(item))
-                .Select(item => CreateNationalityRecord(item))
+                .OrderBy(item => GetNationalityLabel(item))
+                .Where(IsNationalityAllowed)
+                .GroupBy(item => BuildNationalityKeyPair(item))
+                .Select(item => CreateClubPictureFromGroup(item))
                 .Distinct()
                 .ToList();
-            Links = Coaches.Join(Divisions, item => ReadCyz(item), item => GetSourceIndexD(item), (item, item1) => MakeFirstNameRecordFromCode(item, item1)).ToList();
-            Fixtures = Scouts.Join(Divisions, item => ReadDfu(item), item => GetSourceIndexE(item), (item, item1) => MakeSecondNameRecordFromOther(item, item1)).ToList();
-            Duties = Transfers.Join(Divisions, item => ReadCgl(item), item => GetSourceIndexF(item), (item, item1) => MakeCommonNameRecordFromClub(item, item1)).ToList();
+            Links = Coaches.Join(Divisions, item => GetFirstNameSourceCount(item), item => GetNameSourceSlot(item), (item, item1) => CreateFirstNameFromSourceRow(item, item1)).ToList();
+            Fixtures = Scouts.Join(Divisions, item => GetSecondNameSourceCount(item), item => GetNameSourceBucket(item), (item, item1) => CreateSecondNameFromSourceRow(item, item1)).ToList();
+            Duties = Transfers.Join(Divisions, item => GetCommonNameSourceCount(item), item => GetNameSourceToken(item), (item, item1) => CreateCommonNameFromSourceRow(item, item1)).ToList();
 
             Clubs3 = new List<PlayerRecord>();
             ContractedPlayers = new List<PlayerRecord>();
+            UnlistedPlayers = new List<PlayerRecord>();
             PictureState pictureState = new PictureState();
             pictureState.pictureFilter = photoState;
             foreach (PlayerRecord player in Players)
@@ -702,11 +695,11 @@ public sealed partial class MainForm : Form
                 {
                     pictureState.person.Remarks = Clubs.Find(pictureState.MatchNationalityGroupPicture).Category;
                 }
-                if (pictureState.person.Position.First != -1 && pictureState.person.Position.Second != -1)
+                if (pictureState.person.Position.X != -1 && pictureState.person.Position.Y != -1)
                 {
                     // The date is formatted and then parsed back with the same format string. The
                     // parse uses CurrentCulture, which was set above.
-                    string dateText = DateHelper.ToDate((int)pictureState.person.Position.First, (int)pictureState.person.Position.Second).ToString(StringResolver.DecodeString(-2052424812));
+                    string dateText = DateHelper.ToDate((int)pictureState.person.Position.X, (int)pictureState.person.Position.Y).ToString(StringResolver.DecodeString(-2052424812));
                     DateTime dateValue = DateTime.ParseExact(dateText, StringResolver.DecodeString(-2052424812), CultureInfo.CurrentCulture);
                     DateTime today = Convert.ToDateTime(CurrentDateText);
                     // Age is the difference in years, minus one if the birthday has not yet come
@@ -742,9 +735,9 @@ public sealed partial class MainForm : Form
             }
 
             AgeGroups = Clubs3
-                .OrderBy(item => GetPersonFullNameC(item))
-                .GroupBy(item => MakeNamePictureKey(item))
-                .Select(item => CreateNationalityFromCodeTuple(item))
+                .OrderBy(item => GetPlayerNameCopy(item))
+                .GroupBy(item => BuildPlayerNameClubPair(item))
+                .Select(item => CreateClubPictureFromGroup(item))
                 .Distinct()
                 .ToList();
             // The views are rebound to the newly built lists, and the aspect getters are bound
@@ -758,5 +751,34 @@ public sealed partial class MainForm : Form
             BindColumnAspectGetters();
             showProgress = true;
         }
+    }
+
+    private void AddShortName(string tableTag, int id, string label, bool flag)
+    {
+        if (!Divisions.Exists(name => name.Label == label))
+        {
+            Divisions.Add(new IdLabel { Id = id, Label = label });
+        }
+    }
+
+    private sealed class PhotoState
+    {
+        public CharacterRecord picture;
+        public bool MatchPictureId(PlayerRecord player) { return player.PictureID == picture.Experience; }
+        public FullNameKey<string, short> MakePictureKey(PlayerRecord player) { return new FullNameKey<string, short>(player.FullName, player.Number); }
+        public FullNameKey<string, short> MakePictureKeyAlt(PlayerRecord player) { return new FullNameKey<string, short>(player.FullName, player.Number); }
+    }
+
+    private sealed class PictureState
+    {
+        public PhotoState pictureFilter;
+        public PlayerRecord person;
+        public bool MatchRosterPicture(PlayerAttributes stats) { return stats.Attribute01 == person.Potential; }
+        public bool MatchMemberPicture(SkillRatings skills) { return skills.Skill01 == person.Ceiling; }
+        public bool MatchNationalityPictureRoster(ItemRecord club) { return club.Code == person.Squad; }
+        public bool MatchNationalityGroupPicture(ItemRecord club) { return club.Code == person.Form; }
+        public bool MatchNationalityNamePicture(ItemRecord nation) { return nation.Weight == person.Morale; }
+        public bool MatchNationalityAltPicture(ItemRecord nation) { return nation.Weight == person.Fitness; }
+        public bool MatchNationalityCallupPicture(ItemRecord nation) { return nation.Code == person.Status; }
     }
 }

@@ -46,7 +46,7 @@ public sealed partial class MainForm : Form
                     withBlock5.BaseStream.Position = HeaderEnd;
                     foreach (CoachRecord bl in Nations)
                     {
-                        bl.cqg(withBlock5);
+                        bl.Save(withBlock5);
                     }
                     withBlock5.Close();
                 }
@@ -164,7 +164,7 @@ public sealed partial class MainForm : Form
                                     withBlock12.BaseStream.Position = NpcsOffset;
                                     foreach (PlayerAttributes oui in Attributes)
                                     {
-                                        oui.dft(withBlock12);
+                                        oui.Save(withBlock12);
                                     }
                                     withBlock12.Close();
                                 }
