@@ -21,7 +21,7 @@ public sealed partial class MainForm : Form
     {
         // Runs on the UI thread when the worker ends, so the form controls can be touched here.
         progressForm.Hide();
-        statusLabel.Text = Resources.GetString(StringResolver.DecodeString(-2052446980), culture) + FolderName;
+        groupFooterLabel.Text = Resources.GetString(StringResolver.DecodeString(-2052446980), culture) + FolderName;
         MessageDialog.ShowAnimated(Resources.GetString(StringResolver.DecodeString(-2052447030), culture), Resources.GetString(StringResolver.DecodeString(-2052432727), culture),
             MessageDialog.MessageIcon.OK, MessageDialog.MessageButtons.Information, MessageDialog.MessageDefault.Middle);
     }
@@ -40,7 +40,7 @@ public sealed partial class MainForm : Form
         dateColumn4.AspectGetter = GetDdpText;
         statusColumn5.AspectGetter = GetNestedDakValue;
         typeColumn3.AspectGetter = GetDbmObject;
-        coachingTypeColumn.AspectGetter = GetCoachingTypeText;
+        extraColumn1.AspectGetter = GetCoachingTypeText;
         roleColumn2.AspectGetter = GetNestedDagValue;
         rankColumn3.AspectGetter = GetNestedDahValue;
         // Exceptions here are swallowed, so a failure leaves the later nationality columns without
@@ -52,10 +52,10 @@ public sealed partial class MainForm : Form
             dateColumn.AspectGetter = GetNationalityNameValue;
             statusColumn.AspectGetter = GetNationalityGroupValue;
             typeColumn.AspectGetter = GetNationalityRegionValue;
-            nationalityStatusColumn.AspectGetter = GetNationalityStatusValue;
-            nationalityOrderColumn.AspectGetter = GetNationalityOrderValue;
-            nationalityRankColumn.AspectGetter = GetNationalityRankValue;
-            nationalityLevelColumn.AspectGetter = GetNationalityLevelValue;
+            hiddenColumn1.AspectGetter = GetNationalityStatusValue;
+            hiddenColumn2.AspectGetter = GetNationalityOrderValue;
+            hiddenColumn3.AspectGetter = GetNationalityRankValue;
+            hiddenColumn4.AspectGetter = GetNationalityLevelValue;
         }
         catch { }
         nameColumn4.AspectGetter = GetNationalityCodeObject;
@@ -75,20 +75,20 @@ public sealed partial class MainForm : Form
     private void ShowFirstPopup(object sender, EventArgs e)
     {
         // Each popup opens just under its button, by offsetting it by the button's height.
-        firstMenu.Show(okButton, new Point(0, okButton.Height));
+        mainContextMenu.Show(okButton, new Point(0, okButton.Height));
         // Focus goes back to the main form once the popup has been shown.
         this.Focus();
     }
 
     private void ShowSecondPopup(object sender, EventArgs e)
     {
-        secondMenu.Show(cancelButton, new Point(0, cancelButton.Height));
+        listContextMenu.Show(cancelButton, new Point(0, cancelButton.Height));
         this.Focus();
     }
 
     private void ShowThirdPopup(object sender, EventArgs e)
     {
-        helpMenu.Show(helpButton, new Point(0, helpButton.Height));
+        dataContextMenu.Show(helpButton, new Point(0, helpButton.Height));
         this.Focus();
     }
 
@@ -96,11 +96,11 @@ public sealed partial class MainForm : Form
     {
         // The dialog is built again on every open, with the top-level control passed in as its
         // owner.
-        settingsDialog = new SettingsDialog(this.TopLevelControl);
-        settingsDialog.TopLevel = true;
+        OptionsDialog = new SettingsDialog(this.TopLevelControl);
+        OptionsDialog.TopLevel = true;
         // ShowDialog blocks until the dialog is closed, so BringToFront only runs afterwards.
-        settingsDialog.ShowDialog();
-        settingsDialog.BringToFront();
+        OptionsDialog.ShowDialog();
+        OptionsDialog.BringToFront();
     }
 
     private void ExportMergedReport(object sender, EventArgs e)
@@ -187,7 +187,7 @@ public sealed partial class MainForm : Form
 
     private void ApplyTextFilterA(object sender, EventArgs e)
     {
-        String filter = ownersFilterTextBox.Text;
+        String filter = filterTextBox1.Text;
         // Setting an empty filter first makes the list see a change of filter, even when the new
         // text is the same as before.
         OwnersListView.ModelFilter = new ListFilters.MultiFieldTextFilter(string.Empty);
@@ -197,7 +197,7 @@ public sealed partial class MainForm : Form
 
     private void ApplyTextFilterB(object sender, EventArgs e)
     {
-        String filter = firstListFilterTextBox.Text;
+        String filter = filterTextBox5.Text;
         FirstFastList.ModelFilter = new ListFilters.PersonNameFilter(string.Empty);
         FirstFastList.ModelFilter = new ListFilters.PersonNameFilter(filter);
         FirstFastList.Refresh();
@@ -231,7 +231,7 @@ public sealed partial class MainForm : Form
 
     private void ApplyTextFilterC(object sender, EventArgs e)
     {
-        String filter = directorsFilterTextBox.Text;
+        String filter = filterTextBox4.Text;
         DirectorsListView.ModelFilter = new ListFilters.NameTextFilter(string.Empty);
         DirectorsListView.ModelFilter = new ListFilters.NameTextFilter(filter);
         DirectorsListView.Refresh();
@@ -239,7 +239,7 @@ public sealed partial class MainForm : Form
 
     private void ApplyTextFilterD(object sender, EventArgs e)
     {
-        String filter = squadsFilterTextBox.Text;
+        String filter = filterTextBox3.Text;
         SquadsListView.ModelFilter = new ListFilters.DescriptionTextFilter(string.Empty);
         SquadsListView.ModelFilter = new ListFilters.DescriptionTextFilter(filter);
         SquadsListView.Refresh();
@@ -247,7 +247,7 @@ public sealed partial class MainForm : Form
 
     private void ApplyTextFilterE(object sender, EventArgs e)
     {
-        String filter = contractedFilterTextBox.Text;
+        String filter = filterTextBox6.Text;
         ContractedPlayersListView.ModelFilter = new ListFilters.PersonTextFilter(string.Empty);
         ContractedPlayersListView.ModelFilter = new ListFilters.PersonTextFilter(filter);
         ContractedPlayersListView.Refresh();
@@ -342,10 +342,10 @@ public sealed partial class MainForm : Form
             switch (c)
             {
                 case 0:
-                    menuList.SelectedTab = TabTeams;
+                    menuList.SelectedTab = ownersTabPage;
                     break;
                 case 1:
-                    menuList.SelectedTab = TabDetails;
+                    menuList.SelectedTab = clubsTabPage;
                     break;
                 case 2:
                     menuList.SelectedTab = TabKits;
@@ -567,7 +567,7 @@ public sealed partial class MainForm : Form
                     {
                         // Assumes the record editor form is open; a null lookup throws on the
                         // Controls access.
-                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052428640)];
                         int n;
                         n = 0;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -580,7 +580,7 @@ public sealed partial class MainForm : Form
                     }
                 case 1:
                     {
-                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052428640)];
                         int n;
                         n = 1;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -593,7 +593,7 @@ public sealed partial class MainForm : Form
                     }
                 case 2:
                     {
-                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052428640)];
                         int n;
                         n = 2;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -606,7 +606,7 @@ public sealed partial class MainForm : Form
                     }
                 case 3:
                     {
-                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052428640)];
                         int n;
                         n = 3;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -619,7 +619,7 @@ public sealed partial class MainForm : Form
                     }
                 case 4:
                     {
-                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052455411)];
+                        EntryForm f = (EntryForm)Application.OpenForms[StringResolver.DecodeString(-2052428640)];
                         int n;
                         n = 4;
                         Control[] found = f.Controls.Find(StringResolver.DecodeString(-2052430875), false);
@@ -660,13 +660,13 @@ public sealed partial class MainForm : Form
         switch (index)
         {
             case 0:
-                menuList.SelectedTab = TabGeneral;
+                menuList.SelectedTab = homeTabPage;
                 break;
             case 1:
-                menuList.SelectedTab = TabStaff;
+                menuList.SelectedTab = infoTabPage;
                 break;
             case 2:
-                menuList.SelectedTab = TabNames;
+                menuList.SelectedTab = otherTabPage;
                 break;
         }
     }
@@ -677,11 +677,10 @@ public sealed partial class MainForm : Form
         // outside the columns are ignored.
         if (e.ClickCount == 2 && e.Column != null)
         {
-            CellClickContext context = new CellClickContext();
-            context.nationality = (ItemRecord)e.Model;
+            ItemRecord nationality = (ItemRecord)e.Model;
             // Assumes a matching referee record exists; if Find returns the default and it is
             // null, reading Kind throws.
-            FixedRecord record = Referees.Find(context.MatchCoachRecord);
+            FixedRecord record = Referees.Find(r => r.Id == nationality.Wisdom);
             // The record's Kind is used as an index into Awards, so it must be within the range of
             // that list.
             var award = Awards[(int)record.Kind];
@@ -692,15 +691,15 @@ public sealed partial class MainForm : Form
             // switch sections under it.
             DetailListView.Enabled = false;
 
-            teamEditor = new TeamEditorForm(context.nationality, Referees.Find(context.MatchCoachRecordAlt), this.TopLevelControl, Awards[(int)record.Kind], position);
+            teamEditor = new TeamEditorForm(nationality, Referees.Find(r => r.Id == nationality.Wisdom), this.TopLevelControl, Awards[(int)record.Kind], position);
             // TopLevel must be false before Parent is set; a top-level form cannot be added as a
             // child of a tab page.
             teamEditor.TopLevel = false;
-            teamEditor.Parent = TabTeams;
+            teamEditor.Parent = ownersTabPage;
             teamEditor.Show();
             teamEditor.BringToFront();
 
-            InfoGroupBox.Caption = context.nationality.Name;
+            InfoGroupBox.Caption = nationality.Name;
             HiddenListView.Visible = false;
             // The hidden list is moved out of the way so the squad list can take its place at the
             // top of the panel.
@@ -708,5 +707,157 @@ public sealed partial class MainForm : Form
             SquadList.Location = new Point(3, 28);
             SquadList.Visible = true;
         }
+    }
+
+    private void OnSquadsCellClick(object sender, CellClickEventArgs e)
+    {
+        if (e.ClickCount == 2 && e.Column != null)
+        {
+            KitRecord kit = (KitRecord)e.Model;
+            DetailListView.Enabled = false;
+            // The first argument is not read by the editor; the clicked kit is passed for both.
+            kitEditor = new RecordEditorForm(kit, kit, this.TopLevelControl);
+            kitEditor.TopLevel = false;
+            kitEditor.Parent = TabKits;
+            kitEditor.Show();
+            kitEditor.BringToFront();
+
+            InfoGroupBox.Caption = kit.Sponsor;
+            HiddenListView.Visible = false;
+            HiddenListView.Location = new Point(3, 256);
+            KitDetailList.Location = new Point(3, 28);
+            KitDetailList.Visible = true;
+        }
+    }
+
+    private void OnDirectorsCellClick(object sender, CellClickEventArgs e)
+    {
+        if (e.ClickCount == 2 && e.Column != null)
+        {
+            ItemRecord club = (ItemRecord)e.Model;
+            // As in OpenCellEditor, the club's stadium record must exist and its Kind must index
+            // Awards.
+            FixedRecord record = Referees.Find(r => r.Id == club.Wisdom);
+            DetailListView.Enabled = false;
+
+            clubEditor = new TeamEditorForm(club, record, this.TopLevelControl, Awards[(int)record.Kind], (short)Nations.Count);
+            clubEditor.TopLevel = false;
+            clubEditor.Parent = TabClubs;
+            clubEditor.Show();
+            clubEditor.BringToFront();
+
+            InfoGroupBox.Caption = club.Name;
+            HiddenListView.Visible = false;
+            HiddenListView.Location = new Point(3, 256);
+            ClubDetailList.Location = new Point(3, 28);
+            ClubDetailList.Visible = true;
+        }
+    }
+
+    private void OnFirstListCellClick(object sender, CellClickEventArgs e)
+    {
+        if (e.ClickCount == 2 && e.Column != null)
+        {
+            PlayerRecord player = (PlayerRecord)e.Model;
+            // The club whose squad slots hold the player's number; the editor compares its Code
+            // with Squad to tell a loan.
+            ItemRecord club = Clubs.Find(c => c.Values.Contains(player.Number));
+            DetailListView.Enabled = false;
+
+            playerEditor = new LocalizedForm(player, player.Stats, club, this.TopLevelControl);
+            playerEditor.TopLevel = false;
+            playerEditor.Parent = TabPlayers;
+            playerEditor.Show();
+            playerEditor.BringToFront();
+
+            InfoGroupBox.Caption = player.FullName;
+            HiddenListView.Visible = false;
+            HiddenListView.Location = new Point(3, 256);
+            PlayerDetailList.Location = new Point(3, 28);
+            PlayerDetailList.Visible = true;
+        }
+    }
+
+    private void OnContractedCellClick(object sender, CellClickEventArgs e)
+    {
+        if (e.ClickCount == 2 && e.Column != null)
+        {
+            DetailListView.Enabled = false;
+            // The new staff record takes the next player number, and the highest skill-record id,
+            // picture id and coach-record id in use.
+            assistantEditor = new EntryForm(this.TopLevelControl, CurrentSeason, Assistants.Where(HasPositiveCount).Max(GetCountValue),
+                Players.Where(HasPositivePictureId).Max(GetPictureIdCopy), Nations.Where(HasPositiveRating).Max(GetRatingValue));
+            assistantEditor.TopLevel = false;
+            assistantEditor.Parent = TabAssistants;
+            assistantEditor.Show();
+            assistantEditor.BringToFront();
+
+            InfoGroupBox.Caption = assistantEditor.Text;
+            HiddenListView.Visible = false;
+            HiddenListView.Location = new Point(3, 256);
+            AssistantDetailList.Location = new Point(3, 28);
+            AssistantDetailList.Visible = true;
+        }
+    }
+
+    /// <summary>
+    /// Called by the embedded editors when they close: adds their change count to Score.
+    /// </summary>
+    public void ReportChanges(int changeCount)
+    {
+        Score += changeCount;
+        ScoreLabel.Text = Convert.ToString(Score);
+    }
+
+    /// <summary>
+    /// Undoes what opening an embedded editor did to the main window and refreshes the lists.
+    /// </summary>
+    public void RefreshLists()
+    {
+        DetailListView.Enabled = true;
+        SquadList.Visible = false;
+        ClubDetailList.Visible = false;
+        KitDetailList.Visible = false;
+        PlayerDetailList.Visible = false;
+        AssistantDetailList.Visible = false;
+        HiddenListView.Location = new Point(3, 28);
+        HiddenListView.Visible = true;
+        InfoGroupBox.Caption = Resources.GetString(StringResolver.DecodeString(-2052446303), culture);
+        OwnersListView.Refresh();
+        DirectorsListView.Refresh();
+        SquadsListView.Refresh();
+        FirstFastList.Refresh();
+        ContractedPlayersListView.Refresh();
+    }
+
+    public void closeFormNull()
+    {
+        playerEditor = null;
+        RefreshLists();
+    }
+
+    private void OnExportMenuItemClick(object sender, EventArgs e)
+    {
+        progressDialog = new ProgressForm();
+        progressDialog.Show();
+        exportWorker.RunWorkerAsync();
+    }
+
+    private void OnViewMenuItemClick(object sender, EventArgs e)
+    {
+        TeamSelectDialog = new PlayerForm(this, CurrentSeason, Attributes.Where(HasLevelPositive).Max(GetLevelValue), Players.Where(HasPositivePictureIdFlag).Max(GetPictureIdFlag));
+        TeamSelectDialog.ShowDialog();
+    }
+
+    private void OnToolsMenuItemClick(object sender, EventArgs e)
+    {
+        SeasonDialog = new CityPlacementForm(this, Awards.Where(HasPositiveCityId).Max(GetCityIdValue), Referees.Where(HasPositiveQuota).Max(GetQuotaValue),
+            Clubs.Where(HasPositiveNationalityCode).Max(GetNationalityCodeRaw), Clubs.Where(HasPositiveCallup).Max(GetNationalityCallup));
+        SeasonDialog.ShowDialog();
+    }
+
+    private void OnEditMenuItemClick(object sender, EventArgs e)
+    {
+        new ImportForm(Players, Clubs).ShowDialog();
     }
 }
