@@ -196,11 +196,11 @@ public sealed class CityPlacementForm : Form
 		{
 			populationSeed++;
 		}
-		MainForm mainForm = (MainForm)Application.OpenForms["FMM_2014_Pre_Editor"];
+		MainForm mainForm = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
 		List<CityRecord> records = new List<CityRecord>();
 		// records is the main window's own list, not a copy. Sorting it and inserting the blank
 		// entry below change the list that the main window keeps.
-		records = mainForm.wz;
+		records = mainForm.CityRecords2;
 		List<CityRecord> recordsToSort = records;
 		if (cityRecordComparison == null)
 		{
@@ -245,9 +245,9 @@ public sealed class CityPlacementForm : Form
 		for (int index = 0; index < mainForm.Directors.Count; index++)
 		{
 			// Directors flagged hidden, fixed, start or ban are left out of the Y list.
-			if (!mainForm.Directors[index].ccl.Contains("DV_HIDDEN") && !mainForm.Directors[index].ccl.Contains("DV_FIXED") && !mainForm.Directors[index].ccl.Contains("DV_START") && !mainForm.Directors[index].ccl.Contains("DV_BAN"))
+			if (!mainForm.Directors[index].Name.Contains("DV_HIDDEN") && !mainForm.Directors[index].Name.Contains("DV_FIXED") && !mainForm.Directors[index].Name.Contains("DV_START") && !mainForm.Directors[index].Name.Contains("DV_BAN"))
 			{
-				cmbxYCord.Items.Add(new NamedCode(mainForm.Directors[index].ccn, mainForm.Directors[index].ccp));
+				cmbxYCord.Items.Add(new NamedCode(mainForm.Directors[index].Category, mainForm.Directors[index].Weight));
 			}
 		}
 		cmbxYCord.Sorted = true;
@@ -1206,7 +1206,7 @@ public sealed class CityPlacementForm : Form
 		Icon = (Icon)resources.GetObject("$this.Icon");
 		MaximizeBox = false;
 		MinimizeBox = false;
-		Name = "DP_Editor_Settings";
+		Name = StringResolver.DecodeString(-2052432787);
 		StartPosition = FormStartPosition.CenterParent;
 		Text = "DP_Editor_Settings";
 		grbxGeneralSettings.ResumeLayout(false);
@@ -1394,7 +1394,7 @@ public sealed class CityPlacementForm : Form
 		item.SetRenown(Convert.ToInt16(-1));
 		item.Codes = codes;
 		records.Add(item);
-		MainForm mainForm = (MainForm)Application.OpenForms["FMM_2014_Pre_Editor"];
+		MainForm mainForm = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
 		// The record is saved through the main window before the local list is cleared. Clearing
 		// it first would save nothing from this dialog.
 		mainForm.SaveAllData();
@@ -1648,11 +1648,11 @@ public sealed class CityPlacementForm : Form
 
 	private void ApplyLocalization()
 	{
-		MainForm mainForm = (MainForm)Application.OpenForms["FMM_2014_Pre_Editor"];
+		MainForm mainForm = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
 		string cultureName = mainForm.CultureName;
 		// The strings are loaded using the main window's culture name. CreateSpecificCulture
 		// throws if that name is unknown.
-		resourceManager = new ResourceManager("FMM_2014_Pre_Editor.DP_Editor_Settings", typeof(EntryForm).Assembly);
+		resourceManager = new ResourceManager(StringResolver.DecodeString(-2052432075), typeof(EntryForm).Assembly);
 		culture = CultureInfo.CreateSpecificCulture(cultureName);
 		Text = resourceManager.GetString("but_SL2_1", culture);
 		grbxGeneralSettings.Caption = resourceManager.GetString("but_AIT_ST", culture);
