@@ -242,7 +242,7 @@ public sealed partial class RecordEditorForm : Form
         }
 
         var mainForm = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
-        var pendingKits = mainForm.PendingKits;
+        var pendingKits = mainForm.KitRecords;
 
         var record = new KitRecord();
         record.Id = id;

@@ -50,9 +50,9 @@ public sealed partial class SettingsDialog : Form
     /// </summary>
     private void OnOptionSave(object sender, EventArgs e)
     {
-        // Finds the main window by its form name "o"; the cast throws if that form is not a
+        // Finds the main window by its form name; the cast throws if that form is not a
         // MainForm.
-        var form                        = ((MainForm)System.Windows.Forms.Application.OpenForms["o"]);
+        var form                        = ((MainForm)System.Windows.Forms.Application.OpenForms[StringResolver.DecodeString(-2052435146)]);
             // Both flags start false and follow only checkbox changes made in this dialog, so
             // saving without touching a box passes false.
             form.IsLeague               = firstFlag;
@@ -132,13 +132,13 @@ public sealed partial class SettingsDialog : Form
     /// </summary>
     private void GetOptionSettings()
     {
-        var form                = ((MainForm)System.Windows.Forms.Application.OpenForms["o"]);
+        var form                = ((MainForm)System.Windows.Forms.Application.OpenForms[StringResolver.DecodeString(-2052435146)]);
         var language            = form.CultureName;
 
         #region Resources
         // EntryForm's type is used only to find the assembly that holds the language
         // resources.
-        this.resources          = new ResourceManager("FMM_2016_Pre_Editor.Language", typeof(EntryForm).Assembly);
+        this.resources          = new ResourceManager(StringResolver.DecodeString(-2052432075), typeof(EntryForm).Assembly);
         // A neutral code such as "en" maps to a specific culture, so lookups fall back through the
         // normal resource chain.
         this.culture            = CultureInfo.CreateSpecificCulture(language);

@@ -2600,8 +2600,8 @@ public sealed class TeamEditorForm : Form
     private void TeamEditorForm_FormClosed(object sender, FormClosedEventArgs e)
     {
         MainForm main = Application.OpenForms[StringResolver.DecodeString(-2052435146)] as MainForm;
-        main.ark(ChangeCount);
-        main.aro();
+        main.ReportChanges(ChangeCount);
+        main.RefreshLists();
     }
 
     private void cooldownCheck_CheckedChanged(object sender, EventArgs e)
