@@ -2123,9 +2123,9 @@ public sealed class EntryForm : Form
         // The position combo is bound to KeyValuePair<byte, string> items, so its Key is the role
         // code that gets saved.
         KeyValuePair<byte, string> ComboBox_16x16_12_PosItem = (KeyValuePair<byte, string>)cB_Position.SelectedItem;
-        KeyValuePair<byte, string> ComboBox_16x16_12_ItemCoachRole = (KeyValuePair<byte, string>)cB_CoachRole.SelectedItem;
-        KeyValuePair<byte, string> ComboBox_16x16_12_ItemCoachRole2 = (KeyValuePair<byte, string>)cB_CoachRole2.SelectedItem;
-        KeyValuePair<byte, string> ComboBox_16x16_12_ItemCoachRole3 = (KeyValuePair<byte, string>)cB_CoachRole3.SelectedItem;
+        KeyValuePair<byte, string> ComboBox_16x16_12_ItemCoachRole = (KeyValuePair<byte, string>)(cB_CoachRole.SelectedItem ?? new KeyValuePair<byte, string>());
+        KeyValuePair<byte, string> ComboBox_16x16_12_ItemCoachRole2 = (KeyValuePair<byte, string>)(cB_CoachRole2.SelectedItem ?? new KeyValuePair<byte, string>());
+        KeyValuePair<byte, string> ComboBox_16x16_12_ItemCoachRole3 = (KeyValuePair<byte, string>)(cB_CoachRole3.SelectedItem ?? new KeyValuePair<byte, string>());
         DateTime PlayerDateOfBirthStringHolder;
         // The parse is tried first with the invariant culture so a badly formed date shows a
         // message and stops the save, instead of letting ParseExact throw.
@@ -2251,7 +2251,7 @@ public sealed class EntryForm : Form
         NewPlayer.SetByteValue30(Convert.ToByte(4));
         NewPlayer.SetShortValue20(sequenceStep);
         // The coach-role boxes are bound only by LoadCoachRoles. While they are unbound,
-        // SelectedItem is null, and the unboxing casts at 2103 throw before any checks run.
+        // SelectedItem is null, and the three role keys are saved as 0.
         NewPlayer.SetByteValue31(ComboBox_16x16_12_ItemCoachRole.Key);
         NewPlayer.SetByteValue32(ComboBox_16x16_12_ItemCoachRole2.Key);
         NewPlayer.SetByteValue33(ComboBox_16x16_12_ItemCoachRole3.Key);
