@@ -96,20 +96,20 @@ public sealed class ListFilters
                 && player.Language.ToLower().Contains(NoteText)
                 && player.Dribbling >= MinAge && player.Dribbling <= MaxAge
                 && player.Composure >= MinWeight && player.Composure <= MaxWeight
-                && player.Stats.ddr >= MinGrade && player.Stats.ddr <= MaxGrade
-                && player.Stats.dds >= MinTier && player.Stats.dds <= MaxTier
-                && player.Stats.ddt >= MinStars && player.Stats.ddt <= MaxStars
+                && player.Stats.Attribute02 >= MinGrade && player.Stats.Attribute02 <= MaxGrade
+                && player.Stats.Attribute03 >= MinTier && player.Stats.Attribute03 <= MaxTier
+                && player.Stats.Attribute04 >= MinStars && player.Stats.Attribute04 <= MaxStars
                 && player.Salary >= MinSeason && player.Salary <= MaxSeason
                 && player.Wage >= MinRound && player.Wage <= MaxRound
-                && player.Stats.ddw >= MinWins
-                && player.Stats.ddy >= MinLosses
-                && player.Stats.ddz >= MinDraws
-                && player.Stats.dea >= MinGoals
-                && player.Stats.deb >= MinAssists
-                && player.Stats.dec >= MinFouls
-                && player.Stats.ded >= MinCards
-                && player.Stats.dee >= MinMinutes
-                && ! (player.Stats.def < MinPoints);
+                && player.Stats.Attribute07 >= MinWins
+                && player.Stats.Attribute09 >= MinLosses
+                && player.Stats.Attribute10 >= MinDraws
+                && player.Stats.Attribute11 >= MinGoals
+                && player.Stats.Attribute12 >= MinAssists
+                && player.Stats.Attribute13 >= MinFouls
+                && player.Stats.Attribute14 >= MinCards
+                && player.Stats.Attribute15 >= MinMinutes
+                && ! (player.Stats.Attribute16 < MinPoints);
         }
     }
     /// <summary>
@@ -179,9 +179,9 @@ public sealed class ListFilters
                 && player.Language.ToLower().Contains(NoteText)
                 && player.Dribbling >= MinAge && player.Dribbling <= MaxAge
                 && player.Composure >= MinWeight && player.Composure <= MaxWeight
-                && player.Skills.dai >= MinLevel && player.Skills.dai <= MaxLevel
-                && player.Skills.daj >= MinCount && player.Skills.daj <= MaxCount
-                && player.Skills.dak >= MinScore && player.Skills.dak <= MaxScore
+                && player.Skills.Skill05 >= MinLevel && player.Skills.Skill05 <= MaxLevel
+                && player.Skills.Skill06 >= MinCount && player.Skills.Skill06 <= MaxCount
+                && player.Skills.Skill07 >= MinScore && player.Skills.Skill07 <= MaxScore
                 && player.Salary >= MinSeason
                 && ! (player.Salary > MaxSeason);
         }
@@ -194,9 +194,8 @@ public sealed class ListFilters
         private string searchText;
         public MultiFieldTextFilter(string text)
         {
-            // The text is stored as given, so it must be lower case to match the lower-cased
-            // fields.
-            searchText = text;
+            // The text is lower-cased to match the lower-cased fields.
+            searchText = text.ToLower();
         }
         public bool Filter(object model)
         {
@@ -214,7 +213,7 @@ public sealed class ListFilters
         private string searchText;
         public NameTextFilter(string text)
         {
-            searchText = text;
+            searchText = text.ToLower();
         }
         public bool Filter(object model)
         {
@@ -230,7 +229,7 @@ public sealed class ListFilters
         private string searchText;
         public DescriptionTextFilter(string text)
         {
-            searchText = text;
+            searchText = text.ToLower();
         }
         public bool Filter(object model)
         {
@@ -246,7 +245,7 @@ public sealed class ListFilters
         private string searchText;
         public PersonTextFilter(string text)
         {
-            // This filter lower-cases the search text itself, unlike the other text filters here.
+            // The search text is lower-cased to match the lower-cased fields.
             searchText = text.ToLower();
         }
         public bool Filter(object model)
@@ -269,15 +268,14 @@ public sealed class ListFilters
         }
     }
     /// <summary>
-    /// Shows a person whose name, club or nation contains the search text; the text must already be
-    /// lower case.
+    /// Shows a person whose name, club or nation contains the search text, ignoring case.
     /// </summary>
     public sealed class PersonNameFilter : BrightIdeasSoftware.IModelFilter
     {
         private string searchText;
         public PersonNameFilter(string text)
         {
-            searchText = text;
+            searchText = text.ToLower();
         }
         public bool Filter(object model)
         {
