@@ -514,13 +514,11 @@ public sealed partial class ImportForm : Form
 
         // Names must be resolved here, before the player and club loops below, because those loops
         // copy person FullName values.
-        PersonScope personScope = new PersonScope();
         foreach (PlayerRecord person in people)
         {
-            personScope.Person = person;
-            FirstNameRecord firstNameLink = firstNameLinks.Find(personScope.Matches);
-            SecondNameRecord surnameLink = surnameLinks.Find(personScope.Matches);
-            CommonNameRecord commonNameLink = commonNameLinks.Find(personScope.Matches);
+            FirstNameRecord firstNameLink = firstNameLinks.Find(x => x.FirstNameID == person.BirthYear);
+            SecondNameRecord surnameLink = surnameLinks.Find(x => x.SecondNameID == person.ContractYears);
+            CommonNameRecord commonNameLink = commonNameLinks.Find(x => x.CommonNameID == person.Experience);
             // A BirthYear of -1 means the person has no first name, so an empty string is used
             // instead of a lookup result.
             if (person.BirthYear != -1)
@@ -549,19 +547,17 @@ public sealed partial class ImportForm : Form
         {
             // Turns the numeric coach fields into the names of the matching enum members. A value
             // that no member has gives null.
-            coach.CoachingTypeString = Enum.GetName(typeof(Staffing.CoachRoles), coach.CoachingType);
-            coach.SetTacticsBadgeString(Enum.GetName(typeof(Staffing.CoachBadge), coach.TacticsBadge));
-            coach.SetTacticsAptitudeString(Enum.GetName(typeof(Staffing.CoachAptitude), coach.TacticsAptitude));
+            coach.CoachingTypeString = Enum.GetName(typeof(Staffing.CoachRoles), coach.Level);
+            coach.SetName(Enum.GetName(typeof(Staffing.CoachBadge), coach.Rank));
+            coach.SetDescription(Enum.GetName(typeof(Staffing.CoachAptitude), coach.Grade));
         }
 
         worker.ReportProgress(85, resourceManager.GetString("BackgroundLabel22", formatCulture));
         activePlayers = new List<ItemRecord>();
         reserves = new List<ItemRecord>();
 
-        CandidateScope candidateScope = new CandidateScope();
         foreach (ItemRecord candidate in players)
         {
-            candidateScope.Candidate = candidate;
             // Range is a position in people, not an Id, so it depends on people keeping the order
             // in which records were read from the file.
             if (candidate.Range != -1)
@@ -571,23 +567,23 @@ public sealed partial class ImportForm : Form
             // In this and the following fields, -1 means the slot is empty and no lookup is made.
             if (candidate.ExtraA != -1)
             {
-                candidate.SetAliasOne(people.Where(candidateScope.MatchesExtraA).FirstOrDefault().FullName);
+                candidate.SetAliasOne(people.Where(x => x.Number == candidate.ExtraA).FirstOrDefault().FullName);
             }
             if (candidate.ExtraB != -1)
             {
-                candidate.SetAliasTwo(people.Where(candidateScope.MatchesExtraB).FirstOrDefault().FullName);
+                candidate.SetAliasTwo(people.Where(x => x.Number == candidate.ExtraB).FirstOrDefault().FullName);
             }
             if (candidate.ExtraC != -1)
             {
-                candidate.SetAliasThree(people.Where(candidateScope.MatchesExtraC).FirstOrDefault().FullName);
+                candidate.SetAliasThree(people.Where(x => x.Number == candidate.ExtraC).FirstOrDefault().FullName);
             }
             if (candidate.ExtraD != -1)
             {
-                candidate.SetAliasFour(people.Where(candidateScope.MatchesExtraD).FirstOrDefault().FullName);
+                candidate.SetAliasFour(people.Where(x => x.Number == candidate.ExtraD).FirstOrDefault().FullName);
             }
             if (candidate.ExtraE != -1)
             {
-                candidate.SetAliasFive(people.Where(candidateScope.MatchesExtraE).FirstOrDefault().FullName);
+                candidate.SetAliasFive(people.Where(x => x.Number == candidate.ExtraE).FirstOrDefault().FullName);
             }
             // Before the switch, -2 is treated the same as 1. Values outside -1 to 2 leave Tag
             // unchanged.
@@ -624,11 +620,9 @@ public sealed partial class ImportForm : Form
 
         // This pass must run after the loop above has filled reserves, because it searches that
         // list.
-        PlayerScope playerScope = new PlayerScope();
         foreach (ItemRecord player in players)
         {
-            playerScope.Player = player;
-            ItemRecord match = reserves.Find(playerScope.Matches);
+            ItemRecord match = reserves.Find(x => x.Weight == player.Weight);
             // A Weight of -1 means no description. Otherwise the matched reserve's Category is
             // used, and "Unknown" wins when that reserve's Name is "Unknown".
             if (player.Weight == -1)
@@ -694,19 +688,17 @@ public sealed partial class ImportForm : Form
         clubPlayers = new List<PlayerRecord>();
         nationalPlayers = new List<PlayerRecord>();
 
-        ClubScope clubScope = new ClubScope();
         foreach (PlayerRecord person in people)
         {
-            clubScope.Club = person;
             // Handedness is cast to the ClubRole enum so that its description can be shown.
             person.ClubRoleName = DateHelper.GetDescription((Staffing.ClubRole)person.Handedness);
             if (person.Floor != -1)
             {
-                person.Profile = coaches.Find(clubScope.Matches);
+                person.Profile = coaches.Find(x => x.Kind == person.Floor);
             }
             if (person.Potential != -1)
             {
-                person.Stats = teams.Find(clubScope.Matches);
+                person.Stats = teams.Find(x => x.Attribute01 == person.Potential);
                 // Normalises a null club name to an empty string so the string operations below do
                 // not receive null.
                 if (person.ClubName == "" || person.ClubName == String.Empty || person.ClubName == null)
@@ -717,7 +709,7 @@ public sealed partial class ImportForm : Form
             }
             if (person.Ceiling != -1)
             {
-                person.Skills = roles.Find(clubScope.Matches);
+                person.Skills = roles.Find(x => x.Skill01 == person.Ceiling);
                 if (person.ClubName == "" || person.ClubName == String.Empty || person.ClubName == null)
                 {
                     person.ClubName = String.Empty;
@@ -819,16 +811,16 @@ public sealed partial class ImportForm : Form
             }
             if (person.Squad != -1)
             {
-                person.ClubName = players.Find(clubScope.Matches).Category;
+                person.ClubName = players.Find(x => x.Code == person.Squad).Category;
             }
             if (person.Form != -1)
             {
-                person.Remarks = players.Find(clubScope.MatchesForm).Category;
+                person.Remarks = players.Find(x => x.Code == person.Form).Category;
             }
             // Position holds a day of the year and a year. Day 1 is 1 January.
-            if (person.Position.Day != -1 && person.Position.Year != -1)
+            if (person.Position.X != -1 && person.Position.Y != -1)
             {
-                DateTime birthDate = new DateTime(person.Position.Year, 1, 1).AddDays(person.Position.Day - 1);
+                DateTime birthDate = new DateTime(person.Position.Y, 1, 1).AddDays(person.Position.X - 1);
                 string birthText = birthDate.ToString("dd/MM/yyyy");
                 // The round trip through "dd/MM/yyyy" uses the current culture, which is en-GB on
                 // this thread.
@@ -845,9 +837,9 @@ public sealed partial class ImportForm : Form
                 }
                 person.Reputation = age;
             }
-            ItemRecord nationMatch = reserves.Find(clubScope.MatchesNation);
-            ItemRecord languageMatch = reserves.Find(clubScope.MatchesLanguage);
-            ItemRecord loanClubMatch = reserves.Find(clubScope.MatchesLoanClub);
+            ItemRecord nationMatch = reserves.Find(x => x.Weight == person.Morale);
+            ItemRecord languageMatch = reserves.Find(x => reserves.IndexOf(x) == person.Fitness);
+            ItemRecord loanClubMatch = reserves.Find(x => x.Code == person.Status);
             person.Nation = nationMatch.Category;
             if (person.Fitness != -1)
             {
@@ -891,11 +883,9 @@ public sealed partial class ImportForm : Form
 
         // Pairs each active record with the matching record in the list passed to the constructor.
         // When there is no match, the row gets -1 and "None" for the previous code and name.
-        ActiveScope activeScope = new ActiveScope();
         foreach (ItemRecord activePlayer in activePlayers)
         {
-            activeScope.ActivePlayer = activePlayer;
-            ItemRecord previous = playerSnapshot.Where(activeScope.Matches).FirstOrDefault();
+            ItemRecord previous = playerSnapshot.Where(x => x.Name == activePlayer.Name).FirstOrDefault();
             if (previous != null)
             {
                 transferRows.Add(new RecordContainer.NamePairRecord(activePlayer.Code, previous.Code, activePlayer.Name, previous.Name));
@@ -905,30 +895,5 @@ public sealed partial class ImportForm : Form
                 transferRows.Add(new RecordContainer.NamePairRecord(activePlayer.Code, -1, activePlayer.Name, "None"));
             }
         }
-    }
-
-    private sealed partial class PersonScope
-    {
-        public PlayerRecord Person;
-    }
-
-    private sealed partial class CandidateScope
-    {
-        public ItemRecord Candidate;
-    }
-
-    private sealed partial class PlayerScope
-    {
-        public ItemRecord Player;
-    }
-
-    private sealed partial class ActiveScope
-    {
-        public ItemRecord ActivePlayer;
-    }
-
-    private sealed partial class ClubScope
-    {
-        public PlayerRecord Club;
     }
 }
