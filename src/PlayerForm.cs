@@ -449,4 +449,324 @@ public sealed partial class PlayerForm : System.Windows.Forms.Form
         }
         base.Dispose(disposing);
     }
+
+    private void LoadLocalizedText()
+    {
+        MainForm currentarchive = (MainForm)System.Windows.Forms.Application.OpenForms[StringResolver.DecodeString(-2052435146)];
+        // The language resources are found through this form's assembly, in the main window's
+        // culture.
+        this.resources = new ResourceManager(StringResolver.DecodeString(-2052432075), typeof(PlayerForm).Assembly);
+        this.culture = CultureInfo.CreateSpecificCulture(currentarchive.CultureName);
+    }
+
+    private static int CompareByFirstName(FirstNameRecord first, FirstNameRecord second)
+    {
+        return first.Fname.CompareTo(second.Fname);
+    }
+
+    private static int CompareBySurname(SecondNameRecord first, SecondNameRecord second)
+    {
+        return first.Sname.CompareTo(second.Sname);
+    }
+
+    private static int CompareByClubName(CommonNameRecord first, CommonNameRecord second)
+    {
+        return first.Cname.CompareTo(second.Cname);
+    }
+
+    private static int CompareByNationality(NationalityRecord first, NationalityRecord second)
+    {
+        return first.NationalityName.CompareTo(second.NationalityName);
+    }
+
+    private static int CompareByPersonName(PersonNameEntry first, PersonNameEntry second)
+    {
+        return first.Pname.CompareTo(second.Pname);
+    }
+
+    private static int ComparePlayerName(PersonNameRecord first, PersonNameRecord second)
+    {
+        return first.Pname.CompareTo(second.Pname);
+    }
+
+    private void OnPageListSelectedIndexChanged(object sender, EventArgs e)
+    {
+        if (this.resultList.SelectedItems.Count == 1)
+        {
+            // The items open the pages in the order of the main window's player page list (rows 0
+            // and 2-7), not in the order of the tabs.
+            System.Windows.Forms.TabPage[] pages = { this.personTab, this.detailTab, this.matchTab, this.extraTab, this.notesTab, this.historyTab, this.summaryTab };
+            this.settings.SelectedTab = pages[this.resultList.SelectedIndices[0]];
+        }
+    }
+
+    private void ToggleTextEnabledState(object sender, EventArgs e)
+    {
+        this.personText1.Enabled = this.activeCheck.Checked;
+        // Unchecking restores the generated identifier.
+        if (!this.activeCheck.Checked)
+        {
+            this.personText1.Text = System.Convert.ToString(this.Version);
+        }
+    }
+
+    private void OnCloseClicked(object sender, EventArgs e)
+    {
+        Close();
+    }
+
+    private void ClampTextToMax31000000(object sender, EventArgs e)
+    {
+        ClampTextToMax(sender, 31000000);
+    }
+
+    private void ClampTextToMax300000(object sender, EventArgs e)
+    {
+        ClampTextToMax(sender, 300000);
+    }
+
+    private void ClampTextToMax10000(object sender, EventArgs e)
+    {
+        ClampTextToMax(sender, 10000);
+    }
+
+    private void ClampTextToMax200(object sender, EventArgs e)
+    {
+        ClampTextToMax(sender, 200);
+    }
+
+    private void ClampTextToMax255(object sender, EventArgs e)
+    {
+        ClampTextToMax(sender, 255);
+    }
+
+    private void ClampTextToMax20(object sender, EventArgs e)
+    {
+        ClampTextToMax(sender, 20);
+    }
+
+    /// <summary>
+    /// A value above max is reset to max on leaving the box. Text that does not parse is left as
+    /// it is.
+    /// </summary>
+    private static void ClampTextToMax(object sender, int max)
+    {
+        System.Windows.Forms.TextBox textBox = sender as System.Windows.Forms.TextBox;
+        int value;
+        if (int.TryParse(textBox.Text, out value) && value > max)
+        {
+            textBox.Text = System.Convert.ToString(max);
+        }
+    }
+
+    /// <summary>
+    /// Lists the players of the main window's player page whose full name contains the typed
+    /// text, so that one of them can be loaded as a template.
+    /// </summary>
+    private void FilterPlayersByName(object sender, EventArgs e)
+    {
+        MainForm currentarchive = (MainForm)System.Windows.Forms.Application.OpenForms[StringResolver.DecodeString(-2052435146)];
+        this.selectionCombo.DataSource = currentarchive.Clubs3.FindAll(player => player.FullName.Contains(this.browsePathText.Text));
+        this.selectionCombo.DisplayMember = "FullName";
+        this.selectionCombo.Enabled = true;
+        this.selectionButton.Enabled = true;
+    }
+
+    /// <summary>
+    /// Copies the chosen player's values into the boxes that the save reads them back from.
+    /// </summary>
+    private void LoadPlayerDetails(object sender, EventArgs e)
+    {
+        PlayerRecord player = (PlayerRecord)this.selectionCombo.SelectedItem;
+        if (player == null)
+        {
+            return;
+        }
+        PlayerAttributes stats = player.Stats;
+        this.personText3.Text = player.Rest + "/" + player.Stamina;
+        this.personText4.Text = System.Convert.ToString(stats.Attribute02);
+        this.personText5.Text = System.Convert.ToString(stats.Attribute04);
+        this.personText6.Text = System.Convert.ToString(stats.Attribute03);
+        this.personText7.Text = System.Convert.ToString(stats.Attribute05);
+        this.personText8.Text = System.Convert.ToString(stats.Attribute06);
+        this.personText9.Text = System.Convert.ToString(player.Wage);
+        this.personText10.Text = System.Convert.ToString(player.Salary);
+        this.matchText1.Text = System.Convert.ToString(player.Trait1);
+        this.matchText2.Text = System.Convert.ToString(player.Trait2);
+        this.detailText8.Text = System.Convert.ToString(player.Trait3);
+        this.matchText3.Text = System.Convert.ToString(player.Trait4);
+        this.matchText4.Text = System.Convert.ToString(player.Trait5);
+        this.matchText5.Text = System.Convert.ToString(player.Trait6);
+        this.matchText6.Text = System.Convert.ToString(player.Trait7);
+        this.matchText7.Text = System.Convert.ToString(player.Trait8);
+        this.extraTextLong.Text = System.Convert.ToString(stats.Attribute07);
+        this.extraText9.Text = System.Convert.ToString(stats.Attribute08);
+        this.extraText8.Text = System.Convert.ToString(stats.Attribute09);
+        this.extraText7.Text = System.Convert.ToString(stats.Attribute10);
+        this.extraText6.Text = System.Convert.ToString(stats.Attribute11);
+        this.extraText5.Text = System.Convert.ToString(stats.Attribute12);
+        this.extraText4.Text = System.Convert.ToString(stats.Attribute13);
+        this.extraText1.Text = System.Convert.ToString(stats.Attribute14);
+        this.extraText3.Text = System.Convert.ToString(stats.Attribute15);
+        this.extraText2.Text = System.Convert.ToString(stats.Attribute16);
+        this.gridText1.Text = System.Convert.ToString(stats.Attribute21);
+        this.gridText2.Text = System.Convert.ToString(stats.Attribute22);
+        this.statusText1.Text = System.Convert.ToString(stats.Attribute23);
+        this.gridText5.Text = System.Convert.ToString(stats.Attribute24);
+        this.gridText7.Text = System.Convert.ToString(stats.Attribute26);
+        this.gridText8.Text = System.Convert.ToString(stats.Attribute27);
+        this.summaryText3.Text = System.Convert.ToString(stats.Attribute28);
+        this.summaryText4.Text = System.Convert.ToString(stats.Attribute29);
+        this.notesText1.Text = System.Convert.ToString(stats.Attribute30);
+        this.summaryText1.Text = System.Convert.ToString(stats.Attribute31);
+        this.summaryText5.Text = System.Convert.ToString(stats.Attribute32);
+        this.summaryText2.Text = System.Convert.ToString(stats.Attribute33);
+        this.summaryText6.Text = System.Convert.ToString(stats.Attribute34);
+        this.detailText1.Text = System.Convert.ToString(stats.Attribute35);
+        this.detailText10.Text = System.Convert.ToString(stats.Attribute36);
+        this.detailText9.Text = System.Convert.ToString(stats.Attribute37);
+        this.detailText5.Text = System.Convert.ToString(stats.Attribute38);
+        this.gridText4.Text = System.Convert.ToString(stats.Attribute39);
+        this.detailText4.Text = System.Convert.ToString(stats.Attribute40);
+        this.detailText3.Text = System.Convert.ToString(stats.Attribute41);
+        this.notesText3.Text = System.Convert.ToString(stats.Attribute42);
+        this.notesText4.Text = System.Convert.ToString(stats.Attribute43);
+        this.notesText5.Text = System.Convert.ToString(stats.Attribute44);
+        this.detailText6.Text = System.Convert.ToString(stats.Attribute45);
+        this.notesText2.Text = System.Convert.ToString(stats.Attribute46);
+        this.gridTextLong.Text = System.Convert.ToString(stats.Attribute47);
+        this.detailText11.Text = System.Convert.ToString(stats.Attribute48);
+        this.gridText3.Text = System.Convert.ToString(stats.Attribute49);
+        this.detailText7.Text = System.Convert.ToString(stats.Attribute50);
+        this.detailText2.Text = System.Convert.ToString(stats.Attribute51);
+        this.statusText3.Text = System.Convert.ToString(stats.Attribute52);
+        this.gridText6.Text = System.Convert.ToString(stats.Attribute53);
+        this.statusText2.Text = System.Convert.ToString(stats.Attribute54);
+    }
+
+    /// <summary>
+    /// Builds one record from the boxes and hands it to the main window, which appends it to the
+    /// player file and the attributes file and reloads. A bad birth date or a missing club shows
+    /// a message and keeps the form open.
+    /// </summary>
+    private void butAddPlayer_Click(object sender, EventArgs e)
+    {
+        System.DateTime birthday;
+        if (!System.DateTime.TryParseExact(this.personText2.Text, StringResolver.DecodeString(-2052424812), CultureInfo.InvariantCulture, DateTimeStyles.None, out birthday))
+        {
+            MessageDialog.ShowAnimated(this.resources.GetString(StringResolver.DecodeString(-2052425097), this.culture), this.resources.GetString(StringResolver.DecodeString(-2052432859), this.culture), MessageDialog.MessageIcon.Information, MessageDialog.MessageButtons.One, MessageDialog.MessageDefault.Zero);
+            return;
+        }
+        NamedCode club = (NamedCode)this.listCombo.SelectedItem;
+        if (club == null)
+        {
+            MessageDialog.ShowAnimated(this.resources.GetString(StringResolver.DecodeString(-2052425148), this.culture), this.resources.GetString(StringResolver.DecodeString(-2052432859), this.culture), MessageDialog.MessageIcon.Information, MessageDialog.MessageButtons.One, MessageDialog.MessageDefault.Zero);
+            return;
+        }
+        TitledCode callup = (TitledCode)this.callupCombo.SelectedItem;
+        NamedCode remarks = this.itemCombo.SelectedItem as NamedCode;
+        string[] ratio = this.personText3.Text.Split('/');
+        GridPoint emptyDate = new GridPoint(0, 1900);
+
+        CharacterRecord record = new CharacterRecord();
+        // The player file part, in the order of the file: the new Number, the identifier shown
+        // in personText1, the three name ids and the birth date.
+        record.Id = this.PrimaryCode;
+        record.Experience = System.Convert.ToInt32(this.personText1.Text);
+        record.Level = System.Convert.ToInt16(((FirstNameRecord)this.searchCombo.SelectedItem).FirstNameID);
+        record.Strength = System.Convert.ToInt16(((SecondNameRecord)this.clubCombo.SelectedItem).SecondNameID);
+        record.Agility = System.Convert.ToInt16(((CommonNameRecord)this.groupCombo.SelectedItem).CommonNameID);
+        // The day is stored zero-based; in a leap year a date after February is moved back one
+        // more day, so that DateHelper.ToDate reads it with the common-year table.
+        record.Weapon = new GridPoint((short)(birthday.DayOfYear - (System.DateTime.IsLeapYear(birthday.Year) && birthday.Month > 2 ? 2 : 1)), (short)birthday.Year);
+        record.Helmet = club.GetCode();
+        record.Armor = callup == null ? (short)-1 : callup.GetCode();
+        // Index 0 of the nationality, person name and player lists is the blank entry, saved as
+        // -1.
+        record.Boots = this.nationalityCombo.SelectedIndex != 0 ? System.Convert.ToInt16(((NationalityRecord)this.nationalityCombo.SelectedItem).NationCallup) : (short)-1;
+        record.Mount = emptyDate;
+        record.Pet = emptyDate;
+        record.ClassCode = System.Convert.ToByte(ratio[0]);
+        record.Race = System.Convert.ToByte(ratio[1]);
+        record.Map = -1;
+        record.Guild = emptyDate;
+        record.Party = emptyDate;
+        // Salary is stored in units of 10 and the wage in units of 1000, as PlayerRecord.Save
+        // does.
+        record.Rank = System.Convert.ToInt16(System.Convert.ToInt32(this.personText10.Text) / 10);
+        record.Score = System.Convert.ToUInt16(System.Convert.ToInt32(this.personText9.Text) / 1000);
+        record.Wins = System.Convert.ToByte(this.matchText1.Text);
+        record.Losses = System.Convert.ToByte(this.matchText2.Text);
+        record.Draws = System.Convert.ToByte(this.detailText8.Text);
+        record.Streak = System.Convert.ToByte(this.matchText3.Text);
+        record.Kills = System.Convert.ToByte(this.matchText4.Text);
+        record.Deaths = System.Convert.ToByte(this.matchText5.Text);
+        record.Assists = System.Convert.ToByte(this.matchText6.Text);
+        record.Captures = System.Convert.ToByte(this.matchText7.Text);
+        // Skill1 is the key of the new attributes record, one above the highest in use; the
+        // player has no skill or coach record.
+        record.Skill1 = (short)(this.SecondaryCode + 1);
+        record.Skill2 = -1;
+        record.Skill3 = -1;
+        record.SetSkill4(remarks == null ? (short)-1 : remarks.GetCode());
+        record.Skill5 = this.personNameCombo.SelectedIndex != 0 ? System.Convert.ToInt16(((PersonNameEntry)this.personNameCombo.SelectedItem).PersonNameID) : (short)-1;
+        record.Skill6 = this.playerCombo.SelectedIndex != 0 ? System.Convert.ToInt16(((PersonNameRecord)this.playerCombo.SelectedItem).PersonNameID) : (short)-1;
+        // The attributes file part, in the order the main window writes it.
+        record.Attribute1 = System.Convert.ToByte(this.gridText1.Text);
+        record.Attribute2 = System.Convert.ToByte(this.gridText2.Text);
+        record.Attribute3 = System.Convert.ToByte(this.gridText7.Text);
+        record.Flag1 = System.Convert.ToByte(this.statusText3.Text);
+        record.Flag2 = System.Convert.ToByte(this.gridText6.Text);
+        record.Attribute5 = System.Convert.ToByte(this.statusText1.Text);
+        record.Flag3 = System.Convert.ToByte(this.statusText2.Text);
+        record.Attribute6 = System.Convert.ToByte(this.gridText5.Text);
+        record.Attribute7 = System.Convert.ToByte(this.detailText9.Text);
+        record.Attribute8 = System.Convert.ToByte(this.detailText3.Text);
+        record.Attribute9 = System.Convert.ToByte(this.notesText3.Text);
+        record.Attribute10 = System.Convert.ToByte(this.notesText5.Text);
+        record.Attribute11 = System.Convert.ToByte(this.notesText4.Text);
+        record.Attribute12 = System.Convert.ToByte(this.gridText8.Text);
+        record.Attribute13 = System.Convert.ToByte(this.detailText11.Text);
+        record.Attribute14 = System.Convert.ToByte(this.detailText1.Text);
+        record.Attribute15 = System.Convert.ToByte(this.detailText6.Text);
+        record.Attribute16 = System.Convert.ToByte(this.notesText2.Text);
+        record.Attribute17 = System.Convert.ToByte(this.detailText5.Text);
+        record.Attribute18 = System.Convert.ToByte(this.gridTextLong.Text);
+        record.Attribute19 = System.Convert.ToByte(this.gridText3.Text);
+        record.Attribute20 = System.Convert.ToByte(this.detailText10.Text);
+        record.Attribute21 = System.Convert.ToByte(this.gridText4.Text);
+        record.Attribute22 = System.Convert.ToByte(this.detailText4.Text);
+        record.Attribute23 = System.Convert.ToByte(this.detailText2.Text);
+        record.Attribute24 = System.Convert.ToByte(this.detailText7.Text);
+        record.Attribute25 = System.Convert.ToByte(this.summaryText3.Text);
+        record.Attribute26 = System.Convert.ToByte(this.summaryText4.Text);
+        record.Attribute27 = System.Convert.ToByte(this.notesText1.Text);
+        record.Attribute28 = System.Convert.ToByte(this.summaryText1.Text);
+        record.Attribute29 = System.Convert.ToByte(this.summaryText5.Text);
+        record.Attribute30 = System.Convert.ToByte(this.summaryText2.Text);
+        record.Attribute31 = System.Convert.ToByte(this.summaryText6.Text);
+        record.Attribute32 = System.Convert.ToByte(this.extraTextLong.Text);
+        record.Attribute33 = System.Convert.ToByte(this.extraText9.Text);
+        record.Attribute34 = System.Convert.ToByte(this.extraText8.Text);
+        record.Attribute35 = System.Convert.ToByte(this.extraText7.Text);
+        record.Attribute36 = System.Convert.ToByte(this.extraText6.Text);
+        record.Attribute37 = System.Convert.ToByte(this.extraText5.Text);
+        record.Attribute38 = System.Convert.ToByte(this.extraText4.Text);
+        record.Attribute39 = System.Convert.ToByte(this.extraText1.Text);
+        record.Attribute40 = System.Convert.ToByte(this.extraText3.Text);
+        record.Attribute41 = System.Convert.ToByte(this.extraText2.Text);
+        record.Counter1 = System.Convert.ToInt16(this.personText7.Text);
+        record.Counter2 = System.Convert.ToInt16(this.personText8.Text);
+        record.Counter3 = System.Convert.ToInt16(this.personText4.Text);
+        record.Counter4 = System.Convert.ToInt16(this.personText6.Text);
+        record.Counter5 = System.Convert.ToInt16(this.personText5.Text);
+        record.Token = System.Convert.ToUInt16(((PositionRecord)this.actionCombo.SelectedItem).positionMask);
+
+        this.Records = new List<CharacterRecord> { record };
+        MainForm currentarchive = (MainForm)System.Windows.Forms.Application.OpenForms[StringResolver.DecodeString(-2052435146)];
+        currentarchive.SaveAndReload();
+        this.Enabled = true;
+        MessageDialog.ShowAnimated(this.resources.GetString(StringResolver.DecodeString(-2052428610), this.culture), this.resources.GetString(StringResolver.DecodeString(-2052432727), this.culture), MessageDialog.MessageIcon.Information, MessageDialog.MessageButtons.One, MessageDialog.MessageDefault.Zero);
+        Close();
+    }
 }
