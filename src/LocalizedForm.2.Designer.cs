@@ -9,9 +9,9 @@ using System.Xml.Serialization;
 
 public sealed partial class LocalizedForm: System.Windows.Forms.Form {
     void ApplyLocalizedText() {
-        var mainForm = (MainForm)System.Windows.Forms.Application.OpenForms["FrmMain"];
+        var mainForm = (MainForm)System.Windows.Forms.Application.OpenForms[StringResolver.DecodeString(-2052435146)];
         var cultureName = mainForm.CultureName;
-        resourceManager = new System.Resources.ResourceManager("AboutXPE", typeof(EntryForm).Assembly);
+        resourceManager = new System.Resources.ResourceManager(StringResolver.DecodeString(-2052432075), typeof(EntryForm).Assembly);
         cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(cultureName);
         TextLabel01.Text = resourceManager.GetString("Label1.Text", cultureInfo);
         TextLabel02.Text = resourceManager.GetString("Label10.Text", cultureInfo);
@@ -101,7 +101,7 @@ public sealed partial class LocalizedForm: System.Windows.Forms.Form {
         TextLabel73.Text = resourceManager.GetString("KryptonLabel2.ToolTip", cultureInfo);
         TextLabel74.Text = resourceManager.GetString("KryptonLabel3.ToolTip", cultureInfo);
         TextLabel83.Text = resourceManager.GetString("KryptonLabel4.ToolTip", cultureInfo);
-        cos.Text = resourceManager.GetString("KryptonLabel5.ToolTip", cultureInfo);
+        TextLabel84.Text = resourceManager.GetString("KryptonLabel5.ToolTip", cultureInfo);
         ActionButton04.Text = resourceManager.GetString("Button2.Text", cultureInfo);
         ActionButton06.Text = resourceManager.GetString("Button2.Text", cultureInfo);
         ActionButton08.Text = resourceManager.GetString("Button2.Text", cultureInfo);
@@ -109,13 +109,13 @@ public sealed partial class LocalizedForm: System.Windows.Forms.Form {
         ActionButton12.Text = resourceManager.GetString("Button2.Text", cultureInfo);
         ActionButton14.Text = resourceManager.GetString("Button2.Text", cultureInfo);
         ActionButton16.Text = resourceManager.GetString("Button2.Text", cultureInfo);
-        cnt.Text = resourceManager.GetString("Button1.Text", cultureInfo);
+        ActionButton03.Text = resourceManager.GetString("Button1.Text", cultureInfo);
         ActionButton05.Text = resourceManager.GetString("Button1.Text", cultureInfo);
         ActionButton07.Text = resourceManager.GetString("Button1.Text", cultureInfo);
         ActionButton09.Text = resourceManager.GetString("Button1.Text", cultureInfo);
         ActionButton11.Text = resourceManager.GetString("Button1.Text", cultureInfo);
         ActionButton13.Text = resourceManager.GetString("Button1.Text", cultureInfo);
-        col.Text = resourceManager.GetString("Button1.Text", cultureInfo);
+        ActionButton15.Text = resourceManager.GetString("Button1.Text", cultureInfo);
     }
 
     protected override void Dispose(bool disposing) {

@@ -255,7 +255,7 @@ public sealed partial class LocalizedForm : Form {
             this.helper.Controls.Add(this.teamTab);
             this.helper.Controls.Add(this.reviewTab);
             this.helper.Location = new System.Drawing.Point(12, 2);
-            this.helper.Name = "helper";
+            this.helper.Name = StringResolver.DecodeString(-2052438109);
             this.helper.SelectedIndex = 0;
             this.helper.Size = new System.Drawing.Size(676, 707);
             this.helper.TabIndex = 0;
@@ -509,7 +509,7 @@ public sealed partial class LocalizedForm : Form {
             this.SecondRatingBox.Name = "SecondRatingBox";
             this.SecondRatingBox.Size = new System.Drawing.Size(346, 22);
             this.SecondRatingBox.TabIndex = 13;
-            this.SecondRatingBox.Leave += new System.EventHandler(this.LimitTo200);
+            this.SecondRatingBox.Leave += new System.EventHandler(this.aor_leave);
             // 
             // FirstRatingBox
             // 
@@ -520,7 +520,7 @@ public sealed partial class LocalizedForm : Form {
             this.FirstRatingBox.Name = "FirstRatingBox";
             this.FirstRatingBox.Size = new System.Drawing.Size(346, 22);
             this.FirstRatingBox.TabIndex = 12;
-            this.FirstRatingBox.Leave += new System.EventHandler(this.LimitTo200);
+            this.FirstRatingBox.Leave += new System.EventHandler(this.aor_leave);
             // 
             // TextLabel10
             // 
@@ -567,7 +567,7 @@ public sealed partial class LocalizedForm : Form {
             this.SecondStatBox.Name = "SecondStatBox";
             this.SecondStatBox.Size = new System.Drawing.Size(346, 22);
             this.SecondStatBox.TabIndex = 11;
-            this.SecondStatBox.Leave += new System.EventHandler(this.LimitTo10000);
+            this.SecondStatBox.Leave += new System.EventHandler(this.agecap_leave);
             // 
             // ThirdStatBox
             // 
@@ -578,7 +578,7 @@ public sealed partial class LocalizedForm : Form {
             this.ThirdStatBox.Name = "ThirdStatBox";
             this.ThirdStatBox.Size = new System.Drawing.Size(346, 22);
             this.ThirdStatBox.TabIndex = 10;
-            this.ThirdStatBox.Leave += new System.EventHandler(this.LimitTo10000);
+            this.ThirdStatBox.Leave += new System.EventHandler(this.agecap_leave);
             // 
             // FirstStatBox
             // 
@@ -589,7 +589,7 @@ public sealed partial class LocalizedForm : Form {
             this.FirstStatBox.Name = "FirstStatBox";
             this.FirstStatBox.Size = new System.Drawing.Size(346, 22);
             this.FirstStatBox.TabIndex = 9;
-            this.FirstStatBox.Leave += new System.EventHandler(this.LimitTo10000);
+            this.FirstStatBox.Leave += new System.EventHandler(this.agecap_leave);
             // 
             // teamButtonPanel
             // 
@@ -636,7 +636,7 @@ public sealed partial class LocalizedForm : Form {
             this.ActionButton02.Text = "Cancel";
             this.ActionButton02.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ActionButton02.UseVisualStyleBackColor = false;
-            this.ActionButton02.Click += new System.EventHandler(this.OnCancelClicked);
+            this.ActionButton02.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // TextLabel07
             // 
@@ -659,7 +659,7 @@ public sealed partial class LocalizedForm : Form {
             this.RatioBox.Name = "RatioBox";
             this.RatioBox.Size = new System.Drawing.Size(346, 22);
             this.RatioBox.TabIndex = 8;
-            this.RatioBox.Leave += new System.EventHandler(this.OnRatioLeave);
+            this.RatioBox.Leave += new System.EventHandler(this.BodyTextBox_LostFocus);
             // 
             // TextLabel06
             // 
@@ -748,7 +748,7 @@ public sealed partial class LocalizedForm : Form {
             this.BirthDateBox.Name = "BirthDateBox";
             this.BirthDateBox.Size = new System.Drawing.Size(346, 22);
             this.BirthDateBox.TabIndex = 3;
-            this.BirthDateBox.Leave += new System.EventHandler(this.OnBirthDateLeave);
+            this.BirthDateBox.Leave += new System.EventHandler(this.ValueTextBox_LostFocus);
             // 
             // TextLabel82
             // 
@@ -810,7 +810,7 @@ public sealed partial class LocalizedForm : Form {
             this.PictureIdCheckBox.Size = new System.Drawing.Size(12, 11);
             this.PictureIdCheckBox.TabIndex = 1;
             this.PictureIdCheckBox.UseVisualStyleBackColor = true;
-            this.PictureIdCheckBox.CheckedChanged += new System.EventHandler(this.OnPictureIdCheckChanged);
+            this.PictureIdCheckBox.CheckedChanged += new System.EventHandler(this.NoHolidayCheckbox_CheckedChanged);
             // 
             // TextLabel83
             // 
@@ -835,7 +835,7 @@ public sealed partial class LocalizedForm : Form {
             this.ExemptCheckBox.Size = new System.Drawing.Size(346, 11);
             this.ExemptCheckBox.TabIndex = 48;
             this.ExemptCheckBox.UseVisualStyleBackColor = true;
-            this.ExemptCheckBox.CheckedChanged += new System.EventHandler(this.OnExemptCheckChanged);
+            this.ExemptCheckBox.CheckedChanged += new System.EventHandler(this.FamilyOrPilesCheckBox_CheckedChanged);
             // 
             // contactTab
             // 
@@ -1044,7 +1044,7 @@ public sealed partial class LocalizedForm : Form {
             this.DeyBox.Name = "DeyBox";
             this.DeyBox.Size = new System.Drawing.Size(346, 22);
             this.DeyBox.TabIndex = 1;
-            this.DeyBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DeyBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfoBox
             // 
@@ -1055,7 +1055,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfoBox.Name = "DfoBox";
             this.DfoBox.Size = new System.Drawing.Size(346, 22);
             this.DfoBox.TabIndex = 11;
-            this.DfoBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfoBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfeBox
             // 
@@ -1066,7 +1066,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfeBox.Name = "DfeBox";
             this.DfeBox.Size = new System.Drawing.Size(346, 22);
             this.DfeBox.TabIndex = 10;
-            this.DfeBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfeBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfdBox
             // 
@@ -1078,7 +1078,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfdBox.Name = "DfdBox";
             this.DfdBox.Size = new System.Drawing.Size(346, 22);
             this.DfdBox.TabIndex = 9;
-            this.DfdBox.TextAlignChanged += new System.EventHandler(this.LimitTo255);
+            this.DfdBox.TextAlignChanged += new System.EventHandler(this.attr_leave);
             // 
             // DfbBox
             // 
@@ -1089,7 +1089,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfbBox.Name = "DfbBox";
             this.DfbBox.Size = new System.Drawing.Size(346, 22);
             this.DfbBox.TabIndex = 8;
-            this.DfbBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfbBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfiBox
             // 
@@ -1100,7 +1100,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfiBox.Name = "DfiBox";
             this.DfiBox.Size = new System.Drawing.Size(346, 22);
             this.DfiBox.TabIndex = 7;
-            this.DfiBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfiBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfnBox
             // 
@@ -1111,7 +1111,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfnBox.Name = "DfnBox";
             this.DfnBox.Size = new System.Drawing.Size(346, 22);
             this.DfnBox.TabIndex = 6;
-            this.DfnBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfnBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DcdBox
             // 
@@ -1122,7 +1122,7 @@ public sealed partial class LocalizedForm : Form {
             this.DcdBox.Name = "DcdBox";
             this.DcdBox.Size = new System.Drawing.Size(346, 22);
             this.DcdBox.TabIndex = 5;
-            this.DcdBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DcdBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfaBox
             // 
@@ -1134,7 +1134,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfaBox.Name = "DfaBox";
             this.DfaBox.Size = new System.Drawing.Size(346, 22);
             this.DfaBox.TabIndex = 4;
-            this.DfaBox.TextAlignChanged += new System.EventHandler(this.LimitTo255);
+            this.DfaBox.TextAlignChanged += new System.EventHandler(this.attr_leave);
             // 
             // DezBox
             // 
@@ -1146,7 +1146,7 @@ public sealed partial class LocalizedForm : Form {
             this.DezBox.Name = "DezBox";
             this.DezBox.Size = new System.Drawing.Size(346, 22);
             this.DezBox.TabIndex = 3;
-            this.DezBox.TextAlignChanged += new System.EventHandler(this.LimitTo255);
+            this.DezBox.TextAlignChanged += new System.EventHandler(this.attr_leave);
             // 
             // DflBox
             // 
@@ -1157,7 +1157,7 @@ public sealed partial class LocalizedForm : Form {
             this.DflBox.Name = "DflBox";
             this.DflBox.Size = new System.Drawing.Size(346, 22);
             this.DflBox.TabIndex = 2;
-            this.DflBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DflBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // reviewButtonPanel
             // 
@@ -1206,7 +1206,7 @@ public sealed partial class LocalizedForm : Form {
             this.ActionButton04.Text = "Cancel";
             this.ActionButton04.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ActionButton04.UseVisualStyleBackColor = false;
-            this.ActionButton04.Click += new System.EventHandler(this.OnCancelClicked);
+            this.ActionButton04.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // detailsTab
             // 
@@ -1275,7 +1275,7 @@ public sealed partial class LocalizedForm : Form {
             this.DedBox.Name = "DedBox";
             this.DedBox.Size = new System.Drawing.Size(346, 22);
             this.DedBox.TabIndex = 10;
-            this.DedBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DedBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DefBox
             // 
@@ -1286,7 +1286,7 @@ public sealed partial class LocalizedForm : Form {
             this.DefBox.Name = "DefBox";
             this.DefBox.Size = new System.Drawing.Size(346, 22);
             this.DefBox.TabIndex = 9;
-            this.DefBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DefBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DeeBox
             // 
@@ -1297,7 +1297,7 @@ public sealed partial class LocalizedForm : Form {
             this.DeeBox.Name = "DeeBox";
             this.DeeBox.Size = new System.Drawing.Size(346, 22);
             this.DeeBox.TabIndex = 8;
-            this.DeeBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DeeBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DecBox
             // 
@@ -1308,7 +1308,7 @@ public sealed partial class LocalizedForm : Form {
             this.DecBox.Name = "DecBox";
             this.DecBox.Size = new System.Drawing.Size(346, 22);
             this.DecBox.TabIndex = 7;
-            this.DecBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DecBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DebBox
             // 
@@ -1319,7 +1319,7 @@ public sealed partial class LocalizedForm : Form {
             this.DebBox.Name = "DebBox";
             this.DebBox.Size = new System.Drawing.Size(346, 22);
             this.DebBox.TabIndex = 6;
-            this.DebBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DebBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DeaBox
             // 
@@ -1330,7 +1330,7 @@ public sealed partial class LocalizedForm : Form {
             this.DeaBox.Name = "DeaBox";
             this.DeaBox.Size = new System.Drawing.Size(346, 22);
             this.DeaBox.TabIndex = 5;
-            this.DeaBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DeaBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DdzBox
             // 
@@ -1341,7 +1341,7 @@ public sealed partial class LocalizedForm : Form {
             this.DdzBox.Name = "DdzBox";
             this.DdzBox.Size = new System.Drawing.Size(346, 22);
             this.DdzBox.TabIndex = 4;
-            this.DdzBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DdzBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DdyBox
             // 
@@ -1352,7 +1352,7 @@ public sealed partial class LocalizedForm : Form {
             this.DdyBox.Name = "DdyBox";
             this.DdyBox.Size = new System.Drawing.Size(346, 22);
             this.DdyBox.TabIndex = 3;
-            this.DdyBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DdyBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DdxBox
             // 
@@ -1363,7 +1363,7 @@ public sealed partial class LocalizedForm : Form {
             this.DdxBox.Name = "DdxBox";
             this.DdxBox.Size = new System.Drawing.Size(346, 22);
             this.DdxBox.TabIndex = 2;
-            this.DdxBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DdxBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // TextLabel17
             // 
@@ -1484,7 +1484,7 @@ public sealed partial class LocalizedForm : Form {
             this.DdwBox.Name = "DdwBox";
             this.DdwBox.Size = new System.Drawing.Size(346, 22);
             this.DdwBox.TabIndex = 1;
-            this.DdwBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DdwBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // TextLabel27
             // 
@@ -1567,7 +1567,7 @@ public sealed partial class LocalizedForm : Form {
             this.ActionButton06.Text = "Cancel";
             this.ActionButton06.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ActionButton06.UseVisualStyleBackColor = false;
-            this.ActionButton06.Click += new System.EventHandler(this.OnCancelClicked);
+            this.ActionButton06.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // statsTab
             // 
@@ -1685,7 +1685,7 @@ public sealed partial class LocalizedForm : Form {
             this.DetBox.Name = "DetBox";
             this.DetBox.Size = new System.Drawing.Size(346, 22);
             this.DetBox.TabIndex = 1;
-            this.DetBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DetBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfjBox
             // 
@@ -1696,7 +1696,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfjBox.Name = "DfjBox";
             this.DfjBox.Size = new System.Drawing.Size(346, 22);
             this.DfjBox.TabIndex = 2;
-            this.DfjBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfjBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DffBox
             // 
@@ -1707,7 +1707,7 @@ public sealed partial class LocalizedForm : Form {
             this.DffBox.Name = "DffBox";
             this.DffBox.Size = new System.Drawing.Size(346, 22);
             this.DffBox.TabIndex = 3;
-            this.DffBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DffBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfgBox
             // 
@@ -1718,7 +1718,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfgBox.Name = "DfgBox";
             this.DfgBox.Size = new System.Drawing.Size(346, 22);
             this.DfgBox.TabIndex = 4;
-            this.DfgBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfgBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfhBox
             // 
@@ -1729,7 +1729,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfhBox.Name = "DfhBox";
             this.DfhBox.Size = new System.Drawing.Size(346, 22);
             this.DfhBox.TabIndex = 5;
-            this.DfhBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfhBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // clearPanel
             // 
@@ -1778,7 +1778,7 @@ public sealed partial class LocalizedForm : Form {
             this.ActionButton08.Text = "Cancel";
             this.ActionButton08.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ActionButton08.UseVisualStyleBackColor = false;
-            this.ActionButton08.Click += new System.EventHandler(this.OnCancelClicked);
+            this.ActionButton08.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // notesTab
             // 
@@ -1943,7 +1943,7 @@ public sealed partial class LocalizedForm : Form {
             this.DekBox.Name = "DekBox";
             this.DekBox.Size = new System.Drawing.Size(343, 22);
             this.DekBox.TabIndex = 1;
-            this.DekBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DekBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DelBox
             // 
@@ -1955,7 +1955,7 @@ public sealed partial class LocalizedForm : Form {
             this.DelBox.Name = "DelBox";
             this.DelBox.Size = new System.Drawing.Size(343, 22);
             this.DelBox.TabIndex = 2;
-            this.DelBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DelBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DfmBox
             // 
@@ -1966,7 +1966,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfmBox.Name = "DfmBox";
             this.DfmBox.Size = new System.Drawing.Size(343, 22);
             this.DfmBox.TabIndex = 3;
-            this.DfmBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfmBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfcBox
             // 
@@ -1978,7 +1978,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfcBox.Name = "DfcBox";
             this.DfcBox.Size = new System.Drawing.Size(343, 22);
             this.DfcBox.TabIndex = 4;
-            this.DfcBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DfcBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DenBox
             // 
@@ -1990,7 +1990,7 @@ public sealed partial class LocalizedForm : Form {
             this.DenBox.Name = "DenBox";
             this.DenBox.Size = new System.Drawing.Size(343, 22);
             this.DenBox.TabIndex = 6;
-            this.DenBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DenBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DfqBox
             // 
@@ -2002,7 +2002,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfqBox.Name = "DfqBox";
             this.DfqBox.Size = new System.Drawing.Size(343, 22);
             this.DfqBox.TabIndex = 7;
-            this.DfqBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DfqBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DepBox
             // 
@@ -2014,7 +2014,7 @@ public sealed partial class LocalizedForm : Form {
             this.DepBox.Name = "DepBox";
             this.DepBox.Size = new System.Drawing.Size(343, 22);
             this.DepBox.TabIndex = 8;
-            this.DepBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DepBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DeqBox
             // 
@@ -2025,7 +2025,7 @@ public sealed partial class LocalizedForm : Form {
             this.DeqBox.Name = "DeqBox";
             this.DeqBox.Size = new System.Drawing.Size(343, 22);
             this.DeqBox.TabIndex = 9;
-            this.DeqBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DeqBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DfkBox
             // 
@@ -2036,7 +2036,7 @@ public sealed partial class LocalizedForm : Form {
             this.DfkBox.Name = "DfkBox";
             this.DfkBox.Size = new System.Drawing.Size(343, 22);
             this.DfkBox.TabIndex = 10;
-            this.DfkBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DfkBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // exportPanel
             // 
@@ -2085,7 +2085,7 @@ public sealed partial class LocalizedForm : Form {
             this.ActionButton10.Text = "Cancel";
             this.ActionButton10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ActionButton10.UseVisualStyleBackColor = false;
-            this.ActionButton10.Click += new System.EventHandler(this.OnCancelClicked);
+            this.ActionButton10.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // DemBox
             // 
@@ -2097,7 +2097,7 @@ public sealed partial class LocalizedForm : Form {
             this.DemBox.Name = "DemBox";
             this.DemBox.Size = new System.Drawing.Size(343, 22);
             this.DemBox.TabIndex = 5;
-            this.DemBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DemBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DfrBox
             // 
@@ -2349,7 +2349,7 @@ public sealed partial class LocalizedForm : Form {
             this.DcbBox.Name = "DcbBox";
             this.DcbBox.Size = new System.Drawing.Size(346, 22);
             this.DcbBox.TabIndex = 1;
-            this.DcbBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DcbBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DccBox
             // 
@@ -2360,7 +2360,7 @@ public sealed partial class LocalizedForm : Form {
             this.DccBox.Name = "DccBox";
             this.DccBox.Size = new System.Drawing.Size(346, 22);
             this.DccBox.TabIndex = 2;
-            this.DccBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DccBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DceBox
             // 
@@ -2371,7 +2371,7 @@ public sealed partial class LocalizedForm : Form {
             this.DceBox.Name = "DceBox";
             this.DceBox.Size = new System.Drawing.Size(346, 22);
             this.DceBox.TabIndex = 3;
-            this.DceBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DceBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DcfBox
             // 
@@ -2382,7 +2382,7 @@ public sealed partial class LocalizedForm : Form {
             this.DcfBox.Name = "DcfBox";
             this.DcfBox.Size = new System.Drawing.Size(346, 22);
             this.DcfBox.TabIndex = 4;
-            this.DcfBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DcfBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DcgBox
             // 
@@ -2393,7 +2393,7 @@ public sealed partial class LocalizedForm : Form {
             this.DcgBox.Name = "DcgBox";
             this.DcgBox.Size = new System.Drawing.Size(346, 22);
             this.DcgBox.TabIndex = 5;
-            this.DcgBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DcgBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DchBox
             // 
@@ -2404,7 +2404,7 @@ public sealed partial class LocalizedForm : Form {
             this.DchBox.Name = "DchBox";
             this.DchBox.Size = new System.Drawing.Size(346, 22);
             this.DchBox.TabIndex = 6;
-            this.DchBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DchBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // DciBox
             // 
@@ -2415,7 +2415,7 @@ public sealed partial class LocalizedForm : Form {
             this.DciBox.Name = "DciBox";
             this.DciBox.Size = new System.Drawing.Size(346, 22);
             this.DciBox.TabIndex = 7;
-            this.DciBox.TextChanged += new System.EventHandler(this.LimitTo20);
+            this.DciBox.TextChanged += new System.EventHandler(this.ca_leave);
             // 
             // importPanel
             // 
@@ -2464,7 +2464,7 @@ public sealed partial class LocalizedForm : Form {
             this.ActionButton12.Text = "Cancel";
             this.ActionButton12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ActionButton12.UseVisualStyleBackColor = false;
-            this.ActionButton12.Click += new System.EventHandler(this.OnCancelClicked);
+            this.ActionButton12.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // teamTab
             // 
@@ -2549,7 +2549,7 @@ public sealed partial class LocalizedForm : Form {
             this.ClubSelectComboBox.Name = "ClubSelectComboBox";
             this.ClubSelectComboBox.Size = new System.Drawing.Size(346, 21);
             this.ClubSelectComboBox.TabIndex = 32;
-            this.ClubSelectComboBox.SelectionChangeCommitted += new System.EventHandler(this.OnClubSelectionChanged);
+            this.ClubSelectComboBox.SelectionChangeCommitted += new System.EventHandler(this.DynamicComboBox_SelectedCompleted);
             // 
             // TextLabel69
             // 
@@ -2661,7 +2661,7 @@ public sealed partial class LocalizedForm : Form {
             this.PartnerCheckBox.Size = new System.Drawing.Size(343, 24);
             this.PartnerCheckBox.TabIndex = 100;
             this.PartnerCheckBox.UseVisualStyleBackColor = true;
-            this.PartnerCheckBox.CheckedChanged += new System.EventHandler(this.FillPartnerClubs);
+            this.PartnerCheckBox.CheckedChanged += new System.EventHandler(this.LoanCheckBox_CheckedChanged);
             // 
             // PartnerClubComboBox
             // 
@@ -2733,7 +2733,7 @@ public sealed partial class LocalizedForm : Form {
             this.ActionButton14.Text = "Cancel";
             this.ActionButton14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ActionButton14.UseVisualStyleBackColor = false;
-            this.ActionButton14.Click += new System.EventHandler(this.OnCancelClicked);
+            this.ActionButton14.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // TextLabel84
             // 
@@ -2891,7 +2891,7 @@ public sealed partial class LocalizedForm : Form {
             this.DeuBox.Name = "DeuBox";
             this.DeuBox.Size = new System.Drawing.Size(346, 22);
             this.DeuBox.TabIndex = 1;
-            this.DeuBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DeuBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DewBox
             // 
@@ -2903,7 +2903,7 @@ public sealed partial class LocalizedForm : Form {
             this.DewBox.Name = "DewBox";
             this.DewBox.Size = new System.Drawing.Size(346, 22);
             this.DewBox.TabIndex = 2;
-            this.DewBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DewBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DerBox
             // 
@@ -2915,7 +2915,7 @@ public sealed partial class LocalizedForm : Form {
             this.DerBox.Name = "DerBox";
             this.DerBox.Size = new System.Drawing.Size(346, 22);
             this.DerBox.TabIndex = 3;
-            this.DerBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DerBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DesBox
             // 
@@ -2927,7 +2927,7 @@ public sealed partial class LocalizedForm : Form {
             this.DesBox.Name = "DesBox";
             this.DesBox.Size = new System.Drawing.Size(346, 22);
             this.DesBox.TabIndex = 4;
-            this.DesBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DesBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DevBox
             // 
@@ -2939,7 +2939,7 @@ public sealed partial class LocalizedForm : Form {
             this.DevBox.Name = "DevBox";
             this.DevBox.Size = new System.Drawing.Size(346, 22);
             this.DevBox.TabIndex = 5;
-            this.DevBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DevBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // DexBox
             // 
@@ -2951,7 +2951,7 @@ public sealed partial class LocalizedForm : Form {
             this.DexBox.Name = "DexBox";
             this.DexBox.Size = new System.Drawing.Size(346, 22);
             this.DexBox.TabIndex = 6;
-            this.DexBox.TextChanged += new System.EventHandler(this.LimitTo255);
+            this.DexBox.TextChanged += new System.EventHandler(this.attr_leave);
             // 
             // closePanel
             // 
@@ -3000,7 +3000,7 @@ public sealed partial class LocalizedForm : Form {
             this.ActionButton16.Text = "Cancel";
             this.ActionButton16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.ActionButton16.UseVisualStyleBackColor = false;
-            this.ActionButton16.Click += new System.EventHandler(this.OnCancelClicked);
+            this.ActionButton16.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // LocalizedForm
             // 
@@ -3012,12 +3012,12 @@ public sealed partial class LocalizedForm : Form {
             this.Controls.Add(this.helper);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Name = "LocalizedForm";
+            this.Name = StringResolver.DecodeString(-2052455305);
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = "Document Properties";
             this.TopMost = true;
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.OnFormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.PlayerForm_FormClosed);
             this.helper.ResumeLayout(false);
             this.personalTab.ResumeLayout(false);
             this.personalLayout.ResumeLayout(false);
