@@ -9,16 +9,16 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     private void SavePlayer()
     {
 
-        cgr.PictureID = System.Convert.ToInt32(this.coo.Text);
+        playerRecord.PictureID = System.Convert.ToInt32(this.PictureIdBox.Text);
 
         // get birthday
-        DateTime birthday = DateTime.ParseExact(this.chu.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
+        DateTime birthday = DateTime.ParseExact(this.BirthDateBox.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
 
         // convert to epoch timeday number
-        cgr.Position = new GridPoint((short)birthday.DayOfYear, (short)birthday.Year);
+        playerRecord.Position = new GridPoint((short)(birthday.DayOfYear - 1), (short)birthday.Year);
 
         // get first day of game date
-        DateTime GameFirstDayDT = new DateTime((int)cgr.Position.Y, 1, 1).AddDays(cgr.Position.X - 1);
+        DateTime GameFirstDayDT = new DateTime((int)playerRecord.Position.Y, 1, 1).AddDays(playerRecord.Position.X);
 
         // match date
         string MatchDate = GameFirstDayDT.ToString(Nonlocalizable.Strings.GameDateFormat);
@@ -37,148 +37,148 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
             Age--;
         }
 
-        cgr.Reputation = Age;
+        playerRecord.Reputation = Age;
 
         // get contract end date
-        DateTime contractend = DateTime.ParseExact(this.cmo.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
+        DateTime contractend = DateTime.ParseExact(this.StartDateBox.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
 
         // convert to epoch
-        cgr.Destination = new GridPoint((short)(contractend.DayOfYear - 1), (short)contractend.Year);
+        playerRecord.Destination = new GridPoint((short)(contractend.DayOfYear - 1), (short)contractend.Year);
 
         // get current club debut
-        DateTime currentdebut = DateTime.ParseExact(this.cmu.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
+        DateTime currentdebut = DateTime.ParseExact(this.EndDateBox.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
 
         // convert to epoch
-        cgr.Origin = new GridPoint((short)(currentdebut.DayOfYear - 1), (short)currentdebut.Year);
+        playerRecord.Origin = new GridPoint((short)(currentdebut.DayOfYear - 1), (short)currentdebut.Year);
 
-        string[] weightheight = this.chv.Text.Split('/');
+        string[] weightheight = this.RatioBox.Text.Split('/');
 
-        cgr.Rest = Convert.ToByte(weightheight[0]);
-        cgr.Stamina = Convert.ToByte(weightheight[1]);
+        playerRecord.Rest = Convert.ToByte(weightheight[0]);
+        playerRecord.Stamina = Convert.ToByte(weightheight[1]);
 
-        NamedCode NatPrimary = (NamedCode)this.cig.SelectedItem;
-        cgr.Morale = NatPrimary.GetCode();
-        cgr.Nation = NatPrimary.GetLabel();
+        NamedCode NatPrimary = (NamedCode)this.ClubComboBox.SelectedItem;
+        playerRecord.Morale = NatPrimary.GetCode();
+        playerRecord.Nation = NatPrimary.GetLabel();
 
         // check if has secondary nationality
-        if (System.Convert.ToInt16(this.cie.SelectedValue) != 0)
+        if (System.Convert.ToInt16(this.NationalityComboBox.SelectedValue) != 0)
         {
-            NationalityRecord NatSecondary = (NationalityRecord)this.cie.SelectedItem;
-            cgr.Status = System.Convert.ToInt16(this.cie.SelectedValue);
-            cgr.LoanClub = NatSecondary.NationalityName;
+            NationalityRecord NatSecondary = (NationalityRecord)this.NationalityComboBox.SelectedItem;
+            playerRecord.Status = System.Convert.ToInt16(this.NationalityComboBox.SelectedValue);
+            playerRecord.LoanClub = NatSecondary.NationalityName;
         }
         else
         {
-            cgr.Status = -1;
-            cgr.LoanClub = null;
+            playerRecord.Status = -1;
+            playerRecord.LoanClub = null;
         }
 
-        if (this.cif.SelectedItem != null)
+        if (this.CountryComboBox.SelectedItem != null)
         {
-            TitledCode YNat = (TitledCode)this.cif.SelectedItem;
-            cgr.Fitness = YNat.GetCode();
+            TitledCode YNat = (TitledCode)this.CountryComboBox.SelectedItem;
+            playerRecord.Fitness = YNat.GetCode();
         }
-        if (this.cib.SelectedItem != null)
+        if (this.OtherClubComboBox.SelectedItem != null)
         {
-            NamedCode pc = (NamedCode)this.cib.SelectedItem;
-            cgr.Form = pc.GetCode();
-            cgr.Remarks = pc.GetLabel();
+            NamedCode pc = (NamedCode)this.OtherClubComboBox.SelectedItem;
+            playerRecord.Form = pc.GetCode();
+            playerRecord.Remarks = pc.GetLabel();
         }
 
-        if (System.Convert.ToInt16(this.cid.SelectedValue) != 0)
+        if (System.Convert.ToInt16(this.GivenNameComboBox.SelectedValue) != 0)
         {
-            PersonNameEntry club1choice = (PersonNameEntry)this.cid.SelectedItem;
-            cgr.Comments = club1choice.Pname;
+            PersonNameEntry club1choice = (PersonNameEntry)this.GivenNameComboBox.SelectedItem;
+            playerRecord.Comments = club1choice.Pname;
 
-            cgr.Sharpness = System.Convert.ToInt16(club1choice.PersonNameID);
+            playerRecord.Sharpness = System.Convert.ToInt16(club1choice.PersonNameID);
         }
         else
         {
-            cgr.Comments = null;
-            cgr.Sharpness = -1;
+            playerRecord.Comments = null;
+            playerRecord.Sharpness = -1;
         }
 
-        if (System.Convert.ToInt16(this.cic.SelectedValue) != 0)
+        if (System.Convert.ToInt16(this.FamilyNameComboBox.SelectedValue) != 0)
         {
-            PersonNameRecord club2choice = (PersonNameRecord)this.cic.SelectedItem;
-            cgr.Summary = club2choice.Pname;
+            PersonNameRecord club2choice = (PersonNameRecord)this.FamilyNameComboBox.SelectedItem;
+            playerRecord.Summary = club2choice.Pname;
 
-            cgr.Ambition = System.Convert.ToInt16(club2choice.PersonNameID);
+            playerRecord.Ambition = System.Convert.ToInt16(club2choice.PersonNameID);
         }
         else
         {
-            cgr.Summary = null;
-            cgr.Ambition = -1;
+            playerRecord.Summary = null;
+            playerRecord.Ambition = -1;
         }
 
-        if (this.cor.Checked)
+        if (this.ExemptCheckBox.Checked)
         {
-            cgr.Stats.HolidayClubID = -1;
+            playerRecord.Stats.Attribute19 = -1;
         }
 
         // if user hasn't chosen a nickname, we generate it from first and last name
-        if (cgr.Experience == -1)
+        if (playerRecord.Experience == -1)
         {
-            cgr.FullName = this.cii.Text + " " + this.cih.Text;
+            playerRecord.FullName = this.GivenNameSelectBox.Text + " " + this.FamilyNameSelectBox.Text;
         }
         else
         {
-            cgr.FullName = this.cnr.Text;
+            playerRecord.FullName = this.FullNameComboBox.Text;
         }
 
-        cgr.BirthYear = System.Convert.ToInt16(this.cii.SelectedValue);
-        cgr.ContractYears = System.Convert.ToInt16(this.cih.SelectedValue);
-        cgr.Experience = System.Convert.ToInt16(this.cnr.SelectedValue);
-        cgr.Stats.CurrentAbility = System.Convert.ToInt16(this.chz.Text);
-        cgr.Stats.PotentialAbility = System.Convert.ToInt16(this.cia.Text);
+        playerRecord.BirthYear = System.Convert.ToInt16(this.GivenNameSelectBox.SelectedValue);
+        playerRecord.ContractYears = System.Convert.ToInt16(this.FamilyNameSelectBox.SelectedValue);
+        playerRecord.Experience = System.Convert.ToInt16(this.FullNameComboBox.SelectedValue);
+        playerRecord.Stats.Attribute05 = System.Convert.ToInt16(this.FirstRatingBox.Text);
+        playerRecord.Stats.Attribute06 = System.Convert.ToInt16(this.SecondRatingBox.Text);
 
-        cgr.Salary = System.Convert.ToInt32(this.cms.Text);
-        cgr.Wage = System.Convert.ToInt32(this.cmq.Text);
-        cgr.Stats.PositionsPreferred = System.Convert.ToInt16(this.chy.Text);
-        cgr.Stats.PositionsComfortable = System.Convert.ToInt16(this.chw.Text);
-        cgr.Stats.PositionsUncomfortable = System.Convert.ToInt16(this.chx.Text);
+        playerRecord.Salary = System.Convert.ToInt32(this.DbsBox.Text);
+        playerRecord.Wage = System.Convert.ToInt32(this.DbtBox.Text);
+        playerRecord.Stats.Attribute03 = System.Convert.ToInt16(this.SecondStatBox.Text);
+        playerRecord.Stats.Attribute02 = System.Convert.ToInt16(this.FirstStatBox.Text);
+        playerRecord.Stats.Attribute04 = System.Convert.ToInt16(this.ThirdStatBox.Text);
 
-        if (this.cmm.SelectedIndex != 0 && cgv != -1)
+        if (this.ClubSelectComboBox.SelectedIndex != 0 && currentClubId != -1)
         {
 
-            NamedCode loanIDNameMaster = (NamedCode)this.cmm.SelectedItem;
+            NamedCode loanIDNameMaster = (NamedCode)this.ClubSelectComboBox.SelectedItem;
 
-            if (cgv != loanIDNameMaster.GetCode())
+            if (currentClubId != loanIDNameMaster.GetCode())
             {
 
-                MainForm mainform = (MainForm)cgu;
+                MainForm mainform = (MainForm)boardControl;
 
-                ItemRecord findclub = mainform.Clubs.Find(findclubp => findclubp.Category == cgv);
-                ItemRecord findclub2 = mainform.Clubs.Find(findclubq => findclubq.Category == loanIDNameMaster.GetCode());
+                ItemRecord findclub = mainform.Clubs.Find(findclubp => findclubp.Code == currentClubId);
+                ItemRecord findclub2 = mainform.Clubs.Find(findclubq => findclubq.Code == loanIDNameMaster.GetCode());
 
                 int numberofplayers = findclub2.Values.Count(p => p == -1);
                 if (findclub2.Values.Contains(-1) && numberofplayers > 2)
                 {
-                    cgr.Squad = loanIDNameMaster.GetCode();
-                    cgr.ClubName = loanIDNameMaster.GetLabel();
+                    playerRecord.Squad = loanIDNameMaster.GetCode();
+                    playerRecord.ClubName = loanIDNameMaster.GetLabel();
                     findclub2.Flags += 1;
 
                     findclub2.Values.Remove(-1);
-                    findclub2.Values.Add(cgr.Number);
+                    findclub2.Values.Add(playerRecord.Number);
 
-                    bool isloaned = findclub.Values.Any(p => p == cgr.Number);
+                    bool isloaned = findclub.Values.Any(p => p == playerRecord.Number);
 
                     if (isloaned)
                     {
                         findclub.Flags -= 1;
-                        findclub.Values.Remove(cgr.Number);
+                        findclub.Values.Remove(playerRecord.Number);
                         findclub.Values.Add(-1);
                     }
 
-                    cgv = cgr.Squad;
+                    currentClubId = playerRecord.Squad;
 
-                    MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionLoanAssigned, cgq) + (numberofplayers - 1).ToString() + Nonlocalizable.Strings.LoadExceptionLoanAssigned2, cgp.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+                    MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionLoanAssigned, cultureInfo) + (numberofplayers - 1).ToString() + Nonlocalizable.Strings.LoadExceptionLoanAssigned2, resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
                 }
                 else
                 {
 
-                    MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionNoLoanSpots, cgq), cgp.GetString(Nonlocalizable.Strings.LoadExceptionWarning, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+                    MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNoLoanSpots, cultureInfo), resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionWarning, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
                 }
 
@@ -186,37 +186,37 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
 
         }
 
-        if (this.cmm.SelectedIndex != 0 && cgv == -1)
+        if (this.ClubSelectComboBox.SelectedIndex != 0 && currentClubId == -1)
         {
 
-            NamedCode newloan = (NamedCode)this.cmm.SelectedItem;
+            NamedCode newloan = (NamedCode)this.ClubSelectComboBox.SelectedItem;
 
-            if (cgv != newloan.GetCode())
+            if (currentClubId != newloan.GetCode())
             {
 
-                MainForm mainform = (MainForm)cgu;
+                MainForm mainform = (MainForm)boardControl;
 
-                ItemRecord findclub = mainform.Clubs.Find(findclubn => findclubn.Category == newloan.GetCode());
+                ItemRecord findclub = mainform.Clubs.Find(findclubn => findclubn.Code == newloan.GetCode());
 
                 int numberofplayers = findclub.Values.Count(p => p == -1);
                 if (findclub.Values.Contains(-1) && numberofplayers > 1)
                 {
-                    cgr.Squad = newloan.GetCode();
-                    cgr.ClubName = newloan.GetLabel();
+                    playerRecord.Squad = newloan.GetCode();
+                    playerRecord.ClubName = newloan.GetLabel();
                     findclub.Flags += 1;
 
                     findclub.Values.Remove(-1);
-                    findclub.Values.Add(cgr.Number);
+                    findclub.Values.Add(playerRecord.Number);
 
-                    cgv = cgr.Squad;
+                    currentClubId = playerRecord.Squad;
 
-                    MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionLoanAssigned, cgq) + numberofplayers.ToString() + Nonlocalizable.Strings.LoadExceptionLoanAssigned2, cgp.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+                    MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionLoanAssigned, cultureInfo) + numberofplayers.ToString() + Nonlocalizable.Strings.LoadExceptionLoanAssigned2, resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
                 }
                 else
                 {
 
-                    MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionNoLoanSpots, cgq), cgp.GetString(Nonlocalizable.Strings.LoadExceptionWarning, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+                    MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNoLoanSpots, cultureInfo), resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionWarning, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
                 }
 
@@ -224,100 +224,100 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
 
         }
 
-        if (this.cmm.SelectedIndex == 0 && cgv != -1)
+        if (this.ClubSelectComboBox.SelectedIndex == 0 && currentClubId != -1)
         {
 
-            cgr.Squad = -1;
-            cgr.ClubName = string.Empty;
+            playerRecord.Squad = -1;
+            playerRecord.ClubName = string.Empty;
 
-            MainForm mainform = (MainForm)cgu;
+            MainForm mainform = (MainForm)boardControl;
 
-            ItemRecord findclub = mainform.Clubs.Find(findclubr => findclubr.Category == cgv);
+            ItemRecord findclub = mainform.Clubs.Find(findclubr => findclubr.Code == currentClubId);
 
-            bool isloaned = findclub.Values.Any(p => p == cgr.Number);
+            bool isloaned = findclub.Values.Any(p => p == playerRecord.Number);
 
             if (isloaned)
             {
                 findclub.Flags -= 1;
-                findclub.Values.Remove(cgr.Number);
+                findclub.Values.Remove(playerRecord.Number);
                 findclub.Values.Add(-1);
 
             }
 
-            cgv = -1;
+            currentClubId = -1;
 
-            MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionLoanRemoved, cgq), cgp.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+            MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionLoanRemoved, cultureInfo), resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
         }
 
-        if (this.cmw.Checked)
+        if (this.PartnerCheckBox.Checked)
         {
-            if (this.cmx.SelectedIndex != 0 && cgw != -1 && cgw != cgr.Squad)
+            if (this.PartnerClubComboBox.SelectedIndex != 0 && originalClubId != -1 && originalClubId != playerRecord.Squad)
             {
 
                 // find club in list
-                NamedCode loanfromIDMaster = (NamedCode)this.cmx.SelectedItem;
-                if (loanfromIDMaster.GetCode() != cgv && cgw != loanfromIDMaster.GetCode())
+                NamedCode loanfromIDMaster = (NamedCode)this.PartnerClubComboBox.SelectedItem;
+                if (loanfromIDMaster.GetCode() != currentClubId && originalClubId != loanfromIDMaster.GetCode())
                 {
 
-                    MainForm mainform = (MainForm)cgu;
+                    MainForm mainform = (MainForm)boardControl;
 
                     // the previous club and the new club
-                    ItemRecord findclub3 = mainform.Clubs.Find(findclubx => findclubx.Category == cgw);
-                    ItemRecord findclub4 = mainform.Clubs.Find(findclusz => findclusz.Category == loanfromIDMaster.GetCode());
+                    ItemRecord findclub3 = mainform.Clubs.Find(findclubx => findclubx.Code == originalClubId);
+                    ItemRecord findclub4 = mainform.Clubs.Find(findclusz => findclusz.Code == loanfromIDMaster.GetCode());
 
                     int numberofplayers = findclub4.Values.Count(p => p == -1);
                     if (findclub4.Values.Contains(-1) && numberofplayers > 1)
                     {
                         findclub4.Flags += 1;
                         findclub4.Values.Remove(-1);
-                        findclub4.Values.Add(cgr.Number);
+                        findclub4.Values.Add(playerRecord.Number);
 
                         findclub3.Flags -= 1;
-                        findclub3.Values.Remove(cgr.Number);
+                        findclub3.Values.Remove(playerRecord.Number);
                         findclub3.Values.Add(-1);
 
-                        MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionLoanAssigned, cgq) + (numberofplayers - 1).ToString() + Nonlocalizable.Strings.LoadExceptionLoanAssigned2, cgp.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+                        MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionLoanAssigned, cultureInfo) + (numberofplayers - 1).ToString() + Nonlocalizable.Strings.LoadExceptionLoanAssigned2, resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
                     }
                     else
                     {
 
-                        MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionNoLoanSpots2, cgq), cgp.GetString(Nonlocalizable.Strings.LoadExceptionWarning, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+                        MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNoLoanSpots2, cultureInfo), resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionWarning, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
                     }
 
                 }
 
             }
-            if (this.cmx.SelectedIndex != 0)
+            if (this.PartnerClubComboBox.SelectedIndex != 0)
             {
-                if (cgw == -1 || cgw == cgr.Squad)
+                if (originalClubId == -1 || originalClubId == playerRecord.Squad)
                 {
 
-                    NamedCode loanfromIDMaster = (NamedCode)this.cmx.SelectedItem;
+                    NamedCode loanfromIDMaster = (NamedCode)this.PartnerClubComboBox.SelectedItem;
 
-                    if (loanfromIDMaster.GetCode() != cgv && cgv != loanfromIDMaster.GetCode())
+                    if (loanfromIDMaster.GetCode() != currentClubId && currentClubId != loanfromIDMaster.GetCode())
                     {
 
-                        MainForm mainform = (MainForm)cgu;
+                        MainForm mainform = (MainForm)boardControl;
 
-                        ItemRecord findclub6 = mainform.Clubs.Find(findclub5 => findclub5.Category == loanfromIDMaster.GetCode());
+                        ItemRecord findclub6 = mainform.Clubs.Find(findclub5 => findclub5.Code == loanfromIDMaster.GetCode());
 
                         int numberofplayers = findclub6.Values.Count(p => p == -1);
                         if (findclub6.Values.Contains(-1) && numberofplayers > 1)
                         {
                             findclub6.Flags += 1;
                             findclub6.Values.Remove(-1);
-                            findclub6.Values.Add(cgr.Number);
+                            findclub6.Values.Add(playerRecord.Number);
 
-                            MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionLoanAssigned, cgq) + (numberofplayers - 1).ToString() + Nonlocalizable.Strings.LoadExceptionLoanAssigned2, cgp.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+                            MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionLoanAssigned, cultureInfo) + (numberofplayers - 1).ToString() + Nonlocalizable.Strings.LoadExceptionLoanAssigned2, resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNotice, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
                         }
                         else
                         {
 
-                            MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.LoadExceptionNoLoanSpots2, cgq), cgp.GetString(Nonlocalizable.Strings.LoadExceptionWarning, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+                            MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionNoLoanSpots2, cultureInfo), resourceManager.GetString(Nonlocalizable.Strings.LoadExceptionWarning, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
                         }
 
@@ -328,72 +328,72 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
             }
         }
 
-        if (!this.cmw.Checked && cgv != cgw)
+        if (!this.PartnerCheckBox.Checked && currentClubId != originalClubId)
         {
-            MainForm mainform = (MainForm)cgu;
+            MainForm mainform = (MainForm)boardControl;
 
-            ItemRecord findclub = mainform.Clubs.Find(findclub7 => findclub7.Values.Contains(cgr.Number));
-            findclub.Values.Remove(cgr.Number);
+            ItemRecord findclub = mainform.Clubs.Find(findclub7 => findclub7.Code == originalClubId);
+            findclub.Values.Remove(playerRecord.Number);
             findclub.Values.Add(-1);
         }
 
-        if (this.cot.Checked)
+        if (this.OverrideCheckBox.Checked)
         {
-            cgr.Stats.bFamiliarityOrPilesFlag = true;
+            playerRecord.Stats.Attribute18 = true;
         }
 
         // save all talents
-        cgr.Stats.HighestTalent1 = System.Convert.ToByte(this.cje.Text);
-        cgr.Stats.HighestTalent2 = System.Convert.ToByte(this.cjd.Text);
-        cgr.Stats.HighestTalent3 = System.Convert.ToByte(this.cjc.Text);
-        cgr.Stats.HighestTalent4 = System.Convert.ToByte(this.cjb.Text);
-        cgr.Stats.HighestTalent5 = System.Convert.ToByte(this.cja.Text);
-        cgr.Stats.HighestTalent6 = System.Convert.ToByte(this.ciz.Text);
-        cgr.Stats.HighestTalent7 = System.Convert.ToByte(this.ciy.Text);
-        cgr.Stats.HighestTalent8 = System.Convert.ToByte(this.civ.Text);
-        cgr.Stats.HighestTalent9 = System.Convert.ToByte(this.cix.Text);
-        cgr.Stats.HighestTalent10 = System.Convert.ToByte(this.ciw.Text);
-        cgr.Stats.HighestTalent11 = System.Convert.ToByte(this.cjz.Text);
-        cgr.Stats.HighestTalent12 = System.Convert.ToByte(this.ckj.Text);
-        cgr.Stats.HighestTalent13 = System.Convert.ToByte(this.cki.Text);
-        cgr.Stats.HighestTalent14 = System.Convert.ToByte(this.ckh.Text);
-        cgr.Trait3 = System.Convert.ToByte(this.ckg.Text);
-        cgr.Stats.HighestTalent15 = System.Convert.ToByte(this.ckf.Text);
-        cgr.Stats.HighestTalent16 = System.Convert.ToByte(this.cke.Text);
-        cgr.Stats.HighestTalent17 = System.Convert.ToByte(this.ckd.Text);
-        cgr.Stats.HighestTalent18 = System.Convert.ToByte(this.ckc.Text);
-        cgr.Stats.HighestTalent19 = System.Convert.ToByte(this.ckb.Text);
-        cgr.Stats.HighestTalent20 = System.Convert.ToByte(this.cka.Text);
-        cgr.Stats.HighestTalent21 = System.Convert.ToByte(this.ckr.Text);
-        cgr.Stats.HighestTalent22 = System.Convert.ToByte(this.cku.Text);
-        cgr.Stats.HighestTalent23 = System.Convert.ToByte(this.ckv.Text);
-        cgr.Stats.HighestTalent24 = System.Convert.ToByte(this.ckt.Text);
-        cgr.Stats.HighestTalent25 = System.Convert.ToByte(this.cks.Text);
-        cgr.Stats.HighestTalent26 = System.Convert.ToByte(this.cli.Text);
-        cgr.Stats.HighestTalent27 = System.Convert.ToByte(this.clj.Text);
-        cgr.Stats.HighestTalent28 = System.Convert.ToByte(this.clk.Text);
-        cgr.Stats.HighestTalent29 = System.Convert.ToByte(this.clm.Text);
-        cgr.Stats.HighestTalent30 = System.Convert.ToByte(this.cov.Text);
-        cgr.Stats.HighestTalent31 = System.Convert.ToByte(this.cll.Text);
-        cgr.Stats.HighestTalent32 = System.Convert.ToByte(this.cln.Text);
-        cgr.Stats.HighestTalent33 = System.Convert.ToByte(this.clo.Text);
-        cgr.Stats.HighestTalent34 = System.Convert.ToByte(this.cox.Text);
-        cgr.Stats.HighestTalent35 = System.Convert.ToByte(this.clp.Text);
-        cgr.Stats.HighestTalent36 = System.Convert.ToByte(this.clq.Text);
-        cgr.Stats.HighestTalent37 = System.Convert.ToByte(this.clr.Text);
-        cgr.Trait1 = System.Convert.ToByte(this.cmb.Text);
-        cgr.Trait2 = System.Convert.ToByte(this.cmc.Text);
-        cgr.Trait4 = System.Convert.ToByte(this.cmd.Text);
-        cgr.Trait5 = System.Convert.ToByte(this.cme.Text);
-        cgr.Trait6 = System.Convert.ToByte(this.cmf.Text);
-        cgr.Trait7 = System.Convert.ToByte(this.cmg.Text);
-        cgr.Trait8 = System.Convert.ToByte(this.cmh.Text);
-        cgr.Stats.HighestTalent38 = System.Convert.ToByte(this.cnk.Text);
-        cgr.Stats.HighestTalent39 = System.Convert.ToByte(this.cnl.Text);
-        cgr.Stats.HighestTalent40 = System.Convert.ToByte(this.cnm.Text);
-        cgr.Stats.HighestTalent41 = System.Convert.ToByte(this.cnn.Text);
-        cgr.Stats.HighestTalent42 = System.Convert.ToByte(this.cno.Text);
-        cgr.Stats.HighestTalent43 = System.Convert.ToByte(this.cnp.Text);
+        playerRecord.Stats.Attribute07 = System.Convert.ToByte(this.DdwBox.Text);
+        playerRecord.Stats.Attribute08 = System.Convert.ToByte(this.DdxBox.Text);
+        playerRecord.Stats.Attribute09 = System.Convert.ToByte(this.DdyBox.Text);
+        playerRecord.Stats.Attribute10 = System.Convert.ToByte(this.DdzBox.Text);
+        playerRecord.Stats.Attribute11 = System.Convert.ToByte(this.DeaBox.Text);
+        playerRecord.Stats.Attribute12 = System.Convert.ToByte(this.DebBox.Text);
+        playerRecord.Stats.Attribute13 = System.Convert.ToByte(this.DecBox.Text);
+        playerRecord.Stats.Attribute14 = System.Convert.ToByte(this.DedBox.Text);
+        playerRecord.Stats.Attribute15 = System.Convert.ToByte(this.DeeBox.Text);
+        playerRecord.Stats.Attribute16 = System.Convert.ToByte(this.DefBox.Text);
+        playerRecord.Stats.Attribute35 = System.Convert.ToByte(this.DeyBox.Text);
+        playerRecord.Stats.Attribute48 = System.Convert.ToByte(this.DflBox.Text);
+        playerRecord.Stats.Attribute36 = System.Convert.ToByte(this.DezBox.Text);
+        playerRecord.Stats.Attribute37 = System.Convert.ToByte(this.DfaBox.Text);
+        playerRecord.Trait3 = System.Convert.ToByte(this.DcdBox.Text);
+        playerRecord.Stats.Attribute50 = System.Convert.ToByte(this.DfnBox.Text);
+        playerRecord.Stats.Attribute45 = System.Convert.ToByte(this.DfiBox.Text);
+        playerRecord.Stats.Attribute38 = System.Convert.ToByte(this.DfbBox.Text);
+        playerRecord.Stats.Attribute40 = System.Convert.ToByte(this.DfdBox.Text);
+        playerRecord.Stats.Attribute41 = System.Convert.ToByte(this.DfeBox.Text);
+        playerRecord.Stats.Attribute51 = System.Convert.ToByte(this.DfoBox.Text);
+        playerRecord.Stats.Attribute30 = System.Convert.ToByte(this.DetBox.Text);
+        playerRecord.Stats.Attribute43 = System.Convert.ToByte(this.DfgBox.Text);
+        playerRecord.Stats.Attribute44 = System.Convert.ToByte(this.DfhBox.Text);
+        playerRecord.Stats.Attribute42 = System.Convert.ToByte(this.DffBox.Text);
+        playerRecord.Stats.Attribute46 = System.Convert.ToByte(this.DfjBox.Text);
+        playerRecord.Stats.Attribute21 = System.Convert.ToByte(this.DekBox.Text);
+        playerRecord.Stats.Attribute22 = System.Convert.ToByte(this.DelBox.Text);
+        playerRecord.Stats.Attribute49 = System.Convert.ToByte(this.DfmBox.Text);
+        playerRecord.Stats.Attribute23 = System.Convert.ToByte(this.DemBox.Text);
+        playerRecord.Stats.Attribute54 = System.Convert.ToByte(this.DfrBox.Text);
+        playerRecord.Stats.Attribute39 = System.Convert.ToByte(this.DfcBox.Text);
+        playerRecord.Stats.Attribute24 = System.Convert.ToByte(this.DenBox.Text);
+        playerRecord.Stats.Attribute53 = System.Convert.ToByte(this.DfqBox.Text);
+        playerRecord.Stats.Attribute52 = System.Convert.ToByte(this.DfpBox.Text);
+        playerRecord.Stats.Attribute26 = System.Convert.ToByte(this.DepBox.Text);
+        playerRecord.Stats.Attribute27 = System.Convert.ToByte(this.DeqBox.Text);
+        playerRecord.Stats.Attribute47 = System.Convert.ToByte(this.DfkBox.Text);
+        playerRecord.Trait1 = System.Convert.ToByte(this.DcbBox.Text);
+        playerRecord.Trait2 = System.Convert.ToByte(this.DccBox.Text);
+        playerRecord.Trait4 = System.Convert.ToByte(this.DceBox.Text);
+        playerRecord.Trait5 = System.Convert.ToByte(this.DcfBox.Text);
+        playerRecord.Trait6 = System.Convert.ToByte(this.DcgBox.Text);
+        playerRecord.Trait7 = System.Convert.ToByte(this.DchBox.Text);
+        playerRecord.Trait8 = System.Convert.ToByte(this.DciBox.Text);
+        playerRecord.Stats.Attribute31 = System.Convert.ToByte(this.DeuBox.Text);
+        playerRecord.Stats.Attribute33 = System.Convert.ToByte(this.DewBox.Text);
+        playerRecord.Stats.Attribute28 = System.Convert.ToByte(this.DerBox.Text);
+        playerRecord.Stats.Attribute29 = System.Convert.ToByte(this.DesBox.Text);
+        playerRecord.Stats.Attribute32 = System.Convert.ToByte(this.DevBox.Text);
+        playerRecord.Stats.Attribute34 = System.Convert.ToByte(this.DexBox.Text);
 
     }
     private void PlayerForm_FormClosed(object Sender, FormClosedEventArgs FormClosedEvent)
@@ -411,13 +411,13 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
         try
         {
 
-            DateTime enterdate = DateTime.ParseExact(chu.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
-            chu.Text = enterdate.ToString(Nonlocalizable.Strings.MatchDateFormat);
+            DateTime enterdate = DateTime.ParseExact(BirthDateBox.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
+            BirthDateBox.Text = enterdate.ToString(Nonlocalizable.Strings.MatchDateFormat);
 
         }
         catch (FormatException)
         {
-            chu.Text = DateHelper.ToDate(cgr.Position.X, cgr.Position.Y).ToString(Nonlocalizable.Strings.MatchDateFormat);
+            BirthDateBox.Text = DateHelper.ToDate(playerRecord.Position.X, playerRecord.Position.Y).ToString(Nonlocalizable.Strings.MatchDateFormat);
 
         }
 
@@ -431,13 +431,13 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
         try
         {
 
-            DateTime enterdate = DateTime.ParseExact(cmo.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
-            cmo.Text = enterdate.ToString(Nonlocalizable.Strings.MatchDateFormat);
+            DateTime enterdate = DateTime.ParseExact(StartDateBox.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
+            StartDateBox.Text = enterdate.ToString(Nonlocalizable.Strings.MatchDateFormat);
 
         }
         catch (FormatException)
         {
-            cmo.Text = DateHelper.ToDate(cgr.Destination.X, cgr.Destination.Y).ToString(Nonlocalizable.Strings.MatchDateFormat);
+            StartDateBox.Text = DateHelper.ToDate(playerRecord.Destination.X, playerRecord.Destination.Y).ToString(Nonlocalizable.Strings.MatchDateFormat);
 
         }
 
@@ -448,22 +448,22 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     private void BodyTextBox_LostFocus(object sender, EventArgs e)
     {
 
-        if (!chv.Text.Contains('/'))
+        if (!RatioBox.Text.Contains('/'))
         {
 
-            chv.Text = chv.Text = cgr.Rest.ToString() + '/' + cgr.Stamina.ToString();
+            RatioBox.Text = RatioBox.Text = playerRecord.Rest.ToString() + '/' + playerRecord.Stamina.ToString();
 
         }
         else
         {
 
             // format into weight and height as per original, with weight being placed first,
-            string[] bodydatasplit = chv.Text.Split('/');
+            string[] bodydatasplit = RatioBox.Text.Split('/');
 
             // should be length 2 after split, else more than one '/' was entered, so we correct it to what it should be
             if (bodydatasplit.Length != 2)
             {
-                chv.Text = chv.Text = cgr.Rest.ToString() + '/' + cgr.Stamina.ToString();
+                RatioBox.Text = RatioBox.Text = playerRecord.Rest.ToString() + '/' + playerRecord.Stamina.ToString();
                 return;
             }
 
@@ -471,7 +471,7 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
             if (!(int.TryParse(bodydatasplit[0], out int weight) && int.TryParse(bodydatasplit[1], out int height)))
             {
 
-                chv.Text = cgr.Rest.ToString() + '/' + cgr.Stamina.ToString();
+                RatioBox.Text = playerRecord.Rest.ToString() + '/' + playerRecord.Stamina.ToString();
                 return;
             }
 
@@ -493,7 +493,7 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
                 height = 0;
             }
 
-            chv.Text = weight + Nonlocalizable.Strings.symbol3 + height;
+            RatioBox.Text = weight + Nonlocalizable.Strings.symbol3 + height;
 
         }
 
@@ -585,41 +585,41 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     {
 
         // user has checked box
-        if (cgr.Squad != -1 && this.cmm.Text != string.Empty)
+        if (playerRecord.Squad != -1 && this.ClubSelectComboBox.Text != string.Empty)
         {
 
             MainForm mainform = (MainForm)System.Windows.Forms.Application.OpenForms[Nonlocalizable.Strings.MainFormName];
 
-            if (!this.cmw.Checked)
+            if (!this.PartnerCheckBox.Checked)
             {
-                cmx.Items.Clear();
-                cmx.Enabled = false;
+                PartnerClubComboBox.Items.Clear();
+                PartnerClubComboBox.Enabled = false;
                 return;
 
             }
 
 
-            cmx.Enabled = true;
+            PartnerClubComboBox.Enabled = true;
 
-            cmx.Items.Clear();
+            PartnerClubComboBox.Items.Clear();
 
             foreach (ItemRecord Record in mainform.Clubs)
             {
-                cmx.Items.Add(new NamedCode(Record.Category, Record.Code));
+                PartnerClubComboBox.Items.Add(new NamedCode(Record.Category, Record.Code));
 
             }
 
-            cmx.Sorted = true;
-            cmx.Items.Insert(0, string.Empty);
+            PartnerClubComboBox.Sorted = true;
+            PartnerClubComboBox.Items.Insert(0, string.Empty);
 
 
         }
         else
         {
 
-            MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.PlayerFormNoCurrentClub, cgq), cgp.GetString(Nonlocalizable.Strings.PlayerFormNotice, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
+            MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.PlayerFormNoCurrentClub, cultureInfo), resourceManager.GetString(Nonlocalizable.Strings.PlayerFormNotice, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Info, MessageDialog.MessageDefault.None);
 
-            cmw.Checked = false;
+            PartnerCheckBox.Checked = false;
 
         }
     }
@@ -636,17 +636,17 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     private void NoHolidayCheckbox_CheckedChanged(object sender, EventArgs e)
     {
 
-        if (cop.Checked)
+        if (PictureIdCheckBox.Checked)
         {
-            MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.PlayerFormHolidayCheck, cgq), cgp.GetString(Nonlocalizable.Strings.PlayerFormNotice, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Warning, MessageDialog.MessageDefault.None);
+            MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.PlayerFormHolidayCheck, cultureInfo), resourceManager.GetString(Nonlocalizable.Strings.PlayerFormNotice, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Warning, MessageDialog.MessageDefault.None);
 
-            coo.Enabled = true;
+            PictureIdBox.Enabled = true;
         }
 
-        if (!cop.Checked)
+        if (!PictureIdCheckBox.Checked)
         {
-            coo.Enabled = false;
-            coo.Text = Convert.ToString(cgx);
+            PictureIdBox.Enabled = false;
+            PictureIdBox.Text = Convert.ToString(pictureId);
 
         }
 
@@ -655,9 +655,9 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     private void FamilyOrPilesCheckBox_CheckedChanged(object sender, EventArgs e)
     {
 
-        if (cor.Checked)
+        if (ExemptCheckBox.Checked)
         {
-            MessageDialog.ShowAnimated(cgp.GetString(Nonlocalizable.Strings.PlayerFormFPFCheck, cgq), cgp.GetString(Nonlocalizable.Strings.PlayerFormNotice, cgq), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Warning, MessageDialog.MessageDefault.None);
+            MessageDialog.ShowAnimated(resourceManager.GetString(Nonlocalizable.Strings.PlayerFormFPFCheck, cultureInfo), resourceManager.GetString(Nonlocalizable.Strings.PlayerFormNotice, cultureInfo), MessageDialog.MessageIcon.Ok, MessageDialog.MessageButtons.Warning, MessageDialog.MessageDefault.None);
         }
 
     }
@@ -666,32 +666,32 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     {
 
         // a pending loan is released when the club changes
-        if (this.cmw.Checked && cgv != cgw)
+        if (this.PartnerCheckBox.Checked && currentClubId != originalClubId)
         {
 
-            MainForm mainform = (MainForm)cgu;
+            MainForm mainform = (MainForm)boardControl;
 
-            // find the club by player number, then free the spot
-            ItemRecord finda = mainform.Clubs.Find(Record => Record.Values.Contains(cgr.Number));
-            finda.Values.Remove(cgr.Number);
+            // find the loan club by its code, then free the spot
+            ItemRecord finda = mainform.Clubs.Find(Record => Record.Code == originalClubId);
+            finda.Values.Remove(playerRecord.Number);
 
             // replace with -1
             finda.Values.Add(-1);
 
-            this.cmw.Checked = false;
+            this.PartnerCheckBox.Checked = false;
 
         }
 
-        if (this.cmm.SelectedText != string.Empty && this.cmm.SelectedIndex != 0)
+        if (this.ClubSelectComboBox.SelectedText != string.Empty && this.ClubSelectComboBox.SelectedIndex != 0)
         {
 
-            NamedCode selectedclub = (NamedCode)this.cmm.SelectedItem;
-            cgw = selectedclub.GetCode();
+            NamedCode selectedclub = (NamedCode)this.ClubSelectComboBox.SelectedItem;
+            originalClubId = selectedclub.GetCode();
             return;
 
         }
 
-        cgw = -1;
+        originalClubId = -1;
 
     }
 }

@@ -243,10 +243,10 @@ public sealed partial class LocalizedForm : Form
         // whether the partner club section starts enabled.
         originalClubId = club != null ? club.Code : -1;
         PictureIdBox.Text = Convert.ToString(eplay.PictureID);
-        // This looks up the open form by the name "Editor". If no such form is open, the indexer
+        // This looks up the open form by the main form's name key. If no such form is open, the indexer
         // returns null and the first member access below throws NullReferenceException. The cast
         // also fails if that form is not a MainForm.
-        MainForm me = (MainForm)Application.OpenForms["Editor"];
+        MainForm me = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
 
 
         List<FirstNameRecord> Flist = me.Links;
@@ -288,10 +288,10 @@ public sealed partial class LocalizedForm : Form
         if (CNExists == true)
             FullNameComboBox.SelectedValue = CurrentName3;
 
-        // Position holds a year and a 1-based day of the year. Counting from 1 January keeps the
-        // date valid across leap years. For example, year 1990 and day 32 give 01/02/1990, and day
-        // 1 gives 01/01/1990. A day of 0 would land on 31 December of the previous year.
-        DateTime ddate = new DateTime(eplay.Position.Year, 1, 1).AddDays(eplay.Position.Day - 1);
+        // Position holds a year and a 0-based day of the year. Counting from 1 January keeps the
+        // date valid across leap years. For example, year 1990 and day 31 give 01/02/1990, and day
+        // 0 gives 01/01/1990.
+        DateTime ddate = new DateTime(eplay.Position.Y, 1, 1).AddDays(eplay.Position.X);
         BirthDateBox.Text = ddate.ToString("dd/MM/yyyy");
 
         foreach (ItemRecord G in me.Clubs)
@@ -427,8 +427,8 @@ public sealed partial class LocalizedForm : Form
         DbtBox.Text = eplay.Wage.ToString();
         // DateHelper converts a day/year pair into a DateTime. The same "dd/MM/yyyy" format is
         // used for the birth date box, so all three date boxes read alike.
-        StartDateBox.Text = DateHelper.ToDate((int)eplay.Destination.Day, (int)eplay.Destination.Year).ToString("dd/MM/yyyy");
-        EndDateBox.Text = DateHelper.ToDate((int)eplay.Origin.Day, (int)eplay.Origin.Year).ToString("dd/MM/yyyy");
+        StartDateBox.Text = DateHelper.ToDate((int)eplay.Destination.X, (int)eplay.Destination.Y).ToString("dd/MM/yyyy");
+        EndDateBox.Text = DateHelper.ToDate((int)eplay.Origin.X, (int)eplay.Origin.Y).ToString("dd/MM/yyyy");
         // The partner club list is filled only when the squad differs from the passed club's code.
         // Otherwise the combo stays empty, and its enabled state is whatever the designer set.
         // With no club passed, any Squad other than -1 enters this branch.
@@ -467,7 +467,7 @@ public sealed partial class LocalizedForm : Form
     /// </summary>
     private void HandleCloseClick(object sender, EventArgs e)
     {
-        SaveRegistration();
+        SavePlayer();
         Close();
     }
 
