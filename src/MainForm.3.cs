@@ -700,7 +700,7 @@ public sealed partial class MainForm : Form
             // All three lookups run for every player, but each result is used only under its own
             // field check below.
             var predProf = ExtraSpawnPoints.Find(n => n.Weight == player1.Morale);
-            var predNatProf = ExtraSpawnPoints.Find(n => n.Weight == player1.Fitness);
+            var predNatProf = ExtraSpawnPoints.Find(n => ExtraSpawnPoints.IndexOf(n) == player1.Fitness);
             var predNatItemProf = ExtraSpawnPoints.Find(n => n.Code == player1.Status);
 
             player1.Nation = predProf.Category;

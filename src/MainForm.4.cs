@@ -524,7 +524,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form
 				}
 
 				var nation = ExtraSpawnPoints.Find(n => n.Weight == player.Morale);
-				var secondNation = ExtraSpawnPoints.Find(n => n.Weight == player.Fitness);
+				var secondNation = ExtraSpawnPoints.Find(n => ExtraSpawnPoints.IndexOf(n) == player.Fitness);
 				var loanNation = ExtraSpawnPoints.Find(n => n.Code == player.Status);
 				// Every player must match a nation, or reading Category throws. The
 				// second-language and loan lookups are only read when their field is not -1.

@@ -391,7 +391,7 @@ public sealed partial class MainForm : Form
 			// Nation is always taken from the first lookup and fails if it finds nothing; language
 			// and loan club are used only when their codes are set.
 			ItemRecord nationality = ExtraSpawnPoints.Find(n => n.Weight == player.Morale);
-			ItemRecord language = ExtraSpawnPoints.Find(n => n.Weight == player.Fitness);
+			ItemRecord language = ExtraSpawnPoints.Find(n => ExtraSpawnPoints.IndexOf(n) == player.Fitness);
 			ItemRecord loanClub = ExtraSpawnPoints.Find(n => n.Code == player.Status);
 			player.Nation = nationality.Category;
 			if (player.Fitness != -1)

@@ -258,7 +258,7 @@ public sealed partial class MainForm : System.Windows.Forms.Form {
 				// All three lookups run for every player, but each Category is read only when its
 				// field is set. The exception is nationItem, which is always dereferenced.
 				ItemRecord nationItem = this.ExtraSpawnPoints.Find(n => n.Weight == current3.Morale);
-				ItemRecord languageItem = this.ExtraSpawnPoints.Find(n => n.Weight == current3.Fitness);
+				ItemRecord languageItem = this.ExtraSpawnPoints.Find(n => ExtraSpawnPoints.IndexOf(n) == current3.Fitness);
 				ItemRecord loanItem = this.ExtraSpawnPoints.Find(n => n.Code == current3.Status);
 				current3.Nation = nationItem.Category;
 				if (current3.Fitness != -1) {

@@ -710,7 +710,7 @@ public sealed partial class MainForm : Form
                     pictureState.person.Reputation = age;
                 }
                 ItemRecord nation = ExtraSpawnPoints.Find(pictureState.MatchNationalityNamePicture);
-                ItemRecord language = ExtraSpawnPoints.Find(pictureState.MatchNationalityAltPicture);
+                ItemRecord language = ExtraSpawnPoints.Find(n => ExtraSpawnPoints.IndexOf(n) == pictureState.person.Fitness);
                 ItemRecord loanClub = ExtraSpawnPoints.Find(pictureState.MatchNationalityCallupPicture);
                 // A nation entry must always be found. Language and loan club are read only when
                 // their own field is not -1.
@@ -778,7 +778,6 @@ public sealed partial class MainForm : Form
         public bool MatchNationalityPictureRoster(ItemRecord club) { return club.Code == person.Squad; }
         public bool MatchNationalityGroupPicture(ItemRecord club) { return club.Code == person.Form; }
         public bool MatchNationalityNamePicture(ItemRecord nation) { return nation.Weight == person.Morale; }
-        public bool MatchNationalityAltPicture(ItemRecord nation) { return nation.Weight == person.Fitness; }
         public bool MatchNationalityCallupPicture(ItemRecord nation) { return nation.Code == person.Status; }
     }
 }

@@ -787,6 +787,8 @@ public sealed partial class MainForm : Form
             // picture id and coach-record id in use.
             assistantEditor = new EntryForm(this.TopLevelControl, CurrentSeason, Assistants.Where(HasPositiveCount).Max(GetCountValue),
                 Players.Where(HasPositivePictureId).Max(GetPictureIdCopy), Nations.Where(HasPositiveRating).Max(GetRatingValue));
+            // The entry form hands nothing back when it closes, so the main window is restored here.
+            assistantEditor.FormClosed += delegate { RefreshLists(); };
             assistantEditor.TopLevel = false;
             assistantEditor.Parent = TabAssistants;
             assistantEditor.Show();

@@ -20,6 +20,18 @@ public static class StringResolver
         // The app setting of the language, which the options dialog saves as "GameEditorLanguage"
         // (SettingsDialog.cs:64).
         { -2052447240, "GameEditorLanguage" },
+        // The birth-date pattern that dates are written and parsed with (LocalizedForm.cs:295).
+        { -2052424812, "dd/MM/yyyy" },
+        // The pattern names are checked against; nothing visible holds one, so it accepts any text.
+        { -2052407274, "" },
+        // The members the new-staff and new-player forms bind their name lists by, whose selected
+        // value the save reads (LocalizedForm.cs:259-285).
+        { -2052439534, "Fname" },
+        { -2052439322, "FirstNameID" },
+        { -2052439308, "Sname" },
+        { -2052439304, "SecondNameID" },
+        { -2052439339, "Cname" },
+        { -2052439335, "CommonNameID" },
         // The data files that the savers write and the loader opens under these names (MainForm.3.cs).
         { -2052452644, "/dCoaching.dat" },
         { -2052452735, "/dCountry.dat" },
