@@ -108,8 +108,8 @@ public sealed partial class MainForm : Form
         // Attributes being null means no database is loaded; the export is refused with a warning.
         if (Attributes != null)
         {
-            // Groups players by picture ID and then builds one record per group, so each picture
-            // ID appears once in the export.
+            // Groups players by picture ID and keeps every player after the first of a group, so
+            // only picture IDs used more than once leave anything here.
             List<PlayerRecord> groupedPlayers = Players
                 .GroupBy<PlayerRecord, int>(GetPictureIdNumber)
                 .SelectMany<IGrouping<int, PlayerRecord>, PlayerRecord>(CreateClubPictureRecord)
@@ -123,8 +123,8 @@ public sealed partial class MainForm : Form
                 .Select<JoinResult<PlayerRecord, PlayerRecord>, PlayerRecord>(GetPlayerPairFirst)
                 .ToList();
 
-            // The clubs are treated the same way, grouped by nationality code so each code is kept
-            // once.
+            // The clubs are treated the same way, grouped by Serial so only repeated serials are
+            // kept.
             List<ItemRecord> groupedClubs = Clubs
                 .GroupBy<ItemRecord, int>(GetNationalityCodeNumber)
                 .SelectMany<IGrouping<int, ItemRecord>, ItemRecord>(CreateClubPictureRecord)
@@ -136,8 +136,8 @@ public sealed partial class MainForm : Form
                 .Select<JoinResult<ItemRecord, ItemRecord>, ItemRecord>(GetNationalityTupleFirst)
                 .ToList();
 
-            // These counts are taken from the grouped lists, not the sorted ones, so they show
-            // distinct keys.
+            // These counts are taken from the grouped lists, not the sorted ones, so they count the
+            // extra copies, not every listed row.
             int count1 = groupedPlayers.Count();
             int count2 = groupedClubs.Count();
 

@@ -46,6 +46,9 @@ public static class StringResolver
         { -2052443960, "/-2052443960" },
         { -2052444027, "/-2052444027" },
         { -2052443280, "/-2052443280" },
+        // The duplicate-ID report, which is written to the current directory joined with this
+        // name (MainForm.Handlers.cs:149): a file inside that directory.
+        { -2052447068, "/-2052447068" },
     };
 
     public static string DecodeString(int key)
