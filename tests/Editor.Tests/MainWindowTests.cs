@@ -80,6 +80,11 @@ public class MainWindowTests
             Ui.Call(box, "WndProc", Message.Create(box.Handle, message, (IntPtr)Keys.Return, IntPtr.Zero));
     }
 
+    private static string NewDirectory()
+    {
+        return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "editor-" + Guid.NewGuid().ToString("N"))).FullName;
+    }
+
     private static void InDirectory(string directory, Action action)
     {
         string previous = Directory.GetCurrentDirectory();
@@ -99,7 +104,7 @@ public class MainWindowTests
     {
         MainForm form = Ui.Main();
         Ui.Load(form, FolderWithCopies(1));
-        string directory = SampleData.Build();
+        string directory = NewDirectory();
         InDirectory(directory, () =>
         {
             Ui.Answer(DialogResult.OK);
@@ -119,7 +124,7 @@ public class MainWindowTests
     public void JobsBeforeAFolderIsLoadedRefuseWithAMessage(string control)
     {
         MainForm form = Ui.Main();
-        string directory = SampleData.Build();
+        string directory = NewDirectory();
         using (FillFilterDialog())
             InDirectory(directory, () => Click(Ui.Get<object>(form, control)));
         Assert.Single(Ui.Shown);
@@ -132,6 +137,7 @@ public class MainWindowTests
     public void ClearAllContractsEmptiesEverySquadAndContractInMemory()
     {
         MainForm form = Ui.Main();
+        // At least ten records, as the progress bar starts at ten.
         Ui.Load(form, FolderWithCopies(5));
         List<ItemRecord> clubs = Ui.Get<List<ItemRecord>>(form, "ClubOptions");
         List<PlayerRecord> players = Ui.Get<List<PlayerRecord>>(form, "Clubs3");
@@ -238,7 +244,7 @@ static class Driver
     [Fact]
     public void OptionsSaveTheLanguageInTheExeConfigAndTheNextStartReadsIt()
     {
-        string directory = SampleData.Build();
+        string directory = NewDirectory();
         foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll").Concat(new[] { typeof(MainForm).Assembly.Location }))
             File.Copy(file, Path.Combine(directory, Path.GetFileName(file)));
         string exe = Path.Combine(directory, "Driver.exe");
@@ -256,7 +262,7 @@ static class Driver
     {
         MainForm form = Ui.Main();
         form.IsLeague = true;
-        string directory = SampleData.Build();
+        string directory = NewDirectory();
         Directory.CreateDirectory(Path.Combine(directory, "Mods", "LatLong Data"));
         File.WriteAllText(Path.Combine(directory, "Mods", "LatLong Data", "cityData.xml"), "<ArrayOfCityLocations>"
             + "<cityLocations><cityName>Manchester</cityName><latitude>53.48</latitude><longitude>-2.24</longitude></cityLocations>"
