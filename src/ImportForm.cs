@@ -43,7 +43,7 @@ public sealed partial class ImportForm : Form
     public List<ItemRecord> reserves;
     public List<PlayerRecord> clubPlayers;
     public List<PlayerRecord> nationalPlayers;
-    public List<PlayerRecord> unassignedPeople;
+    public List<PlayerRecord> unassignedPeople = new List<PlayerRecord>();
     public List<NationalityRecord> nationalityGroups;
     public List<FirstNameRecord> firstNameLinks;
     public List<SecondNameRecord> surnameLinks;
@@ -54,7 +54,7 @@ public sealed partial class ImportForm : Form
     public List<PersonNameEntry> personNameGroups;
     public List<ItemRecord> playerList;
     public List<PersonNameRecord> personNameList;
-    public List<CharacterRecord> roleList;
+    public List<CharacterRecord> roleList = new List<CharacterRecord>();
     public List<ClubRecord> clubGroups;
     public List<CityRecord> aptitudeList;
     public List<FMMUtilities.cityLocations> cityLocations;
@@ -66,7 +66,7 @@ public sealed partial class ImportForm : Form
     public short personCount;
     public List<PlayerRecord> peopleSnapshot;
     public List<ItemRecord> playerSnapshot;
-    public List<RecordContainer.NamePairRecord> transferRows;
+    public List<RecordContainer.NamePairRecord> transferRows = new List<RecordContainer.NamePairRecord>();
     public string currentCultureName = "en-GB";
 
     public ImportForm(List<PlayerRecord> PeopleList, List<ItemRecord> PlayersList)
@@ -89,6 +89,7 @@ public sealed partial class ImportForm : Form
         backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
         backgroundWorker1.WorkerReportsProgress = true;
         backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+        backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
 
         // The folder is chosen inside the constructor. If the dialog is cancelled, no file check
         // or load happens.
@@ -233,6 +234,27 @@ public sealed partial class ImportForm : Form
         {
             return false;
         }
+    }
+
+    /// <summary>
+    /// Hands the tables read from the other folder to the lists the main window merges from, runs
+    /// the merge and closes.
+    /// </summary>
+    private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+    {
+        MainForm main = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
+        main.FixedRecords2 = venues;
+        main.KitRecords2 = nations;
+        main.CityRecords3 = aptitudes;
+        main.KitDetails2 = countries;
+        main.PlayerRecords = people;
+        main.RatingRecords = firstNames;
+        main.ScoreRecords = surnames;
+        main.UnitStatRecords = commonNames;
+        main.Characters2 = roleList;
+        main.IdLabels = stringEntries;
+        main.SynchronizeData();
+        Close();
     }
 
     private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
@@ -817,16 +839,16 @@ public sealed partial class ImportForm : Form
             {
                 person.Remarks = players.Find(x => x.Code == person.Form).Category;
             }
-            // Position holds a day of the year and a year. Day 1 is 1 January.
+            // Position holds a zero-based day of the year and a year. Day 0 is 1 January.
             if (person.Position.X != -1 && person.Position.Y != -1)
             {
-                DateTime birthDate = new DateTime(person.Position.Y, 1, 1).AddDays(person.Position.X - 1);
+                DateTime birthDate = DateHelper.ToDate(person.Position.X, person.Position.Y);
                 string birthText = birthDate.ToString("dd/MM/yyyy");
                 // The round trip through "dd/MM/yyyy" uses the current culture, which is en-GB on
                 // this thread.
                 DateTime parsedBirthDate = DateTime.ParseExact(birthText, "dd/MM/yyyy", CultureInfo.CurrentCulture);
                 // Age is measured against the fixed date in dateText, not today's date. For
-                // example, day 32 of 2000 is 1 February 2000. On 15 January 2016 the year
+                // example, day 31 of 2000 is 1 February 2000. On 15 January 2016 the year
                 // difference is 16, and because 1 Feb 2000 is later than 15 Jan 2000 the age
                 // becomes 15.
                 DateTime currentDate = Convert.ToDateTime(dateText);

@@ -760,9 +760,8 @@ public sealed partial class MainForm : Form
             Cities = new List<cityLocations>();
 
             var workingDirectory = Directory.GetCurrentDirectory();
-            // GetCurrentDirectory returns no trailing separator, so this path is joined directly
-            // onto the directory name.
-            var filePath = workingDirectory + @"Mods\LatLong Data\";
+            // GetCurrentDirectory returns no trailing separator, so the path starts with one.
+            var filePath = workingDirectory + @"\Mods\LatLong Data\";
 
             using (var stream = File.OpenRead(filePath + @"cityData.xml"))
             {

@@ -15,7 +15,7 @@ public sealed partial class MainForm : Form
     /// reloads those files, rebuilds every lookup list and rebinds the list views, all inside the
     /// per-character loop.
     /// </summary>
-    private void SynchronizeData()
+    public void SynchronizeData()
     {
         List<IdLabel> localShorts = new List<IdLabel>();
         // Only short names whose source does not appear in Divisions are copied. The copies are

@@ -20,6 +20,9 @@ internal static class Ui
 
     private static System.Windows.Forms.Timer answering;
 
+    /// <summary>When set, the folder a folder picker that comes up is answered with.</summary>
+    public static string Folder;
+
     public static T Get<T>(object target, string name)
     {
         Type type = target.GetType();
@@ -58,6 +61,11 @@ internal static class Ui
                     Shown.Add(form.Text + "|" + (text == null ? null : text.GetValue(form)));
                     bool asks = form.Controls.OfType<Button>().Count() > 1;
                     form.DialogResult = asks ? answer : DialogResult.OK;
+                }
+                else if (Folder != null && type.FullName == "System.Windows.Forms.CommonDialog+DialogForm" && form.AcceptButton != null)
+                {
+                    ((FolderBrowserDialog)type.GetField("owner", Any).GetValue(form)).SelectedPath = Folder;
+                    form.AcceptButton.PerformClick();
                 }
                 else if (type.FullName == "System.Windows.Forms.CommonDialog+DialogForm" && form.AcceptButton != null)
                     form.AcceptButton.PerformClick();

@@ -1,0 +1,265 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using Xunit;
+
+public class FileJobTests : IDisposable
+{
+    // The tables the savers write: file, bytes before the first record, record reader.
+    private static readonly string[] Saved = { "dCoaching.dat", "dCountry.dat", "dCity.dat", "dStadium.dat", "dPitch.dat", "dPlayer.dat", "dPlayerContract.dat", "dClubManager.dat", "dClubCoach.dat" };
+
+    // The program finds its main window by name, so none may stay open after a test, failed or not.
+    public void Dispose()
+    {
+        Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Close());
+    }
+
+    private static List<T> Read<T>(string folder, string file, Func<BinaryReader, T> record)
+    {
+        using (BinaryReader r = new BinaryReader(File.OpenRead(Path.Combine(folder, file))))
+        {
+            r.ReadBytes(9);
+            bool wide = file == "dCountry.dat" || file == "dStadium.dat" || file == "dPitch.dat";
+            int count = wide ? r.ReadInt32() : r.ReadInt16();
+            if (file == "dPlayerContract.dat")
+                r.ReadByte();
+            return Enumerable.Range(0, count).Select(i => record(r)).ToList();
+        }
+    }
+
+    // The names ImportForm reads each table under, by the main loader's name for it.
+    private static readonly Dictionary<string, string> ImportNames = new Dictionary<string, string>
+    {
+        { "dCoaching.dat", "FMMTactics1.FMM" }, { "dCountry.dat", "FMMNationality.FMM" }, { "dCity.dat", "FMMLeagues.FMM" },
+        { "dClub.dat", "FMMGameLevels.FMM" }, { "dStadium.dat", "FMMPractice.FMM" }, { "dPitch.dat", "FMMClubs.FMM" },
+        { "dPlayer.dat", "FMMPlayers.FMM" }, { "dPlayerContract.dat", "FMMDevTeams.FMM" }, { "dClubManager.dat", "FMMCollege.FMM" },
+        { "dClubManagerJobHistory.dat", "FMMCities.FMM" }, { "dClubCoach.dat", "FMMClubNames.FMM" }, { "dStadiumText.dat", "FMMSpellings.FMM" },
+        { "-2052443960", "FMMStadiums.FMM" }, { "-2052444027", "FMMCompetitions.FMM" }, { "-2052443280", "FMMCoaches.FMM" },
+    };
+
+    /// <summary>Rewrites a table of a data folder with the records changed.</summary>
+    private static void Change<T>(string folder, string file, Func<BinaryReader, T> read, Action<T, BinaryWriter> write, Action<List<T>> change)
+    {
+        List<T> records = Read(folder, file, read);
+        change(records);
+        string path = Path.Combine(folder, file);
+        byte[] head = File.ReadAllBytes(path).Take(file == "dPlayerContract.dat" ? 12 : file == "dPitch.dat" || file == "dStadium.dat" || file == "dCountry.dat" ? 13 : 11).ToArray();
+        using (BinaryWriter w = new BinaryWriter(File.Create(path)))
+        {
+            w.Write(head);
+            records.ForEach(r => write(r, w));
+        }
+    }
+
+    private static MainForm Loaded(out string folder)
+    {
+        MainForm form = Ui.Main();
+        folder = SampleData.Build();
+        Ui.Load(form, folder);
+        return form;
+    }
+
+    private static void Click(MainForm form, string item)
+    {
+        // A dialog that a broken job leaves open is closed after a while, so the test fails
+        // instead of hanging.
+        Timer watchdog = new Timer { Interval = 30000 };
+        watchdog.Tick += delegate
+        {
+            watchdog.Stop();
+            Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+        };
+        watchdog.Start();
+        Ui.Get<ToolStripMenuItem>(form, item).PerformClick();
+        watchdog.Dispose();
+        Application.DoEvents();
+    }
+
+    /// <summary>Clicks a menu item whose dialog is modal, and works the dialog once it shows.</summary>
+    private static void ClickAndFill<T>(MainForm form, string item, Action<T> fill) where T : Form
+    {
+        ExceptionDispatchInfo failure = null;
+        Timer timer = new Timer { Interval = 100 };
+        timer.Tick += delegate
+        {
+            T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            if (dialog == null)
+                return;
+            timer.Dispose();
+            try { fill(dialog); }
+            catch (Exception e) { failure = ExceptionDispatchInfo.Capture(e); dialog.Close(); }
+        };
+        timer.Start();
+        Click(form, item);
+        timer.Dispose();
+        if (failure != null)
+            failure.Throw();
+    }
+
+    private static IEnumerable<Control> All(Control parent)
+    {
+        return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+    }
+
+    [Fact]
+    public void SaveWritesEveryEditedTableBackIntoItsFile()
+    {
+        MainForm form = Loaded(out string folder);
+        Ui.Get<List<CityRecord>>(form, "Awards")[1].Status = 9;
+        Ui.Get<List<ItemRecord>>(form, "ClubOptions")[0].Category = "Easttown";
+        Ui.Get<List<KitRecord>>(form, "Dialogs")[0].Sponsor = "Bolt".PadRight(52, '\0');
+        Ui.Get<List<KitDetailRecord>>(form, "Quests")[0].AwayName = "South Park";
+        Ui.Get<List<SkillRatings>>(form, "Assistants")[1].Skill05 = 17;
+        Ui.Get<List<PlayerRecord>>(form, "Clubs3")[1].Salary = 2500;
+        Ui.Get<List<PlayerAttributes>>(form, "Attributes")[2].Attribute09 = 19;
+        Ui.Get<List<FixedRecord>>(form, "Referees")[3].Amount = 45000;
+        Click(form, "fileMenuItem");
+
+        Assert.Equal(100, Ui.Get<ProgressForm>(form, "progressForm").progressBar.Value);
+        Assert.Equal(9, Read(folder, "dCountry.dat", r => new CityRecord(r))[1].Status);
+        Assert.Equal("Easttown", Read(folder, "dCity.dat", r => new ItemRecord(r))[0].Category.TrimEnd('\0'));
+        Assert.Equal("Bolt", Read(folder, "dStadium.dat", r => new KitRecord(r))[0].Sponsor.TrimEnd('\0'));
+        Assert.Equal("South Park", Read(folder, "dPitch.dat", r => new KitDetailRecord(r))[0].AwayName.TrimEnd('\0'));
+        Assert.Equal(17, Read(folder, "dPlayer.dat", r => new SkillRatings(r))[1].Skill05);
+        Assert.Equal(2500, Read(folder, "dPlayerContract.dat", r => new PlayerRecord(r))[1].Salary);
+        Assert.Equal(19, Read(folder, "dClubManager.dat", r => new PlayerAttributes(r))[2].Attribute09);
+        Assert.Equal(45000, Read(folder, "dClubCoach.dat", r => new FixedRecord(r))[3].Amount);
+    }
+
+    [Fact]
+    public void SaveWithNothingLoadedIsRefusedWithItsMessage()
+    {
+        MainForm form = Ui.Main();
+        Click(form, "fileMenuItem");
+        Assert.Single(Ui.Shown);
+        Assert.Null(Ui.Get<ProgressForm>(form, "progressForm"));
+    }
+
+    [Fact]
+    public void SavingUnchangedTablesRewritesEachFileByteForByte()
+    {
+        MainForm form = Loaded(out string folder);
+        Dictionary<string, byte[]> before = Saved.ToDictionary(f => f, f => File.ReadAllBytes(Path.Combine(folder, f)));
+        Ui.Call(form, "SaveAllData2");
+        foreach (string file in Saved)
+        {
+            byte[] after = File.ReadAllBytes(Path.Combine(folder, file));
+            // A pitch whose colour pairs are equal is read with the pairs told apart (the sample's
+            // are all 0), so its colour words are left out.
+            for (int at = 13 + 68; file == "dPitch.dat" && at < after.Length; at += 87)
+                Array.Clear(after, at, 8);
+            for (int at = 13 + 68; file == "dPitch.dat" && at < after.Length; at += 87)
+                Array.Clear(before[file], at, 8);
+            Assert.True(before[file].SequenceEqual(after), file);
+        }
+    }
+
+    [Fact]
+    public void AddCharacterAppendsItsRecordsAndShowsItInTheList()
+    {
+        MainForm form = Loaded(out string folder);
+        ClickAndFill<PlayerForm>(form, "viewMenuItem", dialog =>
+        {
+            foreach (TextBox box in All(dialog).OfType<TextBox>().Where(b => b.Text == "-2052434095"))
+                box.Text = "12";
+            Ui.Get<TextBox>(dialog, "personText2").Text = "15/03/1990";
+            Ui.Get<TextBox>(dialog, "personText3").Text = "10/20";
+            Ui.Get<ComboBox>(dialog, "searchCombo").SelectedIndex = 2;
+            Ui.Get<ComboBox>(dialog, "clubCombo").SelectedIndex = 2;
+            Ui.Get<ComboBox>(dialog, "listCombo").SelectedIndex = 0;
+            Ui.Get<Button>(dialog, "applyButton").PerformClick();
+        });
+        Assert.Contains(Ui.Get<List<PlayerRecord>>(form, "Clubs3"), p => p.PictureID == 1100000000 && p.FullName.StartsWith("Carl") && p.FullName.EndsWith("Klein"));
+        Assert.Equal(4, Ui.Get<BrightIdeasSoftware.ObjectListView>(form, "FirstFastList").GetItemCount());
+        PlayerRecord added = Read(folder, "dPlayerContract.dat", r => new PlayerRecord(r)).Last();
+        Assert.Equal(1100000000, added.PictureID);
+        Assert.Equal(4, added.Potential);
+        Assert.Equal(4, Read(folder, "dClubManager.dat", r => new PlayerAttributes(r)).Last().Attribute01);
+    }
+
+    [Fact]
+    public void AddCityAppendsACityAFixedAndAnItemRecordAndReloads()
+    {
+        MainForm form = Ui.Main();
+        // What the options dialog's first box sets; the dialog reads an app setting the test host lacks.
+        Ui.Set(form, "IsLeague", true);
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        Assert.Equal(new[] { "London", "Manchester" }, Ui.Get<List<CityRecord>>(form, "CityRecords2").Select(c => c.cityName));
+        ClickAndFill<CityPlacementForm>(form, "toolsMenuItem", dialog =>
+        {
+            Ui.Get<CheckBox>(dialog, "chkCustom").Checked = true;
+            ComboBox places = Ui.Get<ComboBox>(dialog, "cmbxXCord");
+            places.SelectedIndex = places.FindStringExact("Birmingham");
+            ComboBox nations = Ui.Get<ComboBox>(dialog, "cmbxYCord");
+            nations.SelectedIndex = nations.FindStringExact("Nationland");
+            Ui.Get<TextBox>(dialog, "txtMapName").Text = "Villa Park";
+            Ui.Get<TextBox>(dialog, "txtWorth").Text = "Aston Villa";
+            Ui.Get<TextBox>(dialog, "txtVisualAmount").Text = "Birmingham";
+            Ui.Get<TextBox>(dialog, "txtOcean").Text = "5";
+            Ui.Get<TextBox>(dialog, "txtVolcanicPriority").Text = "5";
+            Ui.Get<Button>(dialog, "btnStartOk").PerformClick();
+        });
+        Assert.Equal(3, Ui.Get<List<CityRecord>>(form, "Awards").Count);
+        Assert.Equal("Villa Park", Ui.Get<List<FixedRecord>>(form, "Referees").Last().Label.TrimEnd('\0'));
+        Assert.Contains("Aston Villa", Ui.Get<List<ItemRecord>>(form, "ClubOptions").Select(c => c.Name.TrimEnd('\0')));
+        Assert.Equal(3, Read(folder, "dCountry.dat", r => new CityRecord(r)).Count);
+        Assert.Equal(5, Read(folder, "dClubCoach.dat", r => new FixedRecord(r)).Count);
+        Assert.Equal(5, Read(folder, "dCity.dat", r => new ItemRecord(r)).Count);
+    }
+
+    [Fact]
+    public void ImportMergesTheTablesOfAnotherDataFolder()
+    {
+        MainForm form = Loaded(out string folder);
+        string other = SampleData.Build();
+        Change(other, "dClubCoach.dat", r => new FixedRecord(r), (f, w) => f.WriteTo(w), l => l[3].Amount = 45000);
+        Change(other, "dCountry.dat", r => new CityRecord(r), (c, w) => c.WriteTo(w), l => l[1].Status = 7);
+        Change(other, "dStadium.dat", r => new KitRecord(r), (k, w) => k.Save(w), l => l[0].Sponsor = "Bolt".PadRight(52, (char)0));
+        Change(other, "dPitch.dat", r => new KitDetailRecord(r), (k, w) => k.Save(w), l => l[0].AwayName = "South Park");
+        foreach (KeyValuePair<string, string> name in ImportNames)
+            File.Move(Path.Combine(other, name.Key), Path.Combine(other, name.Value));
+        Ui.Folder = other;
+        try
+        {
+            Click(form, "editMenuItem");
+        }
+        finally
+        {
+            Ui.Folder = null;
+        }
+        Assert.Empty(Application.OpenForms.OfType<ImportForm>());
+        Assert.Equal(45000, Ui.Get<List<FixedRecord>>(form, "Referees")[3].Amount);
+        Assert.Equal(7, Ui.Get<List<CityRecord>>(form, "Awards")[1].Status);
+        Assert.Equal("Bolt", Ui.Get<List<KitRecord>>(form, "Dialogs")[0].Sponsor.TrimEnd('\0'));
+        Assert.Equal("South Park", Ui.Get<List<KitDetailRecord>>(form, "Quests")[0].AwayName.TrimEnd('\0'));
+    }
+
+    [Fact]
+    public void ExportWritesEachTableThroughTheProgressWindow()
+    {
+        MainForm form = Loaded(out string folder);
+        string start = Directory.GetCurrentDirectory();
+        Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "editor-" + Guid.NewGuid().ToString("N"))).FullName);
+        try
+        {
+            Click(form, "exportMenuItem");
+            ProgressForm progress = Ui.Get<ProgressForm>(form, "progressDialog");
+            Ui.Until(() => !progress.Visible);
+            Assert.Equal(95, progress.progressBar.Value);
+            string stem = Directory.GetCurrentDirectory() + StringResolver.DecodeString(-2052445717);
+            using (FileStream file = File.OpenRead(stem + StringResolver.DecodeString(-2052445733)))
+                Assert.Equal(Ui.Get<List<FixedRecord>>(form, "Referees").Select(r => r.Label), ProtoBuf.Serializer.Deserialize<List<FixedRecord>>(file).Select(r => r.Label));
+            using (FileStream file = File.OpenRead(stem + StringResolver.DecodeString(-2052445986)))
+                Assert.Equal(new[] { 1001, 1002, 1003, 1004, 1005 }, ProtoBuf.Serializer.Deserialize<List<PlayerRecord>>(file).Select(p => p.PictureID));
+            Assert.True(File.Exists(stem + StringResolver.DecodeString(-2052445274)));
+        }
+        finally
+        {
+            Directory.SetCurrentDirectory(start);
+        }
+    }
+}
