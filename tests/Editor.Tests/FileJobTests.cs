@@ -26,7 +26,10 @@ public class FileJobTests : IDisposable
             int count = wide ? r.ReadInt32() : r.ReadInt16();
             if (file == "dPlayerContract.dat")
                 r.ReadByte();
-            return Enumerable.Range(0, count).Select(i => record(r)).ToList();
+            List<T> records = Enumerable.Range(0, count).Select(i => record(r)).ToList();
+            // The count field and the records in the file agree: nothing is left over.
+            Assert.Equal(r.BaseStream.Length, r.BaseStream.Position);
+            return records;
         }
     }
 
@@ -39,6 +42,30 @@ public class FileJobTests : IDisposable
         { "dClubManagerJobHistory.dat", "FMMCities.FMM" }, { "dClubCoach.dat", "FMMClubNames.FMM" }, { "dStadiumText.dat", "FMMSpellings.FMM" },
         { "-2052443960", "FMMStadiums.FMM" }, { "-2052444027", "FMMCompetitions.FMM" }, { "-2052443280", "FMMCoaches.FMM" },
     };
+
+    /// <summary>A sample data folder, changed, with its tables under the names ImportForm reads.</summary>
+    private static string OtherFolder(Action<string> change)
+    {
+        string other = SampleData.Build();
+        change(other);
+        foreach (KeyValuePair<string, string> name in ImportNames)
+            File.Move(Path.Combine(other, name.Key), Path.Combine(other, name.Value));
+        return other;
+    }
+
+    /// <summary>Imports a folder from the main window's menu, answering the folder picker with it.</summary>
+    private static void Import(MainForm form, string other, Action<MainForm, string> click)
+    {
+        Ui.Folder = other;
+        try
+        {
+            click(form, "editMenuItem");
+        }
+        finally
+        {
+            Ui.Folder = null;
+        }
+    }
 
     /// <summary>Rewrites a table of a data folder with the records changed.</summary>
     private static void Change<T>(string folder, string file, Func<BinaryReader, T> read, Action<T, BinaryWriter> write, Action<List<T>> change)
@@ -174,10 +201,12 @@ public class FileJobTests : IDisposable
         });
         Assert.Contains(Ui.Get<List<PlayerRecord>>(form, "Clubs3"), p => p.PictureID == 1100000000 && p.FullName.StartsWith("Carl") && p.FullName.EndsWith("Klein"));
         Assert.Equal(4, Ui.Get<BrightIdeasSoftware.ObjectListView>(form, "FirstFastList").GetItemCount());
-        PlayerRecord added = Read(folder, "dPlayerContract.dat", r => new PlayerRecord(r)).Last();
-        Assert.Equal(1100000000, added.PictureID);
-        Assert.Equal(4, added.Potential);
-        Assert.Equal(4, Read(folder, "dClubManager.dat", r => new PlayerAttributes(r)).Last().Attribute01);
+        List<PlayerRecord> players = Read(folder, "dPlayerContract.dat", r => new PlayerRecord(r));
+        PlayerRecord added = players.Last();
+        Assert.Equal(new object[] { 7, (short)6, 1100000000, (short)3, (short)5, new DateTime(1990, 3, 15), (short)4, (short)-1 },
+            new object[] { players.Count, added.Number, added.PictureID, added.BirthYear, added.ContractYears, DateHelper.ToDate(added.Position.X, added.Position.Y), added.Potential, added.Ambition });
+        List<PlayerAttributes> attributes = Read(folder, "dClubManager.dat", r => new PlayerAttributes(r));
+        Assert.Equal(new object[] { 4, (short)4, (ushort)38934 }, new object[] { attributes.Count, attributes.Last().Attribute01, attributes.Last().Attribute20 });
     }
 
     [Fact]
@@ -206,36 +235,37 @@ public class FileJobTests : IDisposable
         Assert.Equal(3, Ui.Get<List<CityRecord>>(form, "Awards").Count);
         Assert.Equal("Villa Park", Ui.Get<List<FixedRecord>>(form, "Referees").Last().Label.TrimEnd('\0'));
         Assert.Contains("Aston Villa", Ui.Get<List<ItemRecord>>(form, "ClubOptions").Select(c => c.Name.TrimEnd('\0')));
-        Assert.Equal(3, Read(folder, "dCountry.dat", r => new CityRecord(r)).Count);
-        Assert.Equal(5, Read(folder, "dClubCoach.dat", r => new FixedRecord(r)).Count);
-        Assert.Equal(5, Read(folder, "dCity.dat", r => new ItemRecord(r)).Count);
+        Assert.Contains("Birmingham", Ui.Get<List<CityRecord>>(form, "CityRecords2").Select(c => c.cityName));
+        CityRecord city = Read(folder, "dCountry.dat", r => new CityRecord(r)).Last();
+        Assert.Equal(new object[] { (short)3, (short)100, 52.4862f, -1.8904f, (byte)10 }, new object[] { city.cityID, city.Kind, city.PosX, city.PosY, city.Status });
+        FixedRecord ground = Read(folder, "dClubCoach.dat", r => new FixedRecord(r)).Last();
+        Assert.Equal(new object[] { 5, (short)3, 10, 10, "Villa Park" }, new object[] { ground.Id, ground.Kind, ground.Amount, ground.Score, ground.Label.TrimEnd('\0') });
+        ItemRecord club = Read(folder, "dCity.dat", r => new ItemRecord(r)).Last();
+        Assert.Equal(new object[] { (short)12, "Aston Villa", "Birmingham", (short)100, (short)5, (short)5, (short)-1, (byte)0 }, new object[] { club.Code, club.Name.TrimEnd('\0'), club.Category.TrimEnd('\0'), club.Weight, club.Wisdom, club.Luck, club.Cooldown, club.Phase });
     }
 
     [Fact]
     public void ImportMergesTheTablesOfAnotherDataFolder()
     {
         MainForm form = Loaded(out string folder);
-        string other = SampleData.Build();
-        Change(other, "dClubCoach.dat", r => new FixedRecord(r), (f, w) => f.WriteTo(w), l => l[3].Amount = 45000);
-        Change(other, "dCountry.dat", r => new CityRecord(r), (c, w) => c.WriteTo(w), l => l[1].Status = 7);
-        Change(other, "dStadium.dat", r => new KitRecord(r), (k, w) => k.Save(w), l => l[0].Sponsor = "Bolt".PadRight(52, (char)0));
-        Change(other, "dPitch.dat", r => new KitDetailRecord(r), (k, w) => k.Save(w), l => l[0].AwayName = "South Park");
-        foreach (KeyValuePair<string, string> name in ImportNames)
-            File.Move(Path.Combine(other, name.Key), Path.Combine(other, name.Value));
-        Ui.Folder = other;
-        try
+        string other = OtherFolder(path =>
         {
-            Click(form, "editMenuItem");
-        }
-        finally
-        {
-            Ui.Folder = null;
-        }
+            Change(path, "dClubCoach.dat", r => new FixedRecord(r), (f, w) => f.WriteTo(w), l => l[3].Amount = 45000);
+            Change(path, "dCountry.dat", r => new CityRecord(r), (c, w) => c.WriteTo(w), l => l[1].Status = 7);
+            Change(path, "dStadium.dat", r => new KitRecord(r), (k, w) => k.Save(w), l => l[0].Sponsor = "Bolt".PadRight(52, (char)0));
+            Change(path, "dPlayerContract.dat", r => new PlayerRecord(r), (p, w) => p.Save(w), l => l[0].Position = new GridPoint((short)DateTime.Today.DayOfYear, 2001));
+            Change(path, "dPitch.dat", r => new KitDetailRecord(r), (k, w) => k.Save(w), l => l[0].AwayName = "South Park");
+        });
+        Import(form, other, Click);
         Assert.Empty(Application.OpenForms.OfType<ImportForm>());
         Assert.Equal(45000, Ui.Get<List<FixedRecord>>(form, "Referees")[3].Amount);
         Assert.Equal(7, Ui.Get<List<CityRecord>>(form, "Awards")[1].Status);
         Assert.Equal("Bolt", Ui.Get<List<KitRecord>>(form, "Dialogs")[0].Sponsor.TrimEnd('\0'));
         Assert.Equal("South Park", Ui.Get<List<KitDetailRecord>>(form, "Quests")[0].AwayName.TrimEnd('\0'));
+        // The imported person's day of the year is zero-based: a birthday one day off changes the age.
+        PlayerRecord person = Ui.Get<List<PlayerRecord>>(form, "PlayerRecords")[0];
+        DateTime born = DateHelper.ToDate(person.Position.X, person.Position.Y);
+        Assert.Equal(DateTime.Today.Year - born.Year - (born.AddYears(DateTime.Today.Year - born.Year) > DateTime.Today ? 1 : 0), person.Reputation);
     }
 
     [Fact]
@@ -261,5 +291,16 @@ public class FileJobTests : IDisposable
         {
             Directory.SetCurrentDirectory(start);
         }
+    }
+
+    [Fact]
+    public void ImportOfAFolderLackingATableNamesItAndMergesNothing()
+    {
+        MainForm form = Loaded(out string folder);
+        string other = OtherFolder(f => { });
+        File.Delete(Path.Combine(other, "FMMClubs.FMM"));
+        Import(form, other, (main, item) => ClickAndFill<ImportForm>(main, item, dialog => dialog.Close()));
+        Assert.Contains(Ui.Shown, text => text.Contains(Environment.NewLine));
+        Assert.Null(Ui.Get<List<IdLabel>>(form, "IdLabels"));
     }
 }
