@@ -8,7 +8,7 @@ using Xunit;
 
 public class FileJobTests : IDisposable
 {
-    // The tables the savers write: file, bytes before the first record, record reader.
+    // The tables the save before each append writes.
     private static readonly string[] Saved = { "dCoaching.dat", "dCountry.dat", "dCity.dat", "dStadium.dat", "dPitch.dat", "dPlayer.dat", "dPlayerContract.dat", "dClubManager.dat", "dClubCoach.dat" };
 
     // The program finds its main window by name, so none may stay open after a test, failed or not.
@@ -17,15 +17,24 @@ public class FileJobTests : IDisposable
         Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Close());
     }
 
+    private static bool WideCount(string file)
+    {
+        return file == "dCountry.dat" || file == "dStadium.dat" || file == "dPitch.dat";
+    }
+
+    // Where the first record starts: past the 9-byte header, the count and the players' extra byte.
+    private static int Start(string file)
+    {
+        return 9 + (WideCount(file) ? 4 : 2) + (file == "dPlayerContract.dat" ? 1 : 0);
+    }
+
     private static List<T> Read<T>(string folder, string file, Func<BinaryReader, T> record)
     {
         using (BinaryReader r = new BinaryReader(File.OpenRead(Path.Combine(folder, file))))
         {
             r.ReadBytes(9);
-            bool wide = file == "dCountry.dat" || file == "dStadium.dat" || file == "dPitch.dat";
-            int count = wide ? r.ReadInt32() : r.ReadInt16();
-            if (file == "dPlayerContract.dat")
-                r.ReadByte();
+            int count = WideCount(file) ? r.ReadInt32() : r.ReadInt16();
+            r.BaseStream.Position = Start(file);
             List<T> records = Enumerable.Range(0, count).Select(i => record(r)).ToList();
             // The count field and the records in the file agree: nothing is left over.
             Assert.Equal(r.BaseStream.Length, r.BaseStream.Position);
@@ -73,7 +82,7 @@ public class FileJobTests : IDisposable
         List<T> records = Read(folder, file, read);
         change(records);
         string path = Path.Combine(folder, file);
-        byte[] head = File.ReadAllBytes(path).Take(file == "dPlayerContract.dat" ? 12 : file == "dPitch.dat" || file == "dStadium.dat" || file == "dCountry.dat" ? 13 : 11).ToArray();
+        byte[] head = File.ReadAllBytes(path).Take(Start(file)).ToArray();
         using (BinaryWriter w = new BinaryWriter(File.Create(path)))
         {
             w.Write(head);
@@ -166,7 +175,7 @@ public class FileJobTests : IDisposable
     }
 
     [Fact]
-    public void SavingUnchangedTablesRewritesEachFileByteForByte()
+    public void SaveOfUnchangedTablesRewritesEachFileByteForByte()
     {
         MainForm form = Loaded(out string folder);
         Dictionary<string, byte[]> before = Saved.ToDictionary(f => f, f => File.ReadAllBytes(Path.Combine(folder, f)));
@@ -176,10 +185,11 @@ public class FileJobTests : IDisposable
             byte[] after = File.ReadAllBytes(Path.Combine(folder, file));
             // A pitch whose colour pairs are equal is read with the pairs told apart (the sample's
             // are all 0), so its colour words are left out.
-            for (int at = 13 + 68; file == "dPitch.dat" && at < after.Length; at += 87)
+            for (int at = Start(file) + 68; file == "dPitch.dat" && at < after.Length; at += 87)
+            {
                 Array.Clear(after, at, 8);
-            for (int at = 13 + 68; file == "dPitch.dat" && at < after.Length; at += 87)
                 Array.Clear(before[file], at, 8);
+            }
             Assert.True(before[file].SequenceEqual(after), file);
         }
     }
@@ -247,7 +257,7 @@ public class FileJobTests : IDisposable
     [Fact]
     public void ImportMergesTheTablesOfAnotherDataFolder()
     {
-        MainForm form = Loaded(out string folder);
+        MainForm form = Loaded(out _);
         string other = OtherFolder(path =>
         {
             Change(path, "dClubCoach.dat", r => new FixedRecord(r), (f, w) => f.WriteTo(w), l => l[3].Amount = 45000);
@@ -271,7 +281,7 @@ public class FileJobTests : IDisposable
     [Fact]
     public void ExportWritesEachTableThroughTheProgressWindow()
     {
-        MainForm form = Loaded(out string folder);
+        MainForm form = Loaded(out _);
         string start = Directory.GetCurrentDirectory();
         Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "editor-" + Guid.NewGuid().ToString("N"))).FullName);
         try
@@ -285,7 +295,8 @@ public class FileJobTests : IDisposable
                 Assert.Equal(Ui.Get<List<FixedRecord>>(form, "Referees").Select(r => r.Label), ProtoBuf.Serializer.Deserialize<List<FixedRecord>>(file).Select(r => r.Label));
             using (FileStream file = File.OpenRead(stem + StringResolver.DecodeString(-2052445986)))
                 Assert.Equal(new[] { 1001, 1002, 1003, 1004, 1005 }, ProtoBuf.Serializer.Deserialize<List<PlayerRecord>>(file).Select(p => p.PictureID));
-            Assert.True(File.Exists(stem + StringResolver.DecodeString(-2052445274)));
+            int[] tables = { -2052445733, -2052445813, -2052446139, -2052446146, -2052445970, -2052445986, -2052446067, -2052445315, -2052445398, -2052445434, -2052445423, -2052445204, -2052445274 };
+            Assert.All(tables, key => Assert.True(File.Exists(stem + StringResolver.DecodeString(key))));
         }
         finally
         {
@@ -296,7 +307,7 @@ public class FileJobTests : IDisposable
     [Fact]
     public void ImportOfAFolderLackingATableNamesItAndMergesNothing()
     {
-        MainForm form = Loaded(out string folder);
+        MainForm form = Loaded(out _);
         string other = OtherFolder(f => { });
         File.Delete(Path.Combine(other, "FMMClubs.FMM"));
         Import(form, other, (main, item) => ClickAndFill<ImportForm>(main, item, dialog => dialog.Close()));
