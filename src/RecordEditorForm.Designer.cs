@@ -215,7 +215,7 @@ sealed partial class RecordEditorForm
         this.textBoxDescription.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.textBoxDescription.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.textBoxDescription.Location = new System.Drawing.Point(331, 72);
-        this.textBoxDescription.Name = "textBoxDescripcion";
+        this.textBoxDescription.Name = StringResolver.DecodeString(-2052450612);
         this.textBoxDescription.Size = new System.Drawing.Size(322, 22);
         this.textBoxDescription.TabIndex = 1;
         this.textBoxDescription.Leave += this.textBoxDescription_Leave;
@@ -226,7 +226,7 @@ sealed partial class RecordEditorForm
         this.textBoxSubfile.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.textBoxSubfile.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.textBoxSubfile.Location = new System.Drawing.Point(331, 102);
-        this.textBoxSubfile.Name = "textBoxSubarchivo";
+        this.textBoxSubfile.Name = StringResolver.DecodeString(-2052450598);
         this.textBoxSubfile.Size = new System.Drawing.Size(322, 22);
         this.textBoxSubfile.TabIndex = 2;
         this.textBoxSubfile.Leave += this.textBoxSubfile_Leave;
@@ -237,7 +237,7 @@ sealed partial class RecordEditorForm
         this.textBoxIndex.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.textBoxIndex.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.textBoxIndex.Location = new System.Drawing.Point(331, 132);
-        this.textBoxIndex.Name = "textBoxIndex";
+        this.textBoxIndex.Name = StringResolver.DecodeString(-2052450637);
         this.textBoxIndex.Size = new System.Drawing.Size(322, 22);
         this.textBoxIndex.TabIndex = 3;
         this.textBoxIndex.Leave += this.textBoxIndex_Leave;
@@ -248,7 +248,7 @@ sealed partial class RecordEditorForm
         this.textBoxColor.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.textBoxColor.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.textBoxColor.Location = new System.Drawing.Point(331, 162);
-        this.textBoxColor.Name = "textBoxColor";
+        this.textBoxColor.Name = StringResolver.DecodeString(-2052450686);
         this.textBoxColor.Size = new System.Drawing.Size(322, 22);
         this.textBoxColor.TabIndex = 4;
         this.textBoxColor.Leave += this.textBoxColor_Leave;
@@ -284,7 +284,7 @@ sealed partial class RecordEditorForm
         this.labelColor1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.labelColor1.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
         this.labelColor1.Location = new System.Drawing.Point(331, 221);
-        this.labelColor1.Name = "labelColor1";
+        this.labelColor1.Name = StringResolver.DecodeString(-2052449992);
         this.labelColor1.Size = new System.Drawing.Size(155, 24);
         this.labelColor1.TabIndex = 86;
         this.labelColor1.Click += this.colorLabel_Click;
@@ -337,7 +337,7 @@ sealed partial class RecordEditorForm
         this.labelColor1Text.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.labelColor1Text.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
         this.labelColor1Text.Location = new System.Drawing.Point(331, 251);
-        this.labelColor1Text.Name = "labelColor1Text";
+        this.labelColor1Text.Name = StringResolver.DecodeString(-2052449851);
         this.labelColor1Text.Size = new System.Drawing.Size(155, 24);
         this.labelColor1Text.TabIndex = 87;
         this.labelColor1Text.Click += this.colorLabel_Click;
