@@ -46,6 +46,9 @@ public static class StringResolver
         { -2052443960, "/-2052443960" },
         { -2052444027, "/-2052444027" },
         { -2052443280, "/-2052443280" },
+        // The starting text of the new-staff form's number boxes, which its save converts to
+        // numbers (EntryForm.cs:2214-2250); the score label that starts with it shows 0 (MainForm.cs:343).
+        { -2052434095, "0" },
     };
 
     public static string DecodeString(int key)
