@@ -47,8 +47,16 @@ public static class StringResolver
         { -2052444027, "/-2052444027" },
         { -2052443280, "/-2052443280" },
         // The starting text of the new-staff form's number boxes, which its save converts to
-        // numbers (EntryForm.cs:2214-2250); the score label that starts with it shows 0 (MainForm.cs:343).
+        // numbers (EntryForm.cs:2215-2250); the score label that starts with it shows 0
+        // (MainForm.cs:343).
         { -2052434095, "0" },
+        // The values a number box is set back to when it leaves its range, which the saves then
+        // convert: the limit each check compares with (TeamEditorForm.cs:1877, 1882, 1901;
+        // EntryForm.cs:2302, 2313, 2325; RecordEditorForm.cs:154).
+        { -2052432742, "10000" },
+        { -2052425012, "200" },
+        { -2052432642, "20" },
+        { -2052432018, "1" },
     };
 
     public static string DecodeString(int key)

@@ -1,0 +1,232 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using Xunit;
+
+public class EditorTests
+{
+    /// <summary>Double-clicks the first cell of a row of a list on its tab, as a user opens an editor.</summary>
+    private static void DoubleClick(MainForm form, string list, string tab, int row)
+    {
+        Ui.Get<TabControl>(form, "menuList").SelectedTab = Ui.Get<TabPage>(form, tab);
+        ObjectListView view = Ui.Get<ObjectListView>(form, list);
+        Application.DoEvents();
+        Rectangle cell = view.Items[row].SubItems[0].Bounds;
+        Ui.Call(view, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, cell.X + 2, cell.Y + 2, 0));
+        Application.DoEvents();
+    }
+
+    /// <summary>Reads every record of a data file the way the loader does: past the header and count.</summary>
+    private static List<T> Read<T>(string folder, string file, int skip, Func<BinaryReader, T> record)
+    {
+        using (BinaryReader r = new BinaryReader(File.OpenRead(Path.Combine(folder, file))))
+        {
+            r.ReadBytes(skip);
+            List<T> all = new List<T>();
+            while (r.BaseStream.Position < r.BaseStream.Length)
+                all.Add(record(r));
+            return all;
+        }
+    }
+
+    /// <summary>Takes the next colour dialog with OK (Mono's gives it no accept button for Ui.Answer).</summary>
+    private static void AcceptColorDialog()
+    {
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
+            if (dialog != null)
+            {
+                timer.Dispose();
+                dialog.DialogResult = DialogResult.OK;
+            }
+        };
+        timer.Start();
+    }
+
+    private static void Save(MainForm form)
+    {
+        Ui.Get<ToolStripMenuItem>(form, "fileMenuItem").PerformClick();
+    }
+
+    [Theory]
+    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", 0, "Northtown Rovers")]
+    [InlineData("DirectorsListView", "TabClubs", "clubEditor", 1, "Second Republic")]
+    public void ClubSavedThroughTheTeamEditorReadsBackFromTheFile(string list, string tab, string field, int row, string name)
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        Ui.Shown.Clear();
+        DoubleClick(form, list, tab, row);
+        TeamEditorForm editor = Ui.Get<TeamEditorForm>(form, field);
+        Ui.Get<TextBox>(editor, "nameBox").Text = name;
+        Ui.Get<Button>(editor, "saveButton").PerformClick();
+        Assert.True(editor.IsDisposed);
+        Assert.True(Ui.Get<ListView>(form, "DetailListView").Enabled);
+        Save(form);
+        Assert.Equal(new string[0], Ui.Shown);
+        Assert.Contains(name, Read(folder, "dCity.dat", 11, r => new ItemRecord(r)).Select(i => i.Name.TrimEnd('\0')));
+        form.Close();
+    }
+
+    [Fact]
+    public void KitSavedThroughTheKitEditorReadsBackFromTheFile()
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        DoubleClick(form, "SquadsListView", "TabKits", 0);
+        RecordEditorForm editor = Ui.Get<RecordEditorForm>(form, "kitEditor");
+        Ui.Get<TextBox>(editor, "textBoxDescription").Text = "Globex";
+        Ui.Get<TextBox>(editor, "textBoxColor").Text = "7";
+        // The colour dialog opens on the swatch's colour; taking it with OK gives the kit that colour.
+        Label primary = Ui.Get<Label>(editor, "labelColor1Text");
+        primary.BackColor = Color.FromArgb(0, 132, 0);
+        AcceptColorDialog();
+        Ui.Call(primary, "OnClick", EventArgs.Empty);
+        Ui.Get<Button>(editor, "buttonAccept").PerformClick();
+        Assert.Equal(2, form.Score);
+        Assert.Single(form.KitRecords);
+        Save(form);
+        KitRecord kit = Read(folder, "dStadium.dat", 13, r => new KitRecord(r)).Single();
+        Assert.Equal("Globex", kit.Sponsor.TrimEnd('\0'));
+        Assert.Equal(7, kit.Variant);
+        Assert.Equal(new[] { 0x008400, 0xFFFFFF }, new[] { kit.PrimaryColor.ToArgb() & 0xFFFFFF, kit.SecondaryColor.ToArgb() & 0xFFFFFF });
+        form.Close();
+    }
+
+    [Fact]
+    public void PlayerSavedThroughThePlayerEditorReadsBackFromTheFiles()
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        Ui.Shown.Clear();
+        DoubleClick(form, "FirstFastList", "TabPlayers", 0);
+        LocalizedForm editor = Ui.Get<LocalizedForm>(form, "playerEditor");
+        // The stored day is zero-based both ways: day 31 of 1990 shows as 1 February.
+        Assert.Equal("01/02/1990", Ui.Get<TextBox>(editor, "BirthDateBox").Text);
+        Ui.Get<TextBox>(editor, "BirthDateBox").Text = "01/03/1991";
+        Ui.Get<TextBox>(editor, "FirstRatingBox").Text = "140";
+        Ui.Get<Button>(editor, "ActionButton01").PerformClick();
+        Assert.True(editor.IsDisposed);
+        Assert.True(Ui.Get<ListView>(form, "DetailListView").Enabled);
+        Assert.Equal(new string[0], Ui.Shown);
+        Save(form);
+        PlayerRecord player = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 0);
+        Assert.Equal(new[] { 59, 1991 }, new[] { (int)player.Position.X, player.Position.Y });
+        Assert.Equal(140, Read(folder, "dClubManager.dat", 11, r => new PlayerAttributes(r)).Single(a => a.Attribute01 == 1).Attribute05);
+        form.Close();
+    }
+
+    [Fact]
+    public void StaffSavedThroughTheEntryFormAppendsRowsThatReadBackWhole()
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        DoubleClick(form, "ContractedPlayersListView", "TabAssistants", 0);
+        EntryForm editor = Ui.Get<EntryForm>(form, "assistantEditor");
+        Ui.Get<TextBox>(editor, "tB_DateOfBirth").Text = "15/06/1981";
+        Ui.Get<TextBox>(editor, "tB_Expires").Text = "70/180";
+        Ui.Get<ComboBox>(editor, "cB_Club").SelectedIndex = 0;
+        Ui.Get<TextBox>(editor, "textBox1").Text = "900";
+        Ui.Get<Button>(editor, "button1").PerformClick();
+        Assert.True(editor.IsDisposed);
+        Save(form);
+        // Each file's count covers exactly the records that follow it, the new one last.
+        PlayerRecord player = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Last();
+        SkillRatings skills = Read(folder, "dPlayer.dat", 11, r => new SkillRatings(r)).Last();
+        CoachRecord coach = Read(folder, "dCoaching.dat", 11, r => new CoachRecord(r)).Last();
+        Assert.Equal(new[] { 7, 3, 3 }, new[] { "dPlayerContract.dat", "dPlayer.dat", "dCoaching.dat" }.Select(f => (int)BitConverter.ToInt16(File.ReadAllBytes(Path.Combine(folder, f)), 9)));
+        Assert.Equal(7, Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Count);
+        Assert.Equal(new[] { 6, 1100000000, 165, 1981, 70, 180, -1, 3, 3 }, new[] { player.Number, player.PictureID, player.Position.X, player.Position.Y, player.Rest, player.Stamina, player.Potential, player.Ceiling, player.Floor });
+        Assert.Equal(new[] { 3, 900 }, new[] { (int)skills.Skill01, skills.Skill05 });
+        Assert.Equal(3, coach.Kind);
+        form.Close();
+    }
+
+    [Fact]
+    public void StaffSlotGivenToACoachWithoutARowAppendsOneThatReadsBack()
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        form.ContractedPlayers.Single(p => p.Number == 4).Floor = -1;
+        DoubleClick(form, "OwnersListView", "ownersTabPage", 1);
+        TeamEditorForm editor = Ui.Get<TeamEditorForm>(form, "teamEditor");
+        Ui.Get<ListView>(form, "SquadList").Items[2].Selected = true;
+        Application.DoEvents();
+        ComboBox slot = Ui.Get<ComboBox>(editor, "slot1Combo");
+        slot.SelectedIndex = slot.Items.Cast<NameCodePair>().ToList().FindIndex(n => n.GetCode() == 4);
+        Ui.Get<Button>(editor, "saveButton3").PerformClick();
+        Save(form);
+        // The new coach row takes the next id, and the count before the rows says three.
+        Assert.Equal(new[] { 1, 2, 3 }, Read(folder, "dCoaching.dat", 11, r => new CoachRecord(r)).Select(c => (int)c.Kind));
+        Assert.Equal(3, BitConverter.ToInt16(File.ReadAllBytes(Path.Combine(folder, "dCoaching.dat")), 9));
+        PlayerRecord coach = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 4);
+        Assert.Equal(new[] { 3, 11, 20 }, new[] { (int)coach.Floor, coach.Squad, coach.Handedness });
+        Assert.Equal(4, Read(folder, "dCity.dat", 11, r => new ItemRecord(r)).Single(i => i.Code == 11).ExtraA);
+        form.Close();
+    }
+
+    [Theory]
+    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", "SquadList", 2, "tabControl", 2)]
+    [InlineData("FirstFastList", "TabPlayers", "playerEditor", "PlayerDetailList", 1, "helper", 6)]
+    [InlineData("ContractedPlayersListView", "TabAssistants", "assistantEditor", "AssistantDetailList", 3, "tabControl1", 3)]
+    public void SideListRowSelectsTheEditorsTab(string list, string tab, string field, string side, int row, string tabs, int page)
+    {
+        MainForm form = Ui.Main();
+        Ui.Load(form, SampleData.Build());
+        DoubleClick(form, list, tab, 0);
+        ListView sideList = Ui.Get<ListView>(form, side);
+        Assert.True(sideList.Visible);
+        Assert.False(Ui.Get<ListView>(form, "DetailListView").Enabled);
+        sideList.Items[row].Selected = true;
+        Application.DoEvents();
+        Assert.Equal(page, Ui.Get<TabControl>(Ui.Get<Form>(form, field), tabs).SelectedIndex);
+        form.Close();
+    }
+
+    [Theory]
+    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", "luckBox", "", "100")]
+    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", "tierBox", "30", "20")]
+    [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxColor", "25", "20")]
+    [InlineData("FirstFastList", "TabPlayers", "playerEditor", "FirstRatingBox", "250", "200")]
+    [InlineData("ContractedPlayersListView", "TabAssistants", "assistantEditor", "textBox1", "20000", "10000")]
+    public void NumberBoxOutOfItsRangeIsSetBackOnLeaving(string list, string tab, string field, string box, string typed, string kept)
+    {
+        MainForm form = Ui.Main();
+        Ui.Load(form, SampleData.Build());
+        DoubleClick(form, list, tab, 0);
+        TextBox text = Ui.Get<TextBox>(Ui.Get<Form>(form, field), box);
+        text.Text = typed;
+        Ui.Call(text, "OnLeave", EventArgs.Empty);
+        Assert.Equal(kept, text.Text);
+        form.Close();
+    }
+
+    [Fact]
+    public void StaffWithABadBirthDateIsRefusedAndAppendsNothing()
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        Ui.Shown.Clear();
+        DoubleClick(form, "ContractedPlayersListView", "TabAssistants", 0);
+        EntryForm editor = Ui.Get<EntryForm>(form, "assistantEditor");
+        Ui.Get<TextBox>(editor, "tB_DateOfBirth").Text = "31/02/1981";
+        Ui.Get<ComboBox>(editor, "cB_Club").SelectedIndex = 0;
+        Ui.Get<Button>(editor, "button1").PerformClick();
+        Ui.Until(() => Ui.Shown.Count == 1);
+        Assert.False(editor.IsDisposed);
+        Assert.Equal(6, BitConverter.ToInt16(File.ReadAllBytes(Path.Combine(folder, "dPlayerContract.dat")), 9));
+        form.Close();
+    }
+}
