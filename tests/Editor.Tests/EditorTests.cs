@@ -137,18 +137,26 @@ public class EditorTests
         Ui.Get<TextBox>(editor, "tB_Expires").Text = "70/180";
         Ui.Get<ComboBox>(editor, "cB_Club").SelectedIndex = 0;
         Ui.Get<TextBox>(editor, "textBox1").Text = "900";
+        // A coach (role code 2) gets the three coach combos, whose keys go to the coach row.
+        Ui.Get<ComboBox>(editor, "cB_Position").SelectedIndex = 1;
+        Ui.Get<ComboBox>(editor, "cB_CoachRole").SelectedIndex = 2;
+        Ui.Get<ComboBox>(editor, "cB_CoachRole2").SelectedIndex = 1;
         Ui.Get<Button>(editor, "button1").PerformClick();
         Assert.True(editor.IsDisposed);
-        Save(form);
-        // Each file's count covers exactly the records that follow it, the new one last.
-        PlayerRecord player = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Last();
-        SkillRatings skills = Read(folder, "dPlayer.dat", 11, r => new SkillRatings(r)).Last();
-        CoachRecord coach = Read(folder, "dCoaching.dat", 11, r => new CoachRecord(r)).Last();
+        // The save appends one row to each file and raises its count; each count covers exactly
+        // the records that follow it, the new one last.
+        List<PlayerRecord> players = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r));
+        List<SkillRatings> skills = Read(folder, "dPlayer.dat", 11, r => new SkillRatings(r));
+        List<CoachRecord> coaches = Read(folder, "dCoaching.dat", 11, r => new CoachRecord(r));
         Assert.Equal(new[] { 7, 3, 3 }, new[] { "dPlayerContract.dat", "dPlayer.dat", "dCoaching.dat" }.Select(f => (int)BitConverter.ToInt16(File.ReadAllBytes(Path.Combine(folder, f)), 9)));
-        Assert.Equal(7, Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Count);
-        Assert.Equal(new[] { 6, 1100000000, 165, 1981, 70, 180, -1, 3, 3 }, new[] { player.Number, player.PictureID, player.Position.X, player.Position.Y, player.Rest, player.Stamina, player.Potential, player.Ceiling, player.Floor });
-        Assert.Equal(new[] { 3, 900 }, new[] { (int)skills.Skill01, skills.Skill05 });
-        Assert.Equal(3, coach.Kind);
+        Assert.Equal(new[] { 7, 3, 3 }, new[] { players.Count, skills.Count, coaches.Count });
+        PlayerRecord player = players.Last();
+        Assert.Equal(new[] { 6, 1100000000, 165, 1981, 70, 180, 2, -1, 3, 3 }, new[] { player.Number, player.PictureID, player.Position.X, player.Position.Y, player.Rest, player.Stamina, player.Handedness, player.Potential, player.Ceiling, player.Floor });
+        Assert.Equal(new[] { 3, 900 }, new[] { (int)skills.Last().Skill01, skills.Last().Skill05 });
+        Assert.Equal(new[] { 3, 3, 2, 1 }, new[] { (int)coaches.Last().Kind, coaches.Last().Level, coaches.Last().Rank, coaches.Last().Grade });
+        Assert.Contains(form.ContractedPlayers, p => p.Number == 6);
+        Save(form);
+        Assert.Contains(Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)), p => p.Number == 6 && p.Floor == 3);
         form.Close();
     }
 
@@ -227,6 +235,30 @@ public class EditorTests
         Ui.Until(() => Ui.Shown.Count == 1);
         Assert.False(editor.IsDisposed);
         Assert.Equal(6, BitConverter.ToInt16(File.ReadAllBytes(Path.Combine(folder, "dPlayerContract.dat")), 9));
+        form.Close();
+    }
+
+    [Fact]
+    public void PlayerMovedToAnotherClubLeavesOneSquadForTheOther()
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        DoubleClick(form, "FirstFastList", "TabPlayers", 0);
+        LocalizedForm editor = Ui.Get<LocalizedForm>(form, "playerEditor");
+        Ui.Get<ListView>(form, "PlayerDetailList").Items[1].Selected = true;
+        Application.DoEvents();
+        ComboBox club = Ui.Get<ComboBox>(editor, "ClubSelectComboBox");
+        club.SelectedIndex = club.Items.Cast<object>().ToList().FindIndex(o => o is NamedCode && ((NamedCode)o).GetCode() == 11);
+        Ui.Call(club, "OnSelectionChangeCommitted", EventArgs.Empty);
+        // The save button of the tab the side list opened.
+        Ui.Get<Button>(editor, "ActionButton13").PerformClick();
+        Save(form);
+        Assert.Equal(11, Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 0).Squad);
+        List<ItemRecord> clubs = Read(folder, "dCity.dat", 11, r => new ItemRecord(r));
+        Assert.Equal(new short[] { 3 }, clubs.Single(c => c.Code == 10).Values.Where(v => v != -1));
+        Assert.Equal(new short[] { 1, 0 }, clubs.Single(c => c.Code == 11).Values.Where(v => v != -1));
+        Assert.Equal(new[] { 1, 2 }, new[] { 10, 11 }.Select(code => (int)clubs.Single(c => c.Code == code).Flags));
         form.Close();
     }
 }
