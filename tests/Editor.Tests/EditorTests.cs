@@ -204,10 +204,11 @@ public class EditorTests
 
     [Theory]
     [InlineData("OwnersListView", "ownersTabPage", "teamEditor", "luckBox", "", "100")]
-    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", "tierBox", "30", "20")]
+    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", "luckBox", "20000", "10000")]
+    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", "tierBox", "0", "1")]
     [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxColor", "25", "20")]
     [InlineData("FirstFastList", "TabPlayers", "playerEditor", "FirstRatingBox", "250", "200")]
-    [InlineData("ContractedPlayersListView", "TabAssistants", "assistantEditor", "textBox1", "20000", "10000")]
+    [InlineData("ContractedPlayersListView", "TabAssistants", "assistantEditor", "textBox4", "300", "200")]
     public void NumberBoxOutOfItsRangeIsSetBackOnLeaving(string list, string tab, string field, string box, string typed, string kept)
     {
         MainForm form = Ui.Main();
