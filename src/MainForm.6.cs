@@ -594,10 +594,11 @@ public sealed partial class MainForm : Form
             var lPlayerStream = File.OpenWrite(DataFolder + StringResolver.DecodeString(-2052443754));
             var lWPlayers = new BinaryWriter(lPlayerStream);
             lWPlayers.BaseStream.Position = PlayerOffset;
-            // The written player list is Clubs3 plus only those contracted players whose Potential
-            // is -1. It is sorted by name key before writing.
+            // The written player list is Clubs3, the contracted players whose Potential is -1 and
+            // the players on neither list, so every record goes back. It is sorted by name key.
             var completeList = new List<PlayerRecord>();
             completeList.AddRange(Clubs3);
+            completeList.AddRange(UnlistedPlayers);
             foreach (var player in ContractedPlayers)
             {
                 if (player.Potential == -1)

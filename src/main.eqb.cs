@@ -130,11 +130,12 @@ public sealed partial class MainForm : Form
                                 {
                                     var withBlock11 = new BinaryWriter(naruraWafla);
                                     withBlock11.BaseStream.Position = PlayerOffset;
-                                    // Only the ContractedPlayers with Potential == -1 are added to
-                                    // Clubs3 for this table. Other contracted players are never
-                                    // written here.
+                                    // Clubs3, the ContractedPlayers with Potential == -1 and the
+                                    // players on neither list make up this table, so every record
+                                    // is written back.
                                     var SOCOSOCOSO = new List<PlayerRecord>();
                                     SOCOSOCOSO.AddRange(Clubs3);
+                                    SOCOSOCOSO.AddRange(UnlistedPlayers);
                                     foreach (PlayerRecord Justice in ContractedPlayers)
                                     {
                                         if (Justice.Potential == -1)

@@ -156,7 +156,8 @@ public class EditorTests
         Assert.Equal(new[] { 3, 3, 2, 1 }, new[] { (int)coaches.Last().Kind, coaches.Last().Level, coaches.Last().Rank, coaches.Last().Grade });
         Assert.Contains(form.ContractedPlayers, p => p.Number == 6);
         Save(form);
-        Assert.Contains(Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)), p => p.Number == 6 && p.Floor == 3);
+        // Save writes every player back once, those on neither list too.
+        Assert.Equal(Enumerable.Range(0, 7), Read(folder, "dPlayerContract.dat", 12, r => (int)new PlayerRecord(r).Number));
         form.Close();
     }
 
