@@ -751,7 +751,6 @@ public sealed partial class MainForm : Form
     this.refreshButton.Text = StringResolver.DecodeString(-2052443224);
     this.refreshButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.refreshButton.UseVisualStyleBackColor = false;
-    this.refreshButton.Visible = false;
     this.refreshButton.Click += new System.EventHandler(this.ConvertButton_Click);
     this.menuList.Controls.Add(this.homeTabPage);
     this.menuList.Controls.Add(this.infoTabPage);

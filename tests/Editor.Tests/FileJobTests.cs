@@ -247,11 +247,11 @@ public class FileJobTests : IDisposable
         Assert.Contains("Aston Villa", Ui.Get<List<ItemRecord>>(form, "ClubOptions").Select(c => c.Name.TrimEnd('\0')));
         Assert.Contains("Birmingham", Ui.Get<List<CityRecord>>(form, "CityRecords2").Select(c => c.cityName));
         CityRecord city = Read(folder, "dCountry.dat", r => new CityRecord(r)).Last();
-        Assert.Equal(new object[] { (short)3, (short)100, 52.4862f, -1.8904f, (byte)10 }, new object[] { city.cityID, city.Kind, city.PosX, city.PosY, city.Status });
+        Assert.Equal(new object[] { (short)2, (short)100, 52.4862f, -1.8904f, (byte)10 }, new object[] { city.cityID, city.Kind, city.PosX, city.PosY, city.Status });
         FixedRecord ground = Read(folder, "dClubCoach.dat", r => new FixedRecord(r)).Last();
-        Assert.Equal(new object[] { 5, (short)3, 10, 10, "Villa Park" }, new object[] { ground.Id, ground.Kind, ground.Amount, ground.Score, ground.Label.TrimEnd('\0') });
+        Assert.Equal(new object[] { 5, (short)2, 10, 10, "Villa Park" }, new object[] { ground.Id, ground.Kind, ground.Amount, ground.Score, ground.Label.TrimEnd('\0') });
         ItemRecord club = Read(folder, "dCity.dat", r => new ItemRecord(r)).Last();
-        Assert.Equal(new object[] { (short)12, "Aston Villa", "Birmingham", (short)100, (short)5, (short)5, (short)-1, (byte)0 }, new object[] { club.Code, club.Name.TrimEnd('\0'), club.Category.TrimEnd('\0'), club.Weight, club.Wisdom, club.Luck, club.Cooldown, club.Phase });
+        Assert.Equal(new object[] { (short)17, "Aston Villa", "Birmingham", (short)100, (short)5, (short)5, (short)-1, (byte)0 }, new object[] { club.Code, club.Name.TrimEnd('\0'), club.Category.TrimEnd('\0'), club.Weight, club.Wisdom, club.Luck, club.Cooldown, club.Phase });
     }
 
     [Fact]

@@ -24,7 +24,7 @@ public class MainWindowTests
     {
         string folder = SampleData.Build();
         AppendCopies(Path.Combine(folder, "dPlayerContract.dat"), true, r => new PlayerRecord(r), (p, w) => p.Save(w), new int[players]);
-        AppendCopies(Path.Combine(folder, "dCity.dat"), false, r => new ItemRecord(r), (i, w) => i.Save(w), 0, 2);
+        AppendCopies(Path.Combine(folder, "dCity.dat"), false, r => new ItemRecord(r), (i, w) => i.Save(w), 0, 7);
         return folder;
     }
 
@@ -48,7 +48,7 @@ public class MainWindowTests
         }
     }
 
-    /// <summary>Raises a control's or menu item's Click as a click on it does (refreshButton is hidden).</summary>
+    /// <summary>Raises a control's or menu item's Click as a click on it does.</summary>
     private static void Click(object control)
     {
         Ui.Call(control, "OnClick", EventArgs.Empty);
@@ -137,12 +137,12 @@ public class MainWindowTests
     public void ClearAllContractsEmptiesEverySquadAndContractInMemory()
     {
         MainForm form = Ui.Main();
-        // At least ten records, as the progress bar starts at ten.
-        Ui.Load(form, FolderWithCopies(5));
+        // The sample has ten clubs and players, as the progress bar starts at ten.
+        Ui.Load(form, SampleData.Build());
         List<ItemRecord> clubs = Ui.Get<List<ItemRecord>>(form, "ClubOptions");
         List<PlayerRecord> players = Ui.Get<List<PlayerRecord>>(form, "Clubs3");
         Ui.Answer(DialogResult.OK);
-        Click(Ui.Get<Button>(form, "refreshButton"));
+        Ui.Get<Button>(form, "refreshButton").PerformClick();
         ProgressForm progress = Ui.Get<ProgressForm>(form, "progressForm");
         Assert.Equal(clubs.Count + players.Count, progress.progressBar.Maximum);
         Ui.Until(() => Ui.Shown.Count > 0 && !Ui.Get<BackgroundWorker>(form, "loadWorker").IsBusy);

@@ -18,8 +18,8 @@ internal static class SampleData
         string folder = Path.Combine(Path.GetTempPath(), "editor-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(folder);
         Write(folder, "dCoaching.dat", false, false, w => new[] { Coach(1, 3), Coach(2, 5) }.ToList().ForEach(c => c.Save(w)), 2);
-        Write(folder, "dCountry.dat", true, false, w => new[] { City(1, 51.5f, -0.1f), City(2, 53.4f, -2.2f) }.ToList().ForEach(c => c.WriteTo(w)), 2);
-        Write(folder, "dCity.dat", false, false, w => Items().ForEach(i => i.Save(w)), 4);
+        Write(folder, "dCountry.dat", true, false, w => new[] { City(0, 100, 51.5f, -0.1f), City(1, 101, 53.4f, -2.2f) }.ToList().ForEach(c => c.WriteTo(w)), 2);
+        Write(folder, "dCity.dat", false, false, w => Items().ForEach(i => i.Save(w)), 9);
         Write(folder, "dClub.dat", true, false, w => w.Write(Fixed("League One", 27).Concat(Fixed("L1", 4)).Concat(Fixed("First division", 29)).ToArray()), 1);
         Write(folder, "dStadium.dat", true, false, w => Kit().Save(w), 1);
         Write(folder, "dPitch.dat", true, false, w => Pitch().Save(w), 1);
@@ -75,9 +75,10 @@ internal static class SampleData
         return new CoachRecord(kind, level, 1, 2);
     }
 
-    private static CityRecord City(short id, float latitude, float longitude)
+    // A city's Kind is the Weight of its nation; its id is its place in the list.
+    private static CityRecord City(short id, short nation, float latitude, float longitude)
     {
-        return new CityRecord { Kind = 1, PosX = latitude, PosY = longitude, Status = 1, Level = 1, cityID = id };
+        return new CityRecord { Kind = nation, PosX = latitude, PosY = longitude, Status = 1, Level = 1, cityID = id };
     }
 
     private static ItemRecord Item(short code, int serial, string name, string category, short weight, short stadium, byte phase, params short[] squad)
@@ -108,6 +109,12 @@ internal static class SampleData
         {
             Item(10, 5001, "Northtown Football Club", "Northtown", 100, 1, 0, 0, 3),
             south,
+            // Clubs without players, enough for a list of ten clubs and players.
+            Item(12, 5003, "Westfield Athletic", "Westfield", -1, 1, 0),
+            Item(13, 5004, "Eastbridge United", "Eastbridge", -1, 2, 0),
+            Item(14, 5005, "Lakeside Rovers", "Lakeside", -1, 1, 0),
+            Item(15, 5006, "Riverton Town", "Riverton", -1, 2, 0),
+            Item(16, 5007, "Hillcrest City", "Hillcrest", -1, 1, 0),
             Item(100, 0, "First Nation", "Nationland", 100, 3, 1),
             Item(101, 0, "Second Nation", "Otherland", 101, 4, 1),
         };
