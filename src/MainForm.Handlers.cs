@@ -714,19 +714,9 @@ public sealed partial class MainForm : Form
         if (e.ClickCount == 2 && e.Column != null)
         {
             KitRecord kit = (KitRecord)e.Model;
-            DetailListView.Enabled = false;
             // The first argument is not read by the editor; the clicked kit is passed for both.
             kitEditor = new RecordEditorForm(kit, kit, this.TopLevelControl);
-            kitEditor.TopLevel = false;
-            kitEditor.Parent = TabKits;
-            kitEditor.Show();
-            kitEditor.BringToFront();
-
-            InfoGroupBox.Caption = kit.Sponsor;
-            HiddenListView.Visible = false;
-            HiddenListView.Location = new Point(3, 256);
-            KitDetailList.Location = new Point(3, 28);
-            KitDetailList.Visible = true;
+            ShowEditor(kitEditor, TabKits, kit.Sponsor, KitDetailList);
         }
     }
 
@@ -738,19 +728,8 @@ public sealed partial class MainForm : Form
             // As in OpenCellEditor, the club's stadium record must exist and its Kind must index
             // Awards.
             FixedRecord record = Referees.Find(r => r.Id == club.Wisdom);
-            DetailListView.Enabled = false;
-
             clubEditor = new TeamEditorForm(club, record, this.TopLevelControl, Awards[(int)record.Kind], (short)Nations.Count);
-            clubEditor.TopLevel = false;
-            clubEditor.Parent = TabClubs;
-            clubEditor.Show();
-            clubEditor.BringToFront();
-
-            InfoGroupBox.Caption = club.Name;
-            HiddenListView.Visible = false;
-            HiddenListView.Location = new Point(3, 256);
-            ClubDetailList.Location = new Point(3, 28);
-            ClubDetailList.Visible = true;
+            ShowEditor(clubEditor, TabClubs, club.Name, ClubDetailList);
         }
     }
 
@@ -762,19 +741,8 @@ public sealed partial class MainForm : Form
             // The club whose squad slots hold the player's number; the editor compares its Code
             // with Squad to tell a loan.
             ItemRecord club = Clubs.Find(c => c.Values.Contains(player.Number));
-            DetailListView.Enabled = false;
-
             playerEditor = new LocalizedForm(player, player.Stats, club, this.TopLevelControl);
-            playerEditor.TopLevel = false;
-            playerEditor.Parent = TabPlayers;
-            playerEditor.Show();
-            playerEditor.BringToFront();
-
-            InfoGroupBox.Caption = player.FullName;
-            HiddenListView.Visible = false;
-            HiddenListView.Location = new Point(3, 256);
-            PlayerDetailList.Location = new Point(3, 28);
-            PlayerDetailList.Visible = true;
+            ShowEditor(playerEditor, TabPlayers, player.FullName, PlayerDetailList);
         }
     }
 
@@ -782,24 +750,32 @@ public sealed partial class MainForm : Form
     {
         if (e.ClickCount == 2 && e.Column != null)
         {
-            DetailListView.Enabled = false;
             // The new staff record takes the next player number, and the highest skill-record id,
             // picture id and coach-record id in use.
             assistantEditor = new EntryForm(this.TopLevelControl, CurrentSeason, Assistants.Where(HasPositiveCount).Max(GetCountValue),
                 Players.Where(HasPositivePictureId).Max(GetPictureIdCopy), Nations.Where(HasPositiveRating).Max(GetRatingValue));
             // The entry form hands nothing back when it closes, so the main window is restored here.
             assistantEditor.FormClosed += delegate { RefreshLists(); };
-            assistantEditor.TopLevel = false;
-            assistantEditor.Parent = TabAssistants;
-            assistantEditor.Show();
-            assistantEditor.BringToFront();
-
-            InfoGroupBox.Caption = assistantEditor.Text;
-            HiddenListView.Visible = false;
-            HiddenListView.Location = new Point(3, 256);
-            AssistantDetailList.Location = new Point(3, 28);
-            AssistantDetailList.Visible = true;
+            ShowEditor(assistantEditor, TabAssistants, assistantEditor.Text, AssistantDetailList);
         }
+    }
+
+    /// <summary>
+    /// Embeds an editor in its tab as OpenCellEditor does: the section list off, the editor's side
+    /// list in the hidden list's place.
+    /// </summary>
+    private void ShowEditor(Form editor, TabPage tab, string caption, Control sideList)
+    {
+        DetailListView.Enabled = false;
+        editor.TopLevel = false;
+        editor.Parent = tab;
+        editor.Show();
+        editor.BringToFront();
+        InfoGroupBox.Caption = caption;
+        HiddenListView.Visible = false;
+        HiddenListView.Location = new Point(3, 256);
+        sideList.Location = new Point(3, 28);
+        sideList.Visible = true;
     }
 
     /// <summary>

@@ -11,11 +11,11 @@ namespace Nonlocalizable
         public const string MatchDateFormat = "dd/MM/yyyy";
         // The loader prints and parses the same dates under this culture (MainForm.3.cs:22).
         public const string DateTemplateCultureInfo = "en-GB";
-        // The loader round-trips a game date through this format (MainForm.3.cs:696-699).
+        // The loader round-trips a game date through this format (MainForm.3.cs:687-690).
         public const string GameDateFormat = "dd/MM/yyyy";
         public static readonly string TodaysDate = Constants.CurrentDate;
         public static readonly string MainFormName = StringResolver.DecodeString(-2052435146);
-        // The save splits the box on '/' (LocalizedForm.Designer.cs:53).
+        // The save splits the box on '/' (LocalizedForm.Designer.cs:54).
         public const string symbol3 = "/";
         // Each cap is the limit its Leave check compares with (LocalizedForm.Designer.cs:506-575).
         public const string AgeEvoMax = "10000";

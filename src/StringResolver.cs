@@ -18,7 +18,7 @@ public static class StringResolver
         // The game's current date, parsed with Convert.ToDateTime under that culture: today's date.
         { -2052452847, DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) },
         // The app setting of the language, which the options dialog saves as "GameEditorLanguage"
-        // (SettingsDialog.cs:64).
+        // (SettingsDialog.cs:65).
         { -2052447240, "GameEditorLanguage" },
         // The birth-date pattern that dates are written and parsed with (LocalizedForm.cs:295).
         { -2052424812, "dd/MM/yyyy" },
@@ -54,8 +54,8 @@ public static class StringResolver
         // (MainForm.cs:343).
         { -2052434095, "0" },
         // The values a number box is set back to when it leaves its range, which the saves then
-        // convert: the limit each check compares with (TeamEditorForm.cs:1877, 1882, 1901;
-        // EntryForm.cs:2302, 2313, 2325; RecordEditorForm.cs:154).
+        // convert: the limit each check compares with (TeamEditorForm.cs:1879, 1884, 1903;
+        // EntryForm.cs:2304, 2315, 2327; RecordEditorForm.cs:156).
         { -2052432742, "10000" },
         { -2052425012, "200" },
         { -2052432642, "20" },

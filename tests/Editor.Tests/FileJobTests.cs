@@ -135,11 +135,6 @@ public class FileJobTests : IDisposable
             failure.Throw();
     }
 
-    private static IEnumerable<Control> All(Control parent)
-    {
-        return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-    }
-
     [Fact]
     public void SaveWritesEveryEditedTableBackIntoItsFile()
     {
@@ -200,8 +195,6 @@ public class FileJobTests : IDisposable
         MainForm form = Loaded(out string folder);
         ClickAndFill<PlayerForm>(form, "viewMenuItem", dialog =>
         {
-            foreach (TextBox box in All(dialog).OfType<TextBox>().Where(b => b.Text == "-2052434095"))
-                box.Text = "12";
             Ui.Get<TextBox>(dialog, "personText2").Text = "15/03/1990";
             Ui.Get<TextBox>(dialog, "personText3").Text = "10/20";
             Ui.Get<ComboBox>(dialog, "searchCombo").SelectedIndex = 2;
