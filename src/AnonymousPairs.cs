@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The compiler's anonymous types of the LINQ helpers, written out: a pair read through First() and
-/// Second(). As with anonymous types, pairs with equal members are equal, so a pair can key a
-/// GroupBy.
+/// A pair of values that the LINQ helpers join and group by, read through First() and Second().
+/// Pairs of the same type with equal members are equal, so a pair can key a GroupBy.
 /// </summary>
 public abstract class AnonymousPair<A, B>
 {

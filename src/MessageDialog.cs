@@ -1,11 +1,10 @@
 using System.Windows.Forms;
 
 /// <summary>
-/// Shows a modal message box and returns the button the user pressed. The renamers named the enum
-/// members differently in each file, so each enum takes every name the files use: YesNo and
-/// Question ask Yes or No, every other set has one OK button; Error and Warning pick their icon,
-/// wherever they come; MessageDefault is the opening animation, which a plain message box does not
-/// play.
+/// Shows a modal message box and returns the button the user pressed. Each enum value has several
+/// names, all meaning the same choice: in MessageIcon, YesNo and Question ask Yes or No and every
+/// other value gives one OK button; Error, in either enum, and Warning pick their icon;
+/// MessageDefault is the opening animation, which a plain message box does not play.
 /// </summary>
 public static class MessageDialog
 {
@@ -49,13 +48,13 @@ public static class MessageDialog
         DefaultStyle2 = Second
     }
 
-    public static DialogResult ShowAnimated(string text, string caption, MessageIcon buttons, MessageButtons icon, MessageDefault animation)
+    public static DialogResult ShowAnimated(string text, string caption, MessageIcon icon, MessageButtons buttons, MessageDefault animation)
     {
-        bool question = buttons == MessageIcon.YesNo || buttons == MessageIcon.Question;
+        bool question = icon == MessageIcon.YesNo || icon == MessageIcon.Question;
         MessageBoxIcon shown = question ? MessageBoxIcon.Question : MessageBoxIcon.Information;
-        if (buttons == MessageIcon.Error || icon == MessageButtons.Error)
+        if (icon == MessageIcon.Error || buttons == MessageButtons.Error)
             shown = MessageBoxIcon.Error;
-        else if (icon == MessageButtons.Warning)
+        else if (buttons == MessageButtons.Warning)
             shown = MessageBoxIcon.Warning;
         return MessageBox.Show(text, caption, question ? MessageBoxButtons.YesNo : MessageBoxButtons.OK, shown);
     }

@@ -2,8 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 /// <summary>
-/// The small window that the long jobs report to: one progress bar and one line of text. The files
-/// reach the two controls under several names, so each name is a property over the same control.
+/// The small window that the long jobs report to: one progress bar and one line of text. Each of
+/// the two controls is also reached through several properties, which all return it.
 /// </summary>
 public sealed class ProgressForm : Form
 {

@@ -200,9 +200,17 @@ public class FileJobTests : IDisposable
             Ui.Get<ComboBox>(dialog, "searchCombo").SelectedIndex = 2;
             Ui.Get<ComboBox>(dialog, "clubCombo").SelectedIndex = 2;
             Ui.Get<ComboBox>(dialog, "listCombo").SelectedIndex = 0;
+            // The lists show the names and nations of their records.
+            foreach (string list in new[] { "nationalityCombo", "personNameCombo", "playerCombo" })
+            {
+                ComboBox combo = Ui.Get<ComboBox>(dialog, list);
+                Assert.Contains(combo.Items.Cast<object>().Select(combo.GetItemText), text => text.StartsWith("Nationland") || text.StartsWith("Emil"));
+            }
             Ui.Get<Button>(dialog, "applyButton").PerformClick();
         });
-        Assert.Contains(Ui.Get<List<PlayerRecord>>(form, "Clubs3"), p => p.PictureID == 1100000000 && p.FullName.StartsWith("Carl") && p.FullName.EndsWith("Klein"));
+        // After the reload the two-part names read as the loader joins them.
+        Assert.Contains("Alan Smith", Ui.Get<List<PlayerRecord>>(form, "Clubs3").Select(p => p.FullName));
+        Assert.Contains(Ui.Get<List<PlayerRecord>>(form, "Clubs3"), p => p.PictureID == 1100000000 && p.FullName == "Carl Klein");
         Assert.Equal(4, Ui.Get<BrightIdeasSoftware.ObjectListView>(form, "FirstFastList").GetItemCount());
         List<PlayerRecord> players = Read(folder, "dPlayerContract.dat", r => new PlayerRecord(r));
         PlayerRecord added = players.Last();
@@ -290,6 +298,8 @@ public class FileJobTests : IDisposable
                 Assert.Equal(new[] { 1001, 1002, 1003, 1004, 1005 }, ProtoBuf.Serializer.Deserialize<List<PlayerRecord>>(file).Select(p => p.PictureID));
             int[] tables = { -2052445733, -2052445813, -2052446139, -2052446146, -2052445970, -2052445986, -2052446067, -2052445315, -2052445398, -2052445434, -2052445423, -2052445204, -2052445274 };
             Assert.All(tables, key => Assert.True(File.Exists(stem + StringResolver.DecodeString(key))));
+            // The files are written into the export folder, inside the working directory.
+            Assert.Equal(13, Directory.GetFiles(Directory.GetDirectories(Directory.GetCurrentDirectory()).Single()).Length);
         }
         finally
         {

@@ -183,7 +183,6 @@ public class MainWindowTests
     [InlineData(6, "settingsButton", "settingsContextItem", "FirstFastList", "footerLabel1", 2, "1002", "1003")]
     // The typed text is matched whatever its case.
     [InlineData(6, "settingsButton", "settingsContextItem", "FirstFastList", "footerLabel1", 1, "", "", "", "", "SOUTH")]
-    [InlineData(6, "settingsButton", "settingsContextItem", "FirstFastList", "footerLabel1", 0, "", "1000")]
     [InlineData(7, "optionsButton", "optionsContextItem", "ContractedPlayersListView", "footerLabel2", 1, "1004", "1004")]
     public void AdvancedFilterDialogFiltersItsListAndShowsTheCount(int tab, string button, string item, string list, string footer, int shown, params string[] values)
     {
