@@ -36,6 +36,15 @@ public static class DateHelper
     }
 
     /// <summary>
+    /// The zero-based day that ToDate reads back as date. In a leap year a day after February is
+    /// counted as in a common year: 30 June 2028 gives 180, as 30 June 2027 does.
+    /// </summary>
+    public static short ToDay(DateTime date)
+    {
+        return (short)(date.DayOfYear - (DateTime.IsLeapYear(date.Year) && date.Month > 2 ? 2 : 1));
+    }
+
+    /// <summary>
     /// Throws ArgumentNullException if date is null.
     /// </summary>
     public static bool IsMatch(string date)

@@ -15,10 +15,10 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
         DateTime birthday = DateTime.ParseExact(this.BirthDateBox.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
 
         // convert to epoch timeday number
-        playerRecord.Position = new GridPoint((short)(birthday.DayOfYear - 1), (short)birthday.Year);
+        playerRecord.Position = new GridPoint(DateHelper.ToDay(birthday), (short)birthday.Year);
 
         // get first day of game date
-        DateTime GameFirstDayDT = new DateTime((int)playerRecord.Position.Y, 1, 1).AddDays(playerRecord.Position.X);
+        DateTime GameFirstDayDT = DateHelper.ToDate(playerRecord.Position.X, playerRecord.Position.Y);
 
         // match date
         string MatchDate = GameFirstDayDT.ToString(Nonlocalizable.Strings.GameDateFormat);
@@ -43,13 +43,13 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
         DateTime contractend = DateTime.ParseExact(this.StartDateBox.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
 
         // convert to epoch
-        playerRecord.Destination = new GridPoint((short)(contractend.DayOfYear - 1), (short)contractend.Year);
+        playerRecord.Destination = new GridPoint(DateHelper.ToDay(contractend), (short)contractend.Year);
 
         // get current club debut
         DateTime currentdebut = DateTime.ParseExact(this.EndDateBox.Text, Nonlocalizable.Strings.MatchDateFormat, new System.Globalization.CultureInfo(Nonlocalizable.Strings.DateTemplateCultureInfo));
 
         // convert to epoch
-        playerRecord.Origin = new GridPoint((short)(currentdebut.DayOfYear - 1), (short)currentdebut.Year);
+        playerRecord.Origin = new GridPoint(DateHelper.ToDay(currentdebut), (short)currentdebut.Year);
 
         string[] weightheight = this.RatioBox.Text.Split('/');
 

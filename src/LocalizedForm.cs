@@ -288,10 +288,9 @@ public sealed partial class LocalizedForm : Form
         if (CNExists == true)
             FullNameComboBox.SelectedValue = CurrentName3;
 
-        // Position holds a year and a 0-based day of the year. Counting from 1 January keeps the
-        // date valid across leap years. For example, year 1990 and day 31 give 01/02/1990, and day
-        // 0 gives 01/01/1990.
-        DateTime ddate = new DateTime(eplay.Position.Y, 1, 1).AddDays(eplay.Position.X);
+        // Position holds a year and a 0-based day of the year, read as every form reads it. For
+        // example, year 1990 and day 31 give 01/02/1990, and day 0 gives 01/01/1990.
+        DateTime ddate = DateHelper.ToDate(eplay.Position.X, eplay.Position.Y);
         BirthDateBox.Text = ddate.ToString("dd/MM/yyyy");
 
         foreach (ItemRecord G in me.Clubs)

@@ -1157,6 +1157,7 @@ public sealed partial class MainForm : Form
     this.captionLabel11.Size = new System.Drawing.Size(414, 17);
     this.captionLabel11.TabIndex = 52;
     this.captionLabel11.Text = StringResolver.DecodeString(-2052400809);
+    this.ownersTabPage.AutoScroll = true;
     this.ownersTabPage.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(240)))), ((int)(((byte)(243)))));
     this.ownersTabPage.Controls.Add(this.infoLabel1);
     this.ownersTabPage.Controls.Add(this.filterTextBox1);
@@ -1331,6 +1332,7 @@ public sealed partial class MainForm : Form
     this.browseButton2.Text = StringResolver.DecodeString(-2052454198);
     this.browseButton2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.browseButton2.UseVisualStyleBackColor = false;
+    this.TabKits.AutoScroll = true;
     this.TabKits.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(240)))), ((int)(((byte)(243)))));
     this.TabKits.Controls.Add(this.infoLabel3);
     this.TabKits.Controls.Add(this.SquadsListView);
@@ -1413,6 +1415,7 @@ public sealed partial class MainForm : Form
     this.browseButton3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.browseButton3.UseVisualStyleBackColor = false;
     this.browseButton3.Click += new System.EventHandler(this.ApplyTextFilterD);
+    this.TabClubs.AutoScroll = true;
     this.TabClubs.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(240)))), ((int)(((byte)(243)))));
     this.TabClubs.Controls.Add(this.infoLabel4);
     this.TabClubs.Controls.Add(this.DirectorsListView);
@@ -1495,6 +1498,7 @@ public sealed partial class MainForm : Form
     this.browseButton4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.browseButton4.UseVisualStyleBackColor = false;
     this.browseButton4.Click += new System.EventHandler(this.ApplyTextFilterC);
+    this.TabPlayers.AutoScroll = true;
     this.TabPlayers.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(240)))), ((int)(((byte)(243)))));
     this.TabPlayers.Controls.Add(this.footerLabel1);
     this.TabPlayers.Controls.Add(this.infoLabel5);
@@ -1601,6 +1605,7 @@ public sealed partial class MainForm : Form
     this.settingsButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
     this.settingsButton.UseVisualStyleBackColor = false;
     this.settingsButton.Click += new System.EventHandler(this.DropDown_Button);
+    this.TabAssistants.AutoScroll = true;
     this.TabAssistants.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(240)))), ((int)(((byte)(243)))));
     this.TabAssistants.Controls.Add(this.footerLabel2);
     this.TabAssistants.Controls.Add(this.ContractedPlayersListView);

@@ -93,9 +93,9 @@ public sealed partial class RecordEditorForm : Form
     private void textBoxDescription_Leave(object sender, EventArgs e)
     {
         var length = this.textBoxDescription.Text.Length;
-        // The sponsor text may hold at most 60 characters. Longer text is replaced by the value
-        // loaded at open, and that restored text is then checked again below.
-        if (length > 60)
+        // The sponsor text may hold at most 52 characters, the width of its field. Longer text is
+        // replaced by the value loaded at open, and that restored text is then checked again below.
+        if (length > 52)
         {
             MessageDialog.ShowAnimated(resourceManager.GetString(StringResolver.DecodeString(-2052450194), culture), resourceManager.GetString(StringResolver.DecodeString(-2052432859), culture), MessageDialog.MessageIcon.Standard, MessageDialog.MessageButtons.Warning, MessageDialog.MessageDefault.Standard);
             textBoxDescription.Text = this.originalDescription.ToString();
@@ -112,9 +112,9 @@ public sealed partial class RecordEditorForm : Form
     private void textBoxSubfile_Leave(object sender, EventArgs e)
     {
         var length = this.textBoxSubfile.Text.Length;
-        // The manufacturer text may hold at most 50 characters. Longer text reverts to the loaded
-        // value.
-        if (length > 50)
+        // The manufacturer text may hold at most 27 characters, the width of its field. Longer text
+        // reverts to the loaded value.
+        if (length > 27)
         {
             MessageDialog.ShowAnimated(resourceManager.GetString(StringResolver.DecodeString(-2052450184), culture), resourceManager.GetString(StringResolver.DecodeString(-2052432859), culture), MessageDialog.MessageIcon.Standard, MessageDialog.MessageButtons.Warning, MessageDialog.MessageDefault.Standard);
             textBoxSubfile.Text = this.originalSubfile.ToString();

@@ -1974,9 +1974,9 @@ public sealed class TeamEditorForm : Form
 
     /// <summary>
     /// The order matters. ApplyDetails and ApplyNames rewrite team.Name before SwapClubs,
-    /// AssignPlayer, SwapPlayer, ReleasePlayer and the slot methods run, and each of those looks up
-    /// "current" with f.Clubs.Find(x =&gt; x.Name == team.Name). The lookups therefore compare
-    /// against the padded new name. Each Apply method catches its own exceptions, so one failure
+    /// AssignPlayer, SwapPlayer and ReleasePlayer run, and each of those looks up "current" with
+    /// f.Clubs.Find(x =&gt; x.Name == team.Name). The lookups therefore compare against the padded
+    /// new name. The slot methods work on the edited team itself, a club or a national team. Each Apply method catches its own exceptions, so one failure
     /// does not stop the later ones.
     /// </summary>
     private void ApplyChanges()
@@ -2337,6 +2337,19 @@ public sealed class TeamEditorForm : Form
         player.SetRoleNote(player.FullName + StringResolver.DecodeString(-2052451304));
     }
 
+    /// <summary>
+    /// Binds a player to the edited team. Every loader looks a player's Squad up among the clubs,
+    /// so a national team holds its staff in its slots alone and the player keeps their club.
+    /// </summary>
+    private void BindToTeam(PlayerRecord player)
+    {
+        if (team.Phase == 0)
+        {
+            player.Squad = team.Code;
+            player.ClubName = team.Name;
+        }
+    }
+
     private string BuildRoleNote(PlayerRecord player)
     {
         return player.FullName + StringResolver.DecodeString(-2052451083) + player.ClubName.Replace(StringResolver.DecodeString(-2052451075), string.Empty).ToString() + StringResolver.DecodeString(-2052451131);
@@ -2347,7 +2360,7 @@ public sealed class TeamEditorForm : Form
     /// chosen code differs from the id stored at load. Choosing the empty entry (code -1) releases
     /// the previous holder and stops there. Otherwise the previous holder is released if there was
     /// one, the new player is taken off whichever club currently lists them in this slot, and the
-    /// new player is bound to this team. Slot 1 sets Handedness 20 with the AssistantManager role.
+    /// new player fills this team's slot and, where the team is a club, is bound to it. Slot 1 sets Handedness 20 with the AssistantManager role.
     /// The other four set Handedness 2 with the Coach role.
     /// </summary>
     public void ApplyFirstSlot(NameCodePair selection)
@@ -2363,7 +2376,7 @@ public sealed class TeamEditorForm : Form
             }
             short slotId = selection.GetCode();
             string slotName = selection.GetName();
-            ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+            ItemRecord current = team;
             PlayerRecord player = f.ContractedPlayers.Find(x => x.Number == slotId);
             if (slot1Id != -1)
             {
@@ -2384,8 +2397,7 @@ public sealed class TeamEditorForm : Form
             // NextSquadNumber 40 and Floor -1, Floor becomes 41 and AppendRecord(41, 1) runs.
             short floor = player.Floor;
             player.Floor = player.Floor != -1 ? player.Floor : (short)(NextSquadNumber + 1);
-            player.Squad = team.Code;
-            player.ClubName = team.Name;
+            BindToTeam(player);
             player.Handedness = 20;
             player.ClubRoleName = Staffing.ClubRole.AssistantManager.ToString();
             player.SetRoleNote(BuildRoleNote(player));
@@ -2411,7 +2423,7 @@ public sealed class TeamEditorForm : Form
             }
             short slotId = selection.GetCode();
             string slotName = selection.GetName();
-            ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+            ItemRecord current = team;
             PlayerRecord player = f.ContractedPlayers.Find(x => x.Number == slotId);
             if (slot2Id != -1)
             {
@@ -2425,8 +2437,7 @@ public sealed class TeamEditorForm : Form
             }
             short floor = player.Floor;
             player.Floor = player.Floor != -1 ? player.Floor : (short)(NextSquadNumber + 1);
-            player.Squad = team.Code;
-            player.ClubName = team.Name;
+            BindToTeam(player);
             player.Handedness = 2;
             player.ClubRoleName = Staffing.ClubRole.Coach.ToString();
             player.SetRoleNote(BuildRoleNote(player));
@@ -2452,7 +2463,7 @@ public sealed class TeamEditorForm : Form
             }
             short slotId = selection.GetCode();
             string slotName = selection.GetName();
-            ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+            ItemRecord current = team;
             PlayerRecord player = f.ContractedPlayers.Find(x => x.Number == slotId);
             if (slot3Id != -1)
             {
@@ -2466,8 +2477,7 @@ public sealed class TeamEditorForm : Form
             }
             short floor = player.Floor;
             player.Floor = player.Floor != -1 ? player.Floor : (short)(NextSquadNumber + 1);
-            player.Squad = team.Code;
-            player.ClubName = team.Name;
+            BindToTeam(player);
             player.Handedness = 2;
             player.ClubRoleName = Staffing.ClubRole.Coach.ToString();
             player.SetRoleNote(BuildRoleNote(player));
@@ -2493,7 +2503,7 @@ public sealed class TeamEditorForm : Form
             }
             short slotId = selection.GetCode();
             string slotName = selection.GetName();
-            ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+            ItemRecord current = team;
             PlayerRecord player = f.ContractedPlayers.Find(x => x.Number == slotId);
             if (slot4Id != -1)
             {
@@ -2507,8 +2517,7 @@ public sealed class TeamEditorForm : Form
             }
             short floor = player.Floor;
             player.Floor = player.Floor != -1 ? player.Floor : (short)(NextSquadNumber + 1);
-            player.Squad = team.Code;
-            player.ClubName = team.Name;
+            BindToTeam(player);
             player.Handedness = 2;
             player.ClubRoleName = Staffing.ClubRole.Coach.ToString();
             player.SetRoleNote(BuildRoleNote(player));
@@ -2534,7 +2543,7 @@ public sealed class TeamEditorForm : Form
             }
             short slotId = selection.GetCode();
             string slotName = selection.GetName();
-            ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+            ItemRecord current = team;
             PlayerRecord player = f.ContractedPlayers.Find(x => x.Number == slotId);
             if (slot5Id != -1)
             {
@@ -2548,8 +2557,7 @@ public sealed class TeamEditorForm : Form
             }
             short floor = player.Floor;
             player.Floor = player.Floor != -1 ? player.Floor : (short)(NextSquadNumber + 1);
-            player.Squad = team.Code;
-            player.ClubName = team.Name;
+            BindToTeam(player);
             player.Handedness = 2;
             player.ClubRoleName = Staffing.ClubRole.Coach.ToString();
             player.SetRoleNote(BuildRoleNote(player));

@@ -112,7 +112,9 @@ public class EditorTests
         LocalizedForm editor = Ui.Get<LocalizedForm>(form, "playerEditor");
         // The stored day is zero-based both ways: day 31 of 1990 shows as 1 February.
         Assert.Equal("01/02/1990", Ui.Get<TextBox>(editor, "BirthDateBox").Text);
-        Ui.Get<TextBox>(editor, "BirthDateBox").Text = "01/03/1991";
+        // Days after February of a leap year are stored as DateHelper.ToDate reads them back.
+        Ui.Get<TextBox>(editor, "BirthDateBox").Text = "15/05/1992";
+        Ui.Get<TextBox>(editor, "StartDateBox").Text = "30/06/2028";
         Ui.Get<TextBox>(editor, "FirstRatingBox").Text = "140";
         Ui.Get<Button>(editor, "ActionButton01").PerformClick();
         Assert.True(editor.IsDisposed);
@@ -120,8 +122,11 @@ public class EditorTests
         Assert.Equal(new string[0], Ui.Shown);
         Save(form);
         PlayerRecord player = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 0);
-        Assert.Equal(new[] { 59, 1991 }, new[] { (int)player.Position.X, player.Position.Y });
+        Assert.Equal(new[] { 134, 1992, 180, 2028 }, new[] { (int)player.Position.X, player.Position.Y, player.Destination.X, player.Destination.Y });
         Assert.Equal(140, Read(folder, "dClubManager.dat", 11, r => new PlayerAttributes(r)).Single(a => a.Attribute01 == 1).Attribute05);
+        DoubleClick(form, "FirstFastList", "TabPlayers", 0);
+        editor = Ui.Get<LocalizedForm>(form, "playerEditor");
+        Assert.Equal(new[] { "15/05/1992", "30/06/2028" }, new[] { Ui.Get<TextBox>(editor, "BirthDateBox").Text, Ui.Get<TextBox>(editor, "StartDateBox").Text });
         form.Close();
     }
 
@@ -161,16 +166,19 @@ public class EditorTests
         form.Close();
     }
 
-    [Fact]
-    public void StaffSlotGivenToACoachWithoutARowAppendsOneThatReadsBack()
+    [Theory]
+    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", 1, 11, 11)]
+    // A national team is not among the clubs; its slot takes the coach, who keeps his club.
+    [InlineData("DirectorsListView", "TabClubs", "clubEditor", 0, 100, -1)]
+    public void StaffSlotGivenToACoachWithoutARowAppendsOneThatReadsBack(string list, string tab, string field, int row, int code, int squad)
     {
         MainForm form = Ui.Main();
         string folder = SampleData.Build();
         Ui.Load(form, folder);
         form.ContractedPlayers.Single(p => p.Number == 4).Floor = -1;
-        DoubleClick(form, "OwnersListView", "ownersTabPage", 1);
-        TeamEditorForm editor = Ui.Get<TeamEditorForm>(form, "teamEditor");
-        Ui.Get<ListView>(form, "SquadList").Items[2].Selected = true;
+        DoubleClick(form, list, tab, row);
+        TeamEditorForm editor = Ui.Get<TeamEditorForm>(form, field);
+        Ui.Get<TabControl>(editor, "tabControl").SelectedIndex = 2;
         Application.DoEvents();
         ComboBox slot = Ui.Get<ComboBox>(editor, "slot1Combo");
         slot.SelectedIndex = slot.Items.Cast<NameCodePair>().ToList().FindIndex(n => n.GetCode() == 4);
@@ -180,8 +188,8 @@ public class EditorTests
         Assert.Equal(new[] { 1, 2, 3 }, Read(folder, "dCoaching.dat", 11, r => new CoachRecord(r)).Select(c => (int)c.Kind));
         Assert.Equal(3, BitConverter.ToInt16(File.ReadAllBytes(Path.Combine(folder, "dCoaching.dat")), 9));
         PlayerRecord coach = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 4);
-        Assert.Equal(new[] { 3, 11, 20 }, new[] { (int)coach.Floor, coach.Squad, coach.Handedness });
-        Assert.Equal(4, Read(folder, "dCity.dat", 11, r => new ItemRecord(r)).Single(i => i.Code == 11).ExtraA);
+        Assert.Equal(new[] { 3, squad, 20 }, new[] { (int)coach.Floor, coach.Squad, coach.Handedness });
+        Assert.Equal(4, Read(folder, "dCity.dat", 11, r => new ItemRecord(r)).Single(i => i.Code == code).ExtraA);
         form.Close();
     }
 
@@ -210,7 +218,10 @@ public class EditorTests
     [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxColor", "25", "20")]
     [InlineData("FirstFastList", "TabPlayers", "playerEditor", "FirstRatingBox", "250", "200")]
     [InlineData("ContractedPlayersListView", "TabAssistants", "assistantEditor", "textBox4", "300", "200")]
-    public void NumberBoxOutOfItsRangeIsSetBackOnLeaving(string list, string tab, string field, string box, string typed, string kept)
+    // A kit text longer than its field in the file (52 and 27 bytes) is set back to the kit's own.
+    [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxDescription", "Sponsor text of fifty-three characters, one too many!", "Acme")]
+    [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxSubfile", "Maker of twenty-eight chars!", "Stripes")]
+    public void BoxOutOfItsRangeIsSetBackOnLeaving(string list, string tab, string field, string box, string typed, string kept)
     {
         MainForm form = Ui.Main();
         Ui.Load(form, SampleData.Build());
@@ -218,7 +229,28 @@ public class EditorTests
         TextBox text = Ui.Get<TextBox>(Ui.Get<Form>(form, field), box);
         text.Text = typed;
         Ui.Call(text, "OnLeave", EventArgs.Empty);
-        Assert.Equal(kept, text.Text);
+        Assert.Equal(kept, text.Text.TrimEnd('\0'));
+        form.Close();
+    }
+
+    [Theory]
+    [InlineData("OwnersListView", "ownersTabPage", "teamEditor", "saveButton")]
+    [InlineData("DirectorsListView", "TabClubs", "clubEditor", "saveButton")]
+    [InlineData("SquadsListView", "TabKits", "kitEditor", "buttonAccept")]
+    [InlineData("FirstFastList", "TabPlayers", "playerEditor", "ActionButton01")]
+    [InlineData("ContractedPlayersListView", "TabAssistants", "assistantEditor", "button1")]
+    public void EditorsSaveButtonScrollsIntoItsTab(string list, string tab, string field, string button)
+    {
+        MainForm form = Ui.Main();
+        Ui.Load(form, SampleData.Build());
+        DoubleClick(form, list, tab, 0);
+        TabPage page = Ui.Get<TabPage>(form, tab);
+        Button save = Ui.Get<Button>(Ui.Get<Form>(form, field), button);
+        // Scrolled towards the button as far as the scroll bars go, as a user drags them.
+        Point at = page.PointToClient(save.PointToScreen(Point.Empty));
+        page.AutoScrollPosition = at;
+        Rectangle shown = page.RectangleToClient(save.RectangleToScreen(save.ClientRectangle));
+        Assert.True(page.ClientRectangle.Contains(shown), shown + " in " + page.ClientRectangle);
         form.Close();
     }
 

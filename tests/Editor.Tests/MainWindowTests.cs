@@ -111,8 +111,8 @@ public class MainWindowTests
             Click(Ui.Get<ToolStripMenuItem>(form, "updateMenuItem"));
         });
         string[] lines = File.ReadAllLines(Path.Combine(directory, "-2052447068"));
-        Assert.Equal(2, lines.Count(l => l == "1001-2052455992Alan Smith"));
-        Assert.Equal(2, lines.Count(l => l.StartsWith("5001-2052455992Northtown Football Club")));
+        Assert.Equal(2, lines.Count(l => l == "1001 Alan Smith"));
+        Assert.Equal(2, lines.Count(l => l.StartsWith("5001 Northtown Football Club")));
         Assert.Equal(new[] { "|-20524470861-20524463681-2052446399" }, Ui.Shown);
         form.Close();
     }
