@@ -49,8 +49,8 @@ public static class StringResolver
         // The duplicate-ID report, which is written to the current directory joined with this
         // name (MainForm.Handlers.cs:149): a file inside that directory.
         { -2052447068, "/-2052447068" },
-        // The export folder, which is joined to the working directory, and the files written into it
-        // (MainForm.8.cs:26-188): a folder inside that directory and files inside the folder.
+        // The export folder, which is joined to the working directory, and the files written into
+        // it (MainForm.8.cs:26-188): a folder inside that directory and files inside the folder.
         { -2052445717, "/-2052445717" },
         { -2052445733, "/-2052445733" },
         { -2052445813, "/-2052445813" },
@@ -68,9 +68,9 @@ public static class StringResolver
         // What the reloads join first and second names with; the loader joins them with " "
         // (MainForm.3.cs:372).
         { -2052455992, " " },
-        // The members the add-character form binds its position, nationality and person-name lists by
-        // (PlayerForm.cs:305-306, 404-405, 423-424, 434-435), as the player editor binds the same
-        // record types (LocalizedForm.cs:341-377).
+        // The members the add-character form binds its position, nationality and person-name lists
+        // by (PlayerForm.cs:305-306, 404-405, 423-424, 434-435), as the player editor binds the
+        // same record types (LocalizedForm.cs:341-377).
         { -2052439500, "position" },
         { -2052439547, "positionMask" },
         { -2052439370, "NationalityName" },

@@ -1976,8 +1976,8 @@ public sealed class TeamEditorForm : Form
     /// The order matters. ApplyDetails and ApplyNames rewrite team.Name before SwapClubs,
     /// AssignPlayer, SwapPlayer and ReleasePlayer run, and each of those looks up "current" with
     /// f.Clubs.Find(x =&gt; x.Name == team.Name). The lookups therefore compare against the padded
-    /// new name. The slot methods work on the edited team itself, a club or a national team. Each Apply method catches its own exceptions, so one failure
-    /// does not stop the later ones.
+    /// new name. The slot methods work on the edited team itself, a club or a national team. Each
+    /// Apply method catches its own exceptions, so one failure does not stop the later ones.
     /// </summary>
     private void ApplyChanges()
     {
@@ -2360,8 +2360,9 @@ public sealed class TeamEditorForm : Form
     /// chosen code differs from the id stored at load. Choosing the empty entry (code -1) releases
     /// the previous holder and stops there. Otherwise the previous holder is released if there was
     /// one, the new player is taken off whichever club currently lists them in this slot, and the
-    /// new player fills this team's slot and, where the team is a club, is bound to it. Slot 1 sets Handedness 20 with the AssistantManager role.
-    /// The other four set Handedness 2 with the Coach role.
+    /// new player fills this team's slot and, where the team is a club, is bound to it. Slot 1 sets
+    /// Handedness 20 with the AssistantManager role. The other four set Handedness 2 with the Coach
+    /// role.
     /// </summary>
     public void ApplyFirstSlot(NameCodePair selection)
     {
