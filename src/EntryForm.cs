@@ -2135,21 +2135,8 @@ public sealed class EntryForm : Form
         {
             PlayerDateOfBirthString = DateTime.ParseExact(tB_DateOfBirth.Text, StringResolver.DecodeString(-2052424812), new CultureInfo((StringResolver.DecodeString(-2052425117))));
 
-            // Leap-year birth dates from February on are shifted one further back, so a date after
-            // 29 February maps to the same day number as in a common year. Example: 1 March 2000
-            // has DayOfYear 61 and is stored as 59, the same as 1 March 1999 (60 - 1). Note the
-            // check uses Month >= 2, so all of February in a leap year is shifted too: 1 February
-            // 2000 (DayOfYear 32) is stored as 30, while 1 February 1999 is stored as 31.
-            if (DateTime.IsLeapYear(PlayerDateOfBirthString.Year) && PlayerDateOfBirthString.Month >= 2)
-            {
-                birthDate = new GridPoint((Int16)(PlayerDateOfBirthString.DayOfYear - 2), (Int16)(PlayerDateOfBirthString.Year));
-            }
-            else
-            {
-                // Outside that case the stored day is zero-based. Example: 1 January gives
-                // DayOfYear 1 and is stored as 0; 31 December 1999 gives 365 and is stored as 364.
-                birthDate = new GridPoint((Int16)(PlayerDateOfBirthString.DayOfYear - 1), (Int16)(PlayerDateOfBirthString.Year));
-            }
+            // The day is stored by the rule DateHelper.ToDate reads it back with.
+            birthDate = new GridPoint(DateHelper.ToDay(PlayerDateOfBirthString), (Int16)(PlayerDateOfBirthString.Year));
         }
         else
         {

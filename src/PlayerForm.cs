@@ -676,9 +676,7 @@ public sealed partial class PlayerForm : System.Windows.Forms.Form
         record.Level = System.Convert.ToInt16(((FirstNameRecord)this.searchCombo.SelectedItem).FirstNameID);
         record.Strength = System.Convert.ToInt16(((SecondNameRecord)this.clubCombo.SelectedItem).SecondNameID);
         record.Agility = System.Convert.ToInt16(((CommonNameRecord)this.groupCombo.SelectedItem).CommonNameID);
-        // The day is stored zero-based; in a leap year a date after February is moved back one
-        // more day, so that DateHelper.ToDate reads it with the common-year table.
-        record.Weapon = new GridPoint((short)(birthday.DayOfYear - (System.DateTime.IsLeapYear(birthday.Year) && birthday.Month > 2 ? 2 : 1)), (short)birthday.Year);
+        record.Weapon = new GridPoint(DateHelper.ToDay(birthday), (short)birthday.Year);
         record.Helmet = club.GetCode();
         record.Armor = callup == null ? (short)-1 : callup.GetCode();
         // Index 0 of the nationality, person name and player lists is the blank entry, saved as

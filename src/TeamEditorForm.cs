@@ -1974,10 +1974,9 @@ public sealed class TeamEditorForm : Form
 
     /// <summary>
     /// The order matters. ApplyDetails and ApplyNames rewrite team.Name before SwapClubs,
-    /// AssignPlayer, SwapPlayer and ReleasePlayer run, and each of those looks up "current" with
-    /// f.Clubs.Find(x =&gt; x.Name == team.Name). The lookups therefore compare against the padded
-    /// new name. The slot methods work on the edited team itself, a club or a national team. Each
-    /// Apply method catches its own exceptions, so one failure does not stop the later ones.
+    /// AssignPlayer, SwapPlayer and ReleasePlayer run. Those and the slot methods work on the
+    /// edited team itself, a club or a national team. Each Apply method catches its own
+    /// exceptions, so one failure does not stop the later ones.
     /// </summary>
     private void ApplyChanges()
     {
@@ -2172,7 +2171,7 @@ public sealed class TeamEditorForm : Form
                     PendingStatus = other.Mode;
 
                     string secondClubName = clubSwapCombo.SelectedItem.ToString();
-                    ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+                    ItemRecord current = team;
                     ItemRecord target = f.Clubs.Find(x => x.Name == secondClubName);
 
                     current.Strength = Convert.ToInt16(PendingPrimaryRating);
@@ -2218,19 +2217,18 @@ public sealed class TeamEditorForm : Form
                     NamedCode selected = (NamedCode)playerCombo.SelectedItem;
                     string candidateName = selected.GetLabel();
                     MainForm f = (MainForm)ownerControl;
-                    ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+                    ItemRecord current = team;
                     PlayerRecord player = f.ContractedPlayers.Find(x => x.FullName == candidateName);
-                    if (player.Squad != -1)
+                    if (player.Squad != -1 && team.Phase == 0)
                     {
                         ItemRecord previous = f.Clubs.Find(x => x.Code == player.Squad);
                         // If the player is already at another club, that club's Range and Note are
                         // cleared before the player moves, so two clubs never point at the same
-                        // player.
+                        // player. A national team's manager keeps his club.
                         previous.Range = -1;
                         previous.Note = string.Empty;
                     }
-                    player.Squad = current.Code;
-                    player.ClubName = current.Name;
+                    BindToTeam(player);
                     current.Note = player.FullName;
                     current.Range = player.Number;
                 }
@@ -2256,9 +2254,16 @@ public sealed class TeamEditorForm : Form
                     NamedCode selected = (NamedCode)playerCombo.SelectedItem;
                     string candidateName = selected.GetLabel();
                     MainForm f = (MainForm)ownerControl;
-                    ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+                    ItemRecord current = team;
                     PlayerRecord oldPlayer = f.ContractedPlayers.Find(x => x.FullName == SelectedPlayerFullName);
                     PlayerRecord newPlayer = f.ContractedPlayers.Find(x => x.FullName == candidateName);
+                    // A national team's managers keep their clubs, so only the team changes.
+                    if (team.Phase != 0)
+                    {
+                        current.Note = newPlayer.FullName;
+                        current.Range = newPlayer.Number;
+                        return;
+                    }
                     // otherClub is looked up before newPlayer.Squad changes. If the new player is
                     // unattached (Squad == -1), the lookup finds nothing, and only the second
                     // branch below uses that case.
@@ -2306,12 +2311,16 @@ public sealed class TeamEditorForm : Form
                 if (reValue == DialogResult.Yes)
                 {
                     MainForm f = (MainForm)ownerControl;
-                    ItemRecord current = f.Clubs.Find(x => x.Name == team.Name);
+                    ItemRecord current = team;
                     PlayerRecord player = f.ContractedPlayers.Find(x => x.FullName == SelectedPlayerFullName);
                     current.Note = string.Empty;
                     current.Range = -1;
-                    player.Squad = -1;
-                    player.ClubName = string.Empty;
+                    // A national team's manager keeps his club.
+                    if (team.Phase == 0)
+                    {
+                        player.Squad = -1;
+                        player.ClubName = string.Empty;
+                    }
                 }
             }
         }
@@ -2327,10 +2336,15 @@ public sealed class TeamEditorForm : Form
 
     /// <summary>
     /// Detaches a player from their club. Destination becomes GridPoint(1, 1900), and the role note
-    /// becomes the full name plus a fixed suffix.
+    /// becomes the full name plus a fixed suffix. A national team's staff keep their clubs and
+    /// their contracts, so its release leaves the player as they are.
     /// </summary>
-    private static void ReleaseFromStaff(PlayerRecord player)
+    private void ReleaseFromStaff(PlayerRecord player)
     {
+        if (team.Phase != 0)
+        {
+            return;
+        }
         player.Squad = -1;
         player.ClubName = string.Empty;
         player.Destination = new GridPoint(1, 1900);

@@ -138,7 +138,8 @@ public class EditorTests
         Ui.Load(form, folder);
         DoubleClick(form, "ContractedPlayersListView", "TabAssistants", 0);
         EntryForm editor = Ui.Get<EntryForm>(form, "assistantEditor");
-        Ui.Get<TextBox>(editor, "tB_DateOfBirth").Text = "15/06/1981";
+        // A February date of a leap year is stored as ToDate reads it back.
+        Ui.Get<TextBox>(editor, "tB_DateOfBirth").Text = "15/02/1992";
         Ui.Get<TextBox>(editor, "tB_Expires").Text = "70/180";
         Ui.Get<ComboBox>(editor, "cB_Club").SelectedIndex = 0;
         Ui.Get<TextBox>(editor, "textBox1").Text = "900";
@@ -156,7 +157,7 @@ public class EditorTests
         Assert.Equal(new[] { 7, 3, 3 }, new[] { "dPlayerContract.dat", "dPlayer.dat", "dCoaching.dat" }.Select(f => (int)BitConverter.ToInt16(File.ReadAllBytes(Path.Combine(folder, f)), 9)));
         Assert.Equal(new[] { 7, 3, 3 }, new[] { players.Count, skills.Count, coaches.Count });
         PlayerRecord player = players.Last();
-        Assert.Equal(new[] { 6, 1100000000, 165, 1981, 70, 180, 2, -1, 3, 3 }, new[] { player.Number, player.PictureID, player.Position.X, player.Position.Y, player.Rest, player.Stamina, player.Handedness, player.Potential, player.Ceiling, player.Floor });
+        Assert.Equal(new[] { 6, 1100000000, 45, 1992, 70, 180, 2, -1, 3, 3 }, new[] { player.Number, player.PictureID, player.Position.X, player.Position.Y, player.Rest, player.Stamina, player.Handedness, player.Potential, player.Ceiling, player.Floor });
         Assert.Equal(new[] { 3, 900 }, new[] { (int)skills.Last().Skill01, skills.Last().Skill05 });
         Assert.Equal(new[] { 3, 3, 2, 1 }, new[] { (int)coaches.Last().Kind, coaches.Last().Level, coaches.Last().Rank, coaches.Last().Grade });
         Assert.Contains(form.ContractedPlayers, p => p.Number == 6);
@@ -190,6 +191,32 @@ public class EditorTests
         PlayerRecord coach = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 4);
         Assert.Equal(new[] { 3, squad, 20 }, new[] { (int)coach.Floor, coach.Squad, coach.Handedness });
         Assert.Equal(4, Read(folder, "dCity.dat", 11, r => new ItemRecord(r)).Single(i => i.Code == code).ExtraA);
+        form.Close();
+    }
+
+    [Fact]
+    public void NationalTeamsManagerIsChosenChangedAndReleasedAndEveryClubStays()
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        // Dario Dupont (3) is at Northtown (10), Emil Klein (4) at no club; 30000 is the release entry.
+        foreach (int[] step in new[] { new[] { 3, 3 }, new[] { 4, 4 }, new[] { 30000, -1 } })
+        {
+            DoubleClick(form, "DirectorsListView", "TabClubs", 0);
+            TeamEditorForm editor = Ui.Get<TeamEditorForm>(form, "clubEditor");
+            ComboBox manager = Ui.Get<ComboBox>(editor, "playerCombo");
+            manager.SelectedIndex = manager.Items.Cast<object>().ToList().FindIndex(o => o is NamedCode && ((NamedCode)o).GetCode() == step[0]);
+            Ui.Answer(DialogResult.Yes);
+            Ui.Get<Button>(editor, "saveButton").PerformClick();
+            Save(form);
+            Ui.Answer(DialogResult.OK);
+            Ui.Load(form, folder);
+            Assert.Equal(step[1], form.Directors.Single(t => t.Code == 100).Range);
+            Assert.Equal(step[1] == -1 ? "" : SampleData.Names[step[1]] + " " + SampleData.Names[step[1] + 5], form.Directors.Single(t => t.Code == 100).Note ?? "");
+            Assert.Equal(new[] { 10, -1 }, form.ContractedPlayers.Select(p => (int)p.Squad));
+            Assert.All(form.Clubs, c => Assert.Equal(-1, c.Range));
+        }
         form.Close();
     }
 
