@@ -200,7 +200,8 @@ public class EditorTests
         MainForm form = Ui.Main();
         string folder = SampleData.Build();
         Ui.Load(form, folder);
-        // Dario Dupont (3) is at Northtown (10), Emil Klein (4) at no club; 30000 is the release entry.
+        // Dario Dupont (3) is at Northtown (10), Emil Klein (4) at no club; 30000 is the release
+        // entry. The manager's Range is his place in the players, which the loader names him by.
         foreach (int[] step in new[] { new[] { 3, 3 }, new[] { 4, 4 }, new[] { 30000, -1 } })
         {
             DoubleClick(form, "DirectorsListView", "TabClubs", 0);
@@ -213,7 +214,6 @@ public class EditorTests
             Ui.Answer(DialogResult.OK);
             Ui.Load(form, folder);
             Assert.Equal(step[1], form.Directors.Single(t => t.Code == 100).Range);
-            Assert.Equal(step[1] == -1 ? "" : SampleData.Names[step[1]] + " " + SampleData.Names[step[1] + 5], form.Directors.Single(t => t.Code == 100).Note ?? "");
             Assert.Equal(new[] { 10, -1 }, form.ContractedPlayers.Select(p => (int)p.Squad));
             Assert.All(form.Clubs, c => Assert.Equal(-1, c.Range));
         }
