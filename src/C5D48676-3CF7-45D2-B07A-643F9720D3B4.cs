@@ -99,13 +99,16 @@ public sealed class KitRecord
     public void Save(BinaryWriter BW)
     {
         BW.Write((int)Id);
-        // Strings are written with code page 1252 and no padding, so the record length depends on
-        // the current string lengths rather than the fixed widths 52, 27 and 4.
+        // Strings are written with code page 1252 and sized to the fixed widths 52, 27 and 4,
+        // zero-filled when shorter.
         byte[] nsur = System.Text.Encoding.GetEncoding(1252).GetBytes(Sponsor);
+        Array.Resize(ref nsur, 52);
         BW.Write(nsur);
         byte[] nnam = System.Text.Encoding.GetEncoding(1252).GetBytes(Manufacturer);
+        Array.Resize(ref nnam, 27);
         BW.Write(nnam);
         byte[] npre = System.Text.Encoding.GetEncoding(1252).GetBytes(ShortCode);
+        Array.Resize(ref npre, 4);
         BW.Write(npre);
         BW.Write(Style);
         BW.Write(Pattern);
