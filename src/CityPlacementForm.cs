@@ -253,13 +253,16 @@ public sealed class CityPlacementForm : Form
 		cmbxYCord.Sorted = true;
 		List<cityLocations> cities = mainForm.Cities;
 		
-		// Unlike the record list, a blank location is inserted on every opening, so the shared
-		// Cities list gains one more empty entry each time the dialog opens.
-		cities.Insert(0, new cityLocations
+		// As with the record list, a blank location is inserted only when the shared Cities list
+		// does not already hold one, so repeat openings do not stack blanks.
+		if (!cities.Exists((cityLocations location) => location.cityName == string.Empty))
 		{
-			cityName = string.Empty,
-			country = string.Empty
-		});
+			cities.Insert(0, new cityLocations
+			{
+				cityName = string.Empty,
+				country = string.Empty
+			});
+		}
 		List<cityLocations> citiesToSort = cities;
 		Comparison<cityLocations> locationComparison;
 		if ((locationComparison = cityLocationComparison) == null)
@@ -1255,15 +1258,15 @@ public sealed class CityPlacementForm : Form
 				MessageDialog.ShowAnimated(resourceManager.GetString("but_SL_DT1", culture), resourceManager.GetString("but_CwFO_E_Txt", culture), MessageDialog.MessageIcon.IconStyle2, MessageDialog.MessageButtons.ButtonStyle5, MessageDialog.MessageDefault.DefaultStyle2);
 				return;
 			}
-			if (string.IsNullOrWhiteSpace(txtRadius.Text))
+			short radius;
+			if (!short.TryParse(txtRadius.Text, out radius))
 			{
 				MessageDialog.ShowAnimated(resourceManager.GetString(StringResolver.DecodeString(-2052432877), culture), resourceManager.GetString("but_CwFO_E_Txt", culture), MessageDialog.MessageIcon.IconStyle2, MessageDialog.MessageButtons.ButtonStyle5, MessageDialog.MessageDefault.DefaultStyle2);
 				return;
 			}
-			// Clamps the radius to at most 20 before it is read back later. Non-numeric text or a
-			// value outside the short range throws here, because only blank text is rejected
-			// above.
-			if (Convert.ToInt16(txtRadius.Text) > 20)
+			// Clamps the radius to at most 20 before it is read back later. Blank, non-numeric or
+			// out-of-range text is rejected above.
+			if (radius > 20)
 			{
 				txtRadius.Text = "20";
 			}
@@ -1371,11 +1374,11 @@ public sealed class CityPlacementForm : Form
 		item.SetSlots(tectonicCategory);
 		item.SetFlags(Convert.ToByte(txtVolcanicPriority.Text));
 		// These three fields are entered ten times larger and divided with integer division, for
-		// example 125 becomes 12. ScaledTextBox_Leave caps the input at 327680, so the result
-		// stays within a short (32768).
-		item.SetOffset(Convert.ToInt16(Convert.ToInt32(txtShaders.Text) / 10));
-		item.SetModifier(Convert.ToInt16(Convert.ToInt32(txtBackgroundColor.Text) / 10));
-		item.SetBonus(Convert.ToInt16(Convert.ToInt32(txtGravity.Text) / 10));
+		// example 125 becomes 12. ScaledTextBox_Leave caps the input at 327680, and the result
+		// is limited to short.MaxValue (32767).
+		item.SetOffset(Convert.ToInt16(Math.Min(Convert.ToInt32(txtShaders.Text) / 10, short.MaxValue)));
+		item.SetModifier(Convert.ToInt16(Math.Min(Convert.ToInt32(txtBackgroundColor.Text) / 10, short.MaxValue)));
+		item.SetBonus(Convert.ToInt16(Math.Min(Convert.ToInt32(txtGravity.Text) / 10, short.MaxValue)));
 		item.SetPriority(Convert.ToSByte(0));
 		item.PrimarySlot = Convert.ToInt16(-1);
 		item.SecondarySlot = Convert.ToInt16(-1);
@@ -1539,9 +1542,13 @@ public sealed class CityPlacementForm : Form
 	{
 		TextBox textBox = sender as TextBox;
 		long value;
-		// Text that does not parse is left as it is, and negative values are not clamped. Only
-		// values above int.MaxValue are cut back.
-		if (long.TryParse(textBox.Text, out value) && value > 2147483647)
+		// Text that does not parse is reset to the default 10, and negative values are not
+		// clamped. Only values above int.MaxValue are cut back.
+		if (!long.TryParse(textBox.Text, out value))
+		{
+			textBox.Text = "10";
+		}
+		else if (value > 2147483647)
 		{
 			textBox.Text = "2147483647";
 		}
@@ -1550,8 +1557,13 @@ public sealed class CityPlacementForm : Form
 	private void ScaledTextBox_Leave(object sender, EventArgs e)
 	{
 		TextBox textBox = sender as TextBox;
-		// Convert.ToInt32 throws on non-numeric text when focus leaves the box.
-		if (Convert.ToInt32(textBox.Text) > 327680)
+		long value;
+		// Text that does not parse is reset to the default 10 when focus leaves the box.
+		if (!long.TryParse(textBox.Text, out value))
+		{
+			textBox.Text = "10";
+		}
+		else if (value > 327680)
 		{
 			textBox.Text = "327680";
 		}
@@ -1568,9 +1580,8 @@ public sealed class CityPlacementForm : Form
 			}
 			if (num < 1)
 			{
-				// Values below 1 become "0.1". SubmitRecord later converts this field with
-				// Convert.ToInt16, which cannot parse that text.
-				txtOcean.Text = "0.1";
+				// Values below 1 become "1", which SubmitRecord converts with Convert.ToInt16.
+				txtOcean.Text = "1";
 			}
 		}
 		else
@@ -1590,9 +1601,8 @@ public sealed class CityPlacementForm : Form
 			}
 			if (num < 1)
 			{
-				// Values below 1 become "0.1", and Convert.ToByte in SubmitRecord cannot parse
-				// that text.
-				txtVolcanicPriority.Text = "0.1";
+				// Values below 1 become "1", which Convert.ToByte in SubmitRecord can parse.
+				txtVolcanicPriority.Text = "1";
 			}
 			return;
 		}
