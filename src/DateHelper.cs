@@ -22,7 +22,11 @@ public static class DateHelper
         {
             return new DateTime(year, 2, 29);
         }
-        day++;
+        // Later days in a leap year map onto the non-leap table one day earlier.
+        if (!(DateTime.IsLeapYear(year) && day > 59))
+        {
+            day++;
+        }
         int daysBefore = 0;
         for (int month = 1; month <= 12; month++)
         {
@@ -36,12 +40,12 @@ public static class DateHelper
     }
 
     /// <summary>
-    /// The zero-based day that ToDate reads back as date. In a leap year a day after February is
-    /// counted as in a common year: 30 June 2028 gives 180, as 30 June 2027 does.
+    /// The zero-based day that ToDate reads back as date: 30 June 2028 gives 181, 30 June 2027
+    /// gives 180.
     /// </summary>
     public static short ToDay(DateTime date)
     {
-        return (short)(date.DayOfYear - (DateTime.IsLeapYear(date.Year) && date.Month > 2 ? 2 : 1));
+        return (short)(date.DayOfYear - 1);
     }
 
     /// <summary>

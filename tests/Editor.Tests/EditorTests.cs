@@ -112,7 +112,7 @@ public class EditorTests
         LocalizedForm editor = Ui.Get<LocalizedForm>(form, "playerEditor");
         // The stored day is zero-based both ways: day 31 of 1990 shows as 1 February.
         Assert.Equal("01/02/1990", Ui.Get<TextBox>(editor, "BirthDateBox").Text);
-        // Days after February of a leap year are stored as DateHelper.ToDate reads them back.
+        // Days after February of a leap year are stored as their zero-based day of that year.
         Ui.Get<TextBox>(editor, "BirthDateBox").Text = "15/05/1992";
         Ui.Get<TextBox>(editor, "StartDateBox").Text = "30/06/2028";
         Ui.Get<TextBox>(editor, "FirstRatingBox").Text = "140";
@@ -122,7 +122,7 @@ public class EditorTests
         Assert.Equal(new string[0], Ui.Shown);
         Save(form);
         PlayerRecord player = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 0);
-        Assert.Equal(new[] { 134, 1992, 180, 2028 }, new[] { (int)player.Position.X, player.Position.Y, player.Destination.X, player.Destination.Y });
+        Assert.Equal(new[] { 135, 1992, 181, 2028 }, new[] { (int)player.Position.X, player.Position.Y, player.Destination.X, player.Destination.Y });
         Assert.Equal(140, Read(folder, "dClubManager.dat", 11, r => new PlayerAttributes(r)).Single(a => a.Attribute01 == 1).Attribute05);
         DoubleClick(form, "FirstFastList", "TabPlayers", 0);
         editor = Ui.Get<LocalizedForm>(form, "playerEditor");
