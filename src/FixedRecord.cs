@@ -46,9 +46,9 @@ public sealed class FixedRecord
         // Code page 1252 stores one byte per character, so the label's byte count equals its
         // length.
         byte[] bytes = Encoding.GetEncoding(1252).GetBytes(Label);
-        writer.Write(bytes);
+        writer.Write(bytes, 0, bytes.Length < 51 ? bytes.Length : 51);
         // Short labels are padded with zero bytes up to 51 so the record keeps its fixed size; a
-        // label longer than 51 bytes is written whole and would shift every record after it.
+        // label longer than 51 bytes is cut to its first 51 bytes.
         if (bytes.Length < 51)
             for (int i = 0; i < 51 - bytes.Length; i++)
                 writer.Write((byte)0);
