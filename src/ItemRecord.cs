@@ -270,7 +270,7 @@ public sealed class ItemRecord
         // Names are encoded with code page 1252 and zero-padded up to the 51 bytes the reader
         // consumes.
         byte[] ascii = Encoding.GetEncoding(1252).GetBytes(Name);
-        writer.Write(ascii);
+        writer.Write(ascii, 0, Math.Min(ascii.Length, 51));
         if (ascii.Length < 51)
         {
             for (int i = 0; i < 51 - ascii.Length; i++)
@@ -281,7 +281,7 @@ public sealed class ItemRecord
         writer.Write(Level);
         // Category is padded the same way, to the 26 bytes the reader expects.
         ascii = Encoding.GetEncoding(1252).GetBytes(Category);
-        writer.Write(ascii);
+        writer.Write(ascii, 0, Math.Min(ascii.Length, 26));
         if (ascii.Length < 26)
         {
             for (int i = 0; i < 26 - ascii.Length; i++)
