@@ -104,17 +104,17 @@ public sealed class KitDetailRecord
     public void Save(BinaryWriter BW)
     {
         // Strings are padded with zeros to their fixed widths. A string longer than its width is
-        // written whole, and that shifts every later field.
+        // cut to that width, so every later field keeps its place.
         byte[] home = System.Text.Encoding.GetEncoding(1252).GetBytes(HomeName);
-        BW.Write(home);
+        BW.Write(home, 0, Math.Min(home.Length, 27));
         for (int i = 0; i < 27 - home.Length; i++)
             BW.Write((byte)0);
         byte[] away = System.Text.Encoding.GetEncoding(1252).GetBytes(AwayName);
-        BW.Write(away);
+        BW.Write(away, 0, Math.Min(away.Length, 27));
         for (int i = 0; i < 27 - away.Length; i++)
             BW.Write((byte)0);
         byte[] abbr = System.Text.Encoding.GetEncoding(1252).GetBytes(Abbreviation);
-        BW.Write(abbr);
+        BW.Write(abbr, 0, Math.Min(abbr.Length, 4));
         for (int i = 0; i < 4 - abbr.Length; i++)
             BW.Write((byte)0);
         BW.Write(Tag);
