@@ -320,7 +320,7 @@ public sealed partial class LocalizedForm : Form
 
         for (int i = 0; i < me.Directors.Count; i++)
         {
-            if (!me.Directors[i].Name.Contains("Cup") || !me.Directors[i].Name.Contains("Playoff") || !me.Directors[i].Name.Contains("Friendlies") || !me.Directors[i].Name.Contains("MSL"))
+            if (!me.Directors[i].Name.Contains("Cup") && !me.Directors[i].Name.Contains("Playoff") && !me.Directors[i].Name.Contains("Friendlies") && !me.Directors[i].Name.Contains("MSL"))
             {
                 // The cast stores the loop position as a short, so it is the directory index
                 // rather than the director's Weight used above. Indexes above 32767 would wrap.
