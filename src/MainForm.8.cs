@@ -212,6 +212,10 @@ public sealed partial class MainForm : Form
 	private void CloseProgress(object sender, RunWorkerCompletedEventArgs e)
 	{
 		this.progressDialog.Hide();
+		if (e.Error != null)
+		{
+			MessageDialog.ShowAnimated(e.Error.Message, string.Empty, MessageDialog.MessageIcon.Error, MessageDialog.MessageButtons.OK, MessageDialog.MessageDefault.Button1);
+		}
 	}
 
 	private void OnMenuKeyDown(object sender, KeyEventArgs ke)
