@@ -146,12 +146,11 @@ public sealed partial class RecordEditorForm : Form
 
     private void textBoxColor_Leave(object sender, EventArgs e)
     {
-        // Empty or non-numeric text makes Convert.ToInt16 throw, and so does any value outside the
-        // Int16 range. Only values above 20 are replaced, so negative numbers pass through to the
-        // byte conversion in ApplyChanges.
-        var value = Convert.ToInt16(this.textBoxColor.Text);
+        // Empty or non-numeric text, any value outside the Int16 range, and any value below 0 or
+        // above 20 are replaced.
+        short value;
 
-        if (value > 20)
+        if (!short.TryParse(this.textBoxColor.Text, out value) || value > 20 || value < 0)
         {
             textBoxColor.Text = StringResolver.DecodeString(-2052432642);
         }
