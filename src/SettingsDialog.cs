@@ -53,8 +53,8 @@ public sealed partial class SettingsDialog : Form
         // Finds the main window by its form name; the cast throws if that form is not a
         // MainForm.
         var form                        = ((MainForm)System.Windows.Forms.Application.OpenForms[StringResolver.DecodeString(-2052435146)]);
-            // Both flags start false and follow only checkbox changes made in this dialog, so
-            // saving without touching a box passes false.
+            // Both flags start from the main form's current values and follow checkbox changes
+            // made in this dialog.
             form.IsLeague               = firstFlag;
             form.SharpData              = secondFlag;
             form.CultureName            = cmbLanguage.SelectedValue.ToString();
@@ -134,6 +134,10 @@ public sealed partial class SettingsDialog : Form
     {
         var form                = ((MainForm)System.Windows.Forms.Application.OpenForms[StringResolver.DecodeString(-2052435146)]);
         var language            = form.CultureName;
+        firstFlag               = form.IsLeague;
+        secondFlag              = form.SharpData;
+        chkMatchLeave.Checked   = firstFlag;
+        chkOpenLinks.Checked    = secondFlag;
 
         #region Resources
         // EntryForm's type is used only to find the assembly that holds the language
