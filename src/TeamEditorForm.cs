@@ -1645,13 +1645,13 @@ public sealed class TeamEditorForm : Form
         cooldownClubCombo.SelectedIndex = -1;
 
         // A Cooldown above 0 holds the Code of a club. The matching club is selected by its label.
-        // If no club has that code, current is null and the label lookup throws.
+        // If no club has that code, current is null and the combo is left without a selection.
         if (team.Cooldown > 0)
         {
             NamedCode current = clubs.Find(x => x.GetCode() == team.Cooldown);
             cooldownCheck.Checked = true;
             cooldownClubCombo.Enabled = true;
-            cooldownClubCombo.SelectedIndex = cooldownClubCombo.FindString(current.GetLabel());
+            cooldownClubCombo.SelectedIndex = current != null ? cooldownClubCombo.FindString(current.GetLabel()) : -1;
         }
     }
 
@@ -1756,6 +1756,7 @@ public sealed class TeamEditorForm : Form
                 team.Values[i] = -1;
             }
         }
+        MatchedPlayers.Clear();
 
         MainForm f = (MainForm)ownerControl;
         List<PlayerRecord> squad = f.Clubs3.Where(x => x.Squad == team.Code).ToList();
@@ -1796,13 +1797,14 @@ public sealed class TeamEditorForm : Form
     {
         foreach (PlayerRecord p in MatchedPlayers)
         {
-            if (p.Squad != team.Code)
+            if (p != null && p.Squad != team.Code)
             {
                 team.Flags--;
                 team.Values.Remove(p.Number);
                 team.Values.Add(-1);
             }
         }
+        MatchedPlayers.RemoveAll(p => p == null || p.Squad != team.Code);
         MessageDialog.ShowAnimated(Localize(-2052451821), Localize(-2052432727), MessageDialog.MessageIcon.Information, MessageDialog.MessageButtons.Auto, MessageDialog.MessageDefault.Second);
     }
 
@@ -2372,11 +2374,11 @@ public sealed class TeamEditorForm : Form
     /// <summary>
     /// The five slot methods follow one pattern. They only act when the combo was touched and the
     /// chosen code differs from the id stored at load. Choosing the empty entry (code -1) releases
-    /// the previous holder and stops there. Otherwise the previous holder is released if there was
-    /// one, the new player is taken off whichever club currently lists them in this slot, and the
-    /// new player fills this team's slot and, where the team is a club, is bound to it. Slot 1 sets
-    /// Handedness 20 with the AssistantManager role. The other four set Handedness 2 with the Coach
-    /// role.
+    /// the previous holder, clears this team's slot and stops there. Otherwise the previous holder
+    /// is released if there was one, the new player is taken off whichever club currently lists
+    /// them in this slot, and the new player fills this team's slot and, where the team is a club,
+    /// is bound to it. Slot 1 sets Handedness 20 with the AssistantManager role. The other four set
+    /// Handedness 2 with the Coach role.
     /// </summary>
     public void ApplyFirstSlot(NameCodePair selection)
     {
@@ -2387,6 +2389,8 @@ public sealed class TeamEditorForm : Form
             if (selection.GetCode() == -1)
             {
                 ReleaseFromStaff(previous);
+                team.ExtraA = -1;
+                team.SetAliasOne(string.Empty);
                 return;
             }
             short slotId = selection.GetCode();
@@ -2421,6 +2425,7 @@ public sealed class TeamEditorForm : Form
             if (floor == -1)
             {
                 f.AppendRecord((short)(NextSquadNumber + 1), 1);
+                NextSquadNumber++;
             }
         }
     }
@@ -2434,6 +2439,8 @@ public sealed class TeamEditorForm : Form
             if (selection.GetCode() == -1)
             {
                 ReleaseFromStaff(previous);
+                team.ExtraB = -1;
+                team.SetAliasTwo(string.Empty);
                 return;
             }
             short slotId = selection.GetCode();
@@ -2461,6 +2468,7 @@ public sealed class TeamEditorForm : Form
             if (floor == -1)
             {
                 f.AppendRecord((short)(NextSquadNumber + 1), 1);
+                NextSquadNumber++;
             }
         }
     }
@@ -2474,6 +2482,8 @@ public sealed class TeamEditorForm : Form
             if (selection.GetCode() == -1)
             {
                 ReleaseFromStaff(previous);
+                team.ExtraC = -1;
+                team.SetAliasThree(string.Empty);
                 return;
             }
             short slotId = selection.GetCode();
@@ -2501,6 +2511,7 @@ public sealed class TeamEditorForm : Form
             if (floor == -1)
             {
                 f.AppendRecord((short)(NextSquadNumber + 1), 1);
+                NextSquadNumber++;
             }
         }
     }
@@ -2514,6 +2525,8 @@ public sealed class TeamEditorForm : Form
             if (selection.GetCode() == -1)
             {
                 ReleaseFromStaff(previous);
+                team.ExtraD = -1;
+                team.SetAliasFour(string.Empty);
                 return;
             }
             short slotId = selection.GetCode();
@@ -2541,6 +2554,7 @@ public sealed class TeamEditorForm : Form
             if (floor == -1)
             {
                 f.AppendRecord((short)(NextSquadNumber + 1), 1);
+                NextSquadNumber++;
             }
         }
     }
@@ -2554,6 +2568,8 @@ public sealed class TeamEditorForm : Form
             if (selection.GetCode() == -1)
             {
                 ReleaseFromStaff(previous);
+                team.ExtraE = -1;
+                team.SetAliasFive(string.Empty);
                 return;
             }
             short slotId = selection.GetCode();
@@ -2581,6 +2597,7 @@ public sealed class TeamEditorForm : Form
             if (floor == -1)
             {
                 f.AppendRecord((short)(NextSquadNumber + 1), 1);
+                NextSquadNumber++;
             }
         }
     }
