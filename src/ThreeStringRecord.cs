@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Text;
 
 /// <summary>
 /// Fixed 60-byte record of three strings read at widths 27, 4 and 29.
@@ -21,8 +23,16 @@ public sealed class ThreeStringRecord
 
     public void Save(BinaryWriter BW)
     {
-        BW.Write(Label);
-        BW.Write(Code);
-        BW.Write(Description);
+        WriteFixedString(BW, Label, 27);
+        WriteFixedString(BW, Code, 4);
+        WriteFixedString(BW, Description, 29);
+    }
+
+    private static void WriteFixedString(BinaryWriter BW, string value, int length)
+    {
+        byte[] bytes = new byte[length];
+        byte[] data = Encoding.GetEncoding(1252).GetBytes(value);
+        Array.Copy(data, bytes, Math.Min(data.Length, length));
+        BW.Write(bytes);
     }
 }
