@@ -2284,9 +2284,10 @@ public sealed class EntryForm : Form
     {
         TextBox LocField = sender as TextBox;
 
-        // Values above 10000 are reset on leaving the box. Convert.ToInt16 throws on empty text,
-        // on non-numbers, and on anything above 32767 before the check runs.
-        if (Convert.ToInt16(LocField.Text) > 10000)
+        // Values above 10000, and text that is not a number up to 32767, are reset on leaving the
+        // box.
+        short value;
+        if (!short.TryParse(LocField.Text, out value) || value > 10000)
         {
             LocField.Text = StringResolver.DecodeString(-2052432742);
         }
@@ -2297,7 +2298,8 @@ public sealed class EntryForm : Form
         TextBox LocField = sender as TextBox;
 
         // This is the same reset with a ceiling of 200. It is shared by textBox4 and textBox5.
-        if (Convert.ToInt16(LocField.Text) > 200)
+        short value;
+        if (!short.TryParse(LocField.Text, out value) || value > 200)
         {
             LocField.Text = StringResolver.DecodeString(-2052425012);
         }
@@ -2307,9 +2309,10 @@ public sealed class EntryForm : Form
     {
         TextBox LocField = sender as TextBox;
 
-        // This is the shared ceiling of 20 for the attribute boxes on the other tabs. Values of 20
-        // or less are kept as typed, including negatives, which fail later in Convert.ToByte.
-        if (Convert.ToInt16(LocField.Text) > 20)
+        // This is the shared ceiling of 20 for the attribute boxes on the other tabs. Values from
+        // 0 to 20 are kept as typed; negatives, which Convert.ToByte cannot take, are reset too.
+        short value;
+        if (!short.TryParse(LocField.Text, out value) || value > 20 || value < 0)
         {
             LocField.Text = StringResolver.DecodeString(-2052432642);
         }

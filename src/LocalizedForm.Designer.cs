@@ -502,8 +502,9 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     private void agecap_leave(object sender, EventArgs e)
     {
         TextBox currentaor = sender as TextBox;
+        short value;
 
-        if (Convert.ToInt16(currentaor.Text) > 10000)
+        if (!short.TryParse(currentaor.Text, out value) || value > 10000)
         {
 
             currentaor.Text = Nonlocalizable.Strings.AgeEvoMax;
@@ -516,8 +517,9 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     private void aor_leave(object sender, EventArgs e)
     {
         TextBox currentaor = sender as TextBox;
+        short value;
 
-        if (Convert.ToInt16(currentaor.Text) > 200)
+        if (!short.TryParse(currentaor.Text, out value) || value > 200)
         {
 
             currentaor.Text = Nonlocalizable.Strings.AORmax;
@@ -529,8 +531,9 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     private void ca_leave(object sender, EventArgs e)
     {
         TextBox currentaor = sender as TextBox;
+        short value;
 
-        if (Convert.ToInt16(currentaor.Text) > 20)
+        if (!short.TryParse(currentaor.Text, out value) || value > 20 || value < 0)
         {
 
             currentaor.Text = Nonlocalizable.Strings.CAmax;
@@ -541,8 +544,9 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
     private void attr_leave(object sender, EventArgs e)
     {
         TextBox currentaor = sender as TextBox;
+        short value;
 
-        if (Convert.ToInt16(currentaor.Text) > 255)
+        if (!short.TryParse(currentaor.Text, out value) || value > 255 || value < 0)
         {
 
             currentaor.Text = Nonlocalizable.Strings.attrmax;
