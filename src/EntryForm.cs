@@ -188,9 +188,10 @@ public sealed class EntryForm : Form
         LocTempPeopleCommonPlaceholder.Cname = string.Empty;
         // A blank entry with ID -1 is added before sorting. Its empty Cname sorts first under an
         // ordinal-style CompareTo, so index 0 is normally the "no common name" choice. This
-        // inserts into the main form's own list, so each time the form opens another blank is
-        // added there.
-        LocTempPeopleCommon.Insert(0, LocTempPeopleCommonPlaceholder);
+        // inserts into the main form's own list, so the blank is added only when no earlier
+        // opening left one there.
+        if (!LocTempPeopleCommon.Exists(x => x.Cname == string.Empty))
+            LocTempPeopleCommon.Insert(0, LocTempPeopleCommonPlaceholder);
         LocTempPeopleCommon.Sort(delegate(CommonNameRecord lp1, CommonNameRecord lp2) { return lp1.Cname.CompareTo(lp2.Cname); });
         cB_CommonName.DataSource = LocTempPeopleCommon;
         cB_CommonName.DisplayMember = (StringResolver.DecodeString(-2052439339));
@@ -251,9 +252,10 @@ public sealed class EntryForm : Form
         LocNewStaffNameItem1.Pname = string.Empty;
         LocNewStaffNameItem1.PersonNameID = 0;
         // A blank entry with ID 0 is put at the head of the list, and SaveEntry treats index 0 as
-        // "none" and writes -1. This also changes the main form's list in place, like the
+        // "none" and writes -1. This also changes the main form's list in place, once, like the
         // common-name list above.
-        LocTempPeopleStaffNames.Insert(0, LocNewStaffNameItem1);
+        if (!LocTempPeopleStaffNames.Exists(x => x.Pname == string.Empty))
+            LocTempPeopleStaffNames.Insert(0, LocNewStaffNameItem1);
         LocTempPeopleStaffNames.Sort(delegate(PersonNameEntry lp1, PersonNameEntry lp2) { return lp1.Pname.CompareTo(lp2.Pname); });
         cB_SecondNationality.DataSource = LocTempPeopleStaffNames;
         cB_SecondNationality.DisplayMember = (StringResolver.DecodeString(-2052439395));
@@ -265,7 +267,8 @@ public sealed class EntryForm : Form
         LocBirthplace.PersonNameID = 0;
         // This is the same blank-first rule as the second nationality: index 0 means no birthplace
         // and is saved as -1.
-        LocTempPeopleBirthplaces.Insert(0, LocBirthplace);
+        if (!LocTempPeopleBirthplaces.Exists(x => x.Pname == string.Empty))
+            LocTempPeopleBirthplaces.Insert(0, LocBirthplace);
         LocTempPeopleBirthplaces.Sort(delegate(PersonNameRecord lp1, PersonNameRecord lp2) { return lp1.Pname.CompareTo(lp2.Pname); });
         cB_BirthPlace.DataSource = LocTempPeopleBirthplaces;
         cB_BirthPlace.DisplayMember = (StringResolver.DecodeString(-2052439395));

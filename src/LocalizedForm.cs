@@ -250,7 +250,8 @@ public sealed partial class LocalizedForm : Form
 
 
         List<FirstNameRecord> Flist = me.Links;
-        Flist.Insert(0, new FirstNameRecord { FirstNameID = -1, Fname = string.Empty });
+        if (!Flist.Exists(x => x.Fname == string.Empty))
+            Flist.Insert(0, new FirstNameRecord { FirstNameID = -1, Fname = string.Empty });
         // The blank entry inserted above sorts to the top, because an empty string compares lower
         // than any non-empty name. The comparer calls CompareTo on Fname, so every record must
         // have a non-null Fname or the sort throws.
@@ -267,7 +268,8 @@ public sealed partial class LocalizedForm : Form
 
 
         List<SecondNameRecord> Slist = me.Fixtures;
-        Slist.Insert(0, new SecondNameRecord { SecondNameID = -1, Sname = string.Empty });
+        if (!Slist.Exists(x => x.Sname == string.Empty))
+            Slist.Insert(0, new SecondNameRecord { SecondNameID = -1, Sname = string.Empty });
         Slist.Sort((a, b) => a.Sname.CompareTo(b.Sname));
         FamilyNameSelectBox.DataSource = Slist;
         FamilyNameSelectBox.DisplayMember = "Sname";
@@ -278,7 +280,8 @@ public sealed partial class LocalizedForm : Form
             FamilyNameSelectBox.SelectedValue = CurrentName2;
 
         List<CommonNameRecord> Clist = me.Duties;
-        Clist.Insert(0, new CommonNameRecord { CommonNameID = -1, Cname = string.Empty });
+        if (!Clist.Exists(x => x.Cname == string.Empty))
+            Clist.Insert(0, new CommonNameRecord { CommonNameID = -1, Cname = string.Empty });
         Clist.Sort((a, b) => a.Cname.CompareTo(b.Cname));
         FullNameComboBox.DataSource = Clist;
         FullNameComboBox.DisplayMember = "Cname";
@@ -334,7 +337,8 @@ public sealed partial class LocalizedForm : Form
         CountryComboBox.SelectedIndex = CountryComboBox.FindString(eplay.Language);
         List<NationalityRecord> tNatList = me.Positions;
         // The blank nationality uses NationCallup 0 as its value, not -1 like the name lists.
-        tNatList.Insert(0, new NationalityRecord { NationalityName = string.Empty, NationCallup = 0 });
+        if (!tNatList.Exists(x => x.NationalityName == string.Empty))
+            tNatList.Insert(0, new NationalityRecord { NationalityName = string.Empty, NationCallup = 0 });
         tNatList.Sort((a, b) => a.NationalityName.CompareTo(b.NationalityName));
         NationalityComboBox.DataSource = tNatList;
         NationalityComboBox.DisplayMember = "NationalityName";
@@ -361,7 +365,8 @@ public sealed partial class LocalizedForm : Form
 
         List<PersonNameEntry> ManagerList = me.NameGroups;
         // The blank manager and coach entries use id 0 as their value.
-        ManagerList.Insert(0, new PersonNameEntry { Pname = string.Empty , PersonNameID = 0 });
+        if (!ManagerList.Exists(x => x.Pname == string.Empty))
+            ManagerList.Insert(0, new PersonNameEntry { Pname = string.Empty , PersonNameID = 0 });
         ManagerList.Sort((a, b) => a.Pname.CompareTo(b.Pname));
         GivenNameComboBox.DataSource = ManagerList;
         GivenNameComboBox.DisplayMember = "Pname";
@@ -369,7 +374,8 @@ public sealed partial class LocalizedForm : Form
         GivenNameComboBox.SelectedIndex = GivenNameComboBox.FindString(eplay.Comments);
 
         List<PersonNameRecord> CoachList = me.RoleGroups;
-        CoachList.Insert(0, new PersonNameRecord { Pname = string.Empty, PersonNameID = 0 });
+        if (!CoachList.Exists(x => x.Pname == string.Empty))
+            CoachList.Insert(0, new PersonNameRecord { Pname = string.Empty, PersonNameID = 0 });
         CoachList.Sort((a, b) => a.Pname.CompareTo(b.Pname));
         FamilyNameComboBox.DataSource = CoachList;
         FamilyNameComboBox.DisplayMember = "Pname";

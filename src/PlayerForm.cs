@@ -333,11 +333,11 @@ public sealed partial class PlayerForm : System.Windows.Forms.Form
         this.clubCombo.ValueMember = StringResolver.DecodeString(-2052439304);
 
         var ks = currentarchive.Duties;
-        // This inserts a blank entry with id -1 into the main window's list, and it happens every
-        // time the form is built. Opening the form repeatedly therefore adds another blank row
-        // each time. The sort runs after the insert, so where the blank ends up depends on how
-        // CompareByClubName orders empty names.
-        ks.Insert(0, new CommonNameRecord {CommonNameID = -1, Cname = string.Empty});
+        // This inserts a blank entry with id -1 into the main window's list, unless an earlier
+        // opening of the form left one there. The sort runs after the insert, so where the blank
+        // ends up depends on how CompareByClubName orders empty names.
+        if (!ks.Exists(x => x.Cname == string.Empty))
+            ks.Insert(0, new CommonNameRecord {CommonNameID = -1, Cname = string.Empty});
         ks.Sort(CompareByClubName);
 
         this.groupCombo.DataSource = ks;
@@ -395,9 +395,10 @@ public sealed partial class PlayerForm : System.Windows.Forms.Form
 
 
         var _nationNames = currentarchive.Positions;
-        // Like the lists above, this inserts a blank row into the main window's own list each time
-        // the form is created, and then sorts it in place.
-        _nationNames.Insert(0, new NationalityRecord {NationalityName = string.Empty, NationCallup = 0});
+        // Like the lists above, this inserts a blank row into the main window's own list once, and
+        // then sorts it in place.
+        if (!_nationNames.Exists(x => x.NationalityName == string.Empty))
+            _nationNames.Insert(0, new NationalityRecord {NationalityName = string.Empty, NationCallup = 0});
         _nationNames.Sort(CompareByNationality);
 
         this.nationalityCombo.DataSource = _nationNames;
@@ -416,7 +417,8 @@ public sealed partial class PlayerForm : System.Windows.Forms.Form
         var _personalNames2 = currentarchive.NameGroups;
         // The blank entry has id 0 and is inserted before sorting, into the shared NameGroups
         // list.
-        _personalNames2.Insert(0, new PersonNameEntry {Pname = string.Empty, PersonNameID = 0});
+        if (!_personalNames2.Exists(x => x.Pname == string.Empty))
+            _personalNames2.Insert(0, new PersonNameEntry {Pname = string.Empty, PersonNameID = 0});
         _personalNames2.Sort(CompareByPersonName);
 
         this.personNameCombo.DataSource = _personalNames2;
@@ -427,7 +429,8 @@ public sealed partial class PlayerForm : System.Windows.Forms.Form
         // The blank entry has id 0 and goes into the shared RoleGroups list. This combo uses the
         // same display and value member names as personNameCombo, so the two record types are
         // expected to expose matching member names.
-        _personalNames3.Insert(0, new PersonNameRecord {Pname = string.Empty, PersonNameID = 0});
+        if (!_personalNames3.Exists(x => x.Pname == string.Empty))
+            _personalNames3.Insert(0, new PersonNameRecord {Pname = string.Empty, PersonNameID = 0});
         _personalNames3.Sort(ComparePlayerName);
 
         this.playerCombo.DataSource = _personalNames3;
