@@ -238,10 +238,16 @@ public sealed partial class ImportForm : Form
 
     /// <summary>
     /// Hands the tables read from the other folder to the lists the main window merges from, runs
-    /// the merge and closes.
+    /// the merge and closes. A read that threw shows its error and closes without merging.
     /// </summary>
     private void backgroundWorker1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
+        if (e.Error != null)
+        {
+            MessageDialog.ShowAnimated(e.Error.Message, string.Empty, MessageDialog.MessageIcon.Error, MessageDialog.MessageButtons.OK, MessageDialog.MessageDefault.Button1);
+            Close();
+            return;
+        }
         MainForm main = (MainForm)Application.OpenForms[StringResolver.DecodeString(-2052435146)];
         main.FixedRecords2 = venues;
         main.KitRecords2 = nations;

@@ -20,7 +20,13 @@ public sealed partial class MainForm : Form
     private void OnWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
         // Runs on the UI thread when the worker ends, so the form controls can be touched here.
+        // A load that threw shows its error in place of the done message.
         progressForm.Hide();
+        if (e.Error != null)
+        {
+            MessageDialog.ShowAnimated(e.Error.Message, string.Empty, MessageDialog.MessageIcon.Error, MessageDialog.MessageButtons.OK, MessageDialog.MessageDefault.Button1);
+            return;
+        }
         groupFooterLabel.Text = Resources.GetString(StringResolver.DecodeString(-2052446980), culture) + FolderName;
         MessageDialog.ShowAnimated(Resources.GetString(StringResolver.DecodeString(-2052447030), culture), Resources.GetString(StringResolver.DecodeString(-2052432727), culture),
             MessageDialog.MessageIcon.OK, MessageDialog.MessageButtons.Information, MessageDialog.MessageDefault.Middle);
