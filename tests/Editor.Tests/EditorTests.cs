@@ -191,6 +191,17 @@ public class EditorTests
         PlayerRecord coach = Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 4);
         Assert.Equal(new[] { 3, squad, 20 }, new[] { (int)coach.Floor, coach.Squad, coach.Handedness });
         Assert.Equal(4, Read(folder, "dCity.dat", 11, r => new ItemRecord(r)).Single(i => i.Code == code).ExtraA);
+        // The empty entry then clears the slot again.
+        Ui.Load(form, folder);
+        DoubleClick(form, list, tab, row);
+        editor = Ui.Get<TeamEditorForm>(form, field);
+        Ui.Get<TabControl>(editor, "tabControl").SelectedIndex = 2;
+        Application.DoEvents();
+        slot = Ui.Get<ComboBox>(editor, "slot1Combo");
+        slot.SelectedIndex = slot.Items.Cast<NameCodePair>().ToList().FindIndex(n => n.GetCode() == -1);
+        Ui.Get<Button>(editor, "saveButton3").PerformClick();
+        Save(form);
+        Assert.Equal(-1, Read(folder, "dCity.dat", 11, r => new ItemRecord(r)).Single(i => i.Code == code).ExtraA);
         form.Close();
     }
 
@@ -245,6 +256,10 @@ public class EditorTests
     [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxColor", "25", "20")]
     [InlineData("FirstFastList", "TabPlayers", "playerEditor", "FirstRatingBox", "250", "200")]
     [InlineData("ContractedPlayersListView", "TabAssistants", "assistantEditor", "textBox4", "300", "200")]
+    // Text that is not a number is set back to the limit too.
+    [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxColor", "", "20")]
+    [InlineData("FirstFastList", "TabPlayers", "playerEditor", "FirstRatingBox", "x", "200")]
+    [InlineData("ContractedPlayersListView", "TabAssistants", "assistantEditor", "textBox4", "", "200")]
     // A kit text longer than its field in the file (52 and 27 bytes) is set back to the kit's own.
     [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxDescription", "Sponsor text of fifty-three characters, one too many!", "Acme")]
     [InlineData("SquadsListView", "TabKits", "kitEditor", "textBoxSubfile", "Maker of twenty-eight chars!", "Stripes")]
@@ -296,6 +311,24 @@ public class EditorTests
         Ui.Until(() => Ui.Shown.Count == 1);
         Assert.False(editor.IsDisposed);
         Assert.Equal(6, BitConverter.ToInt16(File.ReadAllBytes(Path.Combine(folder, "dPlayerContract.dat")), 9));
+        form.Close();
+    }
+
+    [Fact]
+    public void PruneThenReleaseAllTakesAPlayerWhoLeftOffTheClubOnce()
+    {
+        MainForm form = Ui.Main();
+        string folder = SampleData.Build();
+        Ui.Load(form, folder);
+        // Alan Smith (0) has left Northtown (10), which still lists him.
+        form.Clubs3.Single(p => p.Number == 0).Squad = 11;
+        DoubleClick(form, "OwnersListView", "ownersTabPage", 0);
+        TeamEditorForm editor = Ui.Get<TeamEditorForm>(form, "teamEditor");
+        Ui.Get<Button>(editor, "pruneButton").PerformClick();
+        Ui.Get<Button>(editor, "releaseAllButton").PerformClick();
+        Save(form);
+        ItemRecord club = Read(folder, "dCity.dat", 11, r => new ItemRecord(r)).Single(c => c.Code == 10);
+        Assert.Equal(new[] { 1, 40 }, new[] { (int)club.Flags, club.Values.Count });
         form.Close();
     }
 

@@ -213,18 +213,26 @@ static class Driver
         Console.Write(form.CultureName);
         if (args.Length == 0) return;
         Timer timer = new Timer { Interval = 50 };
+        int opened = 0;
         timer.Tick += delegate
         {
             SettingsDialog dialog = Application.OpenForms.OfType<SettingsDialog>().FirstOrDefault(f => f.Visible);
             if (dialog == null) return;
             timer.Stop();
             ((ComboBox)Field(dialog, ""cmbLanguage"")).SelectedIndex = 0;
-            ((CheckBox)Field(dialog, ""chkMatchLeave"")).Checked = true;
-            ((CheckBox)Field(dialog, ""chkOpenLinks"")).Checked = true;
+            // The second opening saves the language alone, and the ticks stay as they were.
+            if (opened++ == 0)
+            {
+                ((CheckBox)Field(dialog, ""chkMatchLeave"")).Checked = true;
+                ((CheckBox)Field(dialog, ""chkOpenLinks"")).Checked = true;
+            }
             ((Button)Field(dialog, ""btnOptionSave"")).PerformClick();
         };
-        timer.Start();
-        ((ToolStripMenuItem)Field(form, ""aboutMenuItem"")).PerformClick();
+        for (int i = 0; i < 2; i++)
+        {
+            timer.Start();
+            ((ToolStripMenuItem)Field(form, ""aboutMenuItem"")).PerformClick();
+        }
         Console.Write("" "" + form.CultureName + "" "" + form.IsLeague + "" "" + form.SharpData);
     }
 }";
