@@ -7,7 +7,7 @@ namespace Nonlocalizable
     /// </summary>
     public static class Strings
     {
-        // The date boxes are printed with this format (LocalizedForm.cs:295), so they parse back.
+        // The date boxes are printed with this format (LocalizedForm.cs:296), so they parse back.
         public const string MatchDateFormat = "dd/MM/yyyy";
         // The loader prints and parses the same dates under this culture (MainForm.3.cs:22).
         public const string DateTemplateCultureInfo = "en-GB";
@@ -17,7 +17,7 @@ namespace Nonlocalizable
         public static readonly string MainFormName = StringResolver.DecodeString(-2052435146);
         // The save splits the box on '/' (LocalizedForm.Designer.cs:54).
         public const string symbol3 = "/";
-        // Each cap is the limit its Leave check compares with (LocalizedForm.Designer.cs:506-575).
+        // Each cap is the limit its Leave check compares with (LocalizedForm.Designer.cs:507-579).
         public const string AgeEvoMax = "10000";
         public const string AORmax = "200";
         public const string CAmax = "20";

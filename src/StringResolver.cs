@@ -20,12 +20,12 @@ public static class StringResolver
         // The app setting of the language, which the options dialog saves as "GameEditorLanguage"
         // (SettingsDialog.cs:65).
         { -2052447240, "GameEditorLanguage" },
-        // The birth-date pattern that dates are written and parsed with (LocalizedForm.cs:295).
+        // The birth-date pattern that dates are written and parsed with (LocalizedForm.cs:296).
         { -2052424812, "dd/MM/yyyy" },
         // The pattern names are checked against; nothing visible holds one, so it accepts any text.
         { -2052407274, "" },
         // The members the new-staff and new-player forms bind their name lists by, whose selected
-        // value the save reads (LocalizedForm.cs:259-285).
+        // value the save reads (LocalizedForm.cs:260-288).
         { -2052439534, "Fname" },
         { -2052439322, "FirstNameID" },
         { -2052439308, "Sname" },
@@ -69,8 +69,8 @@ public static class StringResolver
         // (MainForm.3.cs:372).
         { -2052455992, " " },
         // The members the add-character form binds its position, nationality and person-name lists
-        // by (PlayerForm.cs:305-306, 404-405, 423-424, 434-435), as the player editor binds the
-        // same record types (LocalizedForm.cs:341-377).
+        // by (PlayerForm.cs:305-306, 405-406, 425-426, 437-438), as the player editor binds the
+        // same record types (LocalizedForm.cs:344-382).
         { -2052439500, "position" },
         { -2052439547, "positionMask" },
         { -2052439370, "NationalityName" },
@@ -78,12 +78,12 @@ public static class StringResolver
         { -2052439395, "Pname" },
         { -2052438687, "PersonNameID" },
         // The starting text of the new-staff form's number boxes, which its save converts to
-        // numbers (EntryForm.cs:2215-2250); the score label that starts with it shows 0
+        // numbers (EntryForm.cs:2205-2240); the score label that starts with it shows 0
         // (MainForm.cs:343).
         { -2052434095, "0" },
         // The values a number box is set back to when it leaves its range, which the saves then
         // convert: the limit each check compares with (TeamEditorForm.cs:1879, 1884, 1903;
-        // EntryForm.cs:2304, 2315, 2327; RecordEditorForm.cs:156).
+        // EntryForm.cs:2293, 2305, 2318; RecordEditorForm.cs:153).
         { -2052432742, "10000" },
         { -2052425012, "200" },
         { -2052432642, "20" },
