@@ -3,7 +3,7 @@
 /// </summary>
 public static class LanguageEncodings
 {
-    // The loader runs under the same culture (MainForm.3.cs:22), so dates written while opening
+    // The loader runs under the same culture (MainForm.Load.cs:22), so dates written while opening
     // read back there.
     public const string LanguageSelected = "en-GB";
 }

@@ -9,9 +9,9 @@ namespace Nonlocalizable
     {
         // The date boxes are printed with this format (LocalizedForm.cs:296), so they parse back.
         public const string MatchDateFormat = "dd/MM/yyyy";
-        // The loader prints and parses the same dates under this culture (MainForm.3.cs:22).
+        // The loader prints and parses the same dates under this culture (MainForm.Load.cs:22).
         public const string DateTemplateCultureInfo = "en-GB";
-        // The loader round-trips a game date through this format (MainForm.3.cs:687-690).
+        // The loader round-trips a game date through this format (MainForm.Load.cs:687-690).
         public const string GameDateFormat = "dd/MM/yyyy";
         public static readonly string TodaysDate = Constants.CurrentDate;
         public static readonly string MainFormName = StringResolver.DecodeString(-2052435146);

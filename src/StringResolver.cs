@@ -13,7 +13,7 @@ public static class StringResolver
 {
     private static readonly Dictionary<int, string> Needed = new Dictionary<int, string>
     {
-        // The culture the program runs under; the loader uses "en-GB" (MainForm.3.cs:22).
+        // The culture the program runs under; the loader uses "en-GB" (MainForm.Load.cs:22).
         { -2052425117, "en-GB" },
         // The game's current date, parsed with Convert.ToDateTime under that culture: today's date.
         { -2052452847, DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) },
@@ -32,7 +32,8 @@ public static class StringResolver
         { -2052439304, "SecondNameID" },
         { -2052439339, "Cname" },
         { -2052439335, "CommonNameID" },
-        // The data files that the savers write and the loader opens under these names (MainForm.3.cs).
+        // The data files that the savers write and the loader opens under these names
+        // (MainForm.Load.cs).
         { -2052452644, "/dCoaching.dat" },
         { -2052452735, "/dCountry.dat" },
         { -2052443798, "/dCity.dat" },
@@ -50,7 +51,7 @@ public static class StringResolver
         // name (MainForm.Handlers.cs:149): a file inside that directory.
         { -2052447068, "/-2052447068" },
         // The export folder, which is joined to the working directory, and the files written into
-        // it (MainForm.8.cs:26-188): a folder inside that directory and files inside the folder.
+        // it (MainForm.Export.cs:26-188): a folder inside that directory and files inside the folder.
         { -2052445717, "/-2052445717" },
         { -2052445733, "/-2052445733" },
         { -2052445813, "/-2052445813" },
@@ -66,7 +67,7 @@ public static class StringResolver
         { -2052445204, "/-2052445204" },
         { -2052445274, "/-2052445274" },
         // What the reloads join first and second names with; the loader joins them with " "
-        // (MainForm.3.cs:372).
+        // (MainForm.Load.cs:372).
         { -2052455992, " " },
         // The members the add-character form binds its position, nationality and person-name lists
         // by (PlayerForm.cs:305-306, 405-406, 425-426, 437-438), as the player editor binds the
