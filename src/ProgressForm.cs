@@ -28,11 +28,9 @@ public sealed class ProgressForm : Form
         ResumeLayout(false);
     }
 
-    public ProgressBar axp { get { return progressBar; } }
     public ProgressBar StatusProgress { get { return progressBar; } }
     public ProgressBar prgLoadingBar { get { return progressBar; } }
     public ProgressBar ProgressBar { get { return progressBar; } }
-    public Label axq { get { return statusLabel; } }
     public Label StatusLabel { get { return statusLabel; } }
     public Label lblWaitMsg { get { return statusLabel; } }
     public Label messageLabel { get { return statusLabel; } }
