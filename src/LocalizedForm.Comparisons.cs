@@ -34,12 +34,12 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
 		return first.Pname.CompareTo(second.Pname);
 	}
 	/// <summary>
-	/// Reads cgv each time it is called, not when the predicate is created, so cgv must hold the
-	/// wanted code before a search runs.
+	/// Reads currentClubId each time it is called, not when the predicate is created, so
+	/// currentClubId must hold the wanted code before a search runs.
 	/// </summary>
 	private bool MatchesFirstCodeA(ItemRecord item)
 	{
-		return item.Code == cgv;
+		return item.Code == currentClubId;
 	}
 	/// <summary>
 	/// -1 marks an unset slot. IsUnsetA to IsUnsetD all test this same value.
@@ -49,11 +49,11 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
 		return value == -1;
 	}
 	/// <summary>
-	/// Compares against cgr.Number as it is at call time, so cgr must be assigned first.
+	/// Compares against playerRecord.Number as it is at call time, so playerRecord must be assigned first.
 	/// </summary>
 	private bool IsPlayerNumberA(short value)
 	{
-		return value == cgr.Number;
+		return value == playerRecord.Number;
 	}
 	private static bool IsUnsetB(short value)
 	{
@@ -61,18 +61,18 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
 	}
 	private bool MatchesFirstCodeB(ItemRecord item)
 	{
-		return item.Code == cgv;
+		return item.Code == currentClubId;
 	}
 	private bool IsPlayerNumberB(short value)
 	{
-		return value == cgr.Number;
+		return value == playerRecord.Number;
 	}
 	/// <summary>
-	/// Same rule as the cgv matchers, but keyed on cgw.
+	/// Same rule as the currentClubId matchers, but keyed on originalClubId.
 	/// </summary>
 	private bool MatchesSecondCodeA(ItemRecord item)
 	{
-		return item.Code == cgw;
+		return item.Code == originalClubId;
 	}
 	private static bool IsUnsetC(short value)
 	{
@@ -84,11 +84,11 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
 	}
 	private bool MatchesSecondCodeB(ItemRecord item)
 	{
-		return item.Code == cgw;
+		return item.Code == originalClubId;
 	}
 	private bool MatchesSecondCodeC(ItemRecord item)
 	{
-		return item.Code == cgw;
+		return item.Code == originalClubId;
 	}
 
 	private sealed class SelectionState
