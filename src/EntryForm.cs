@@ -2287,8 +2287,8 @@ public sealed class EntryForm : Form
     {
         TextBox LocField = sender as TextBox;
 
-        // Values above 10000, and text that is not a number up to 32767, are reset on leaving the
-        // box.
+        // Values above 10000 and text that is not a number within the Int16 range are reset on
+        // leaving the box.
         short value;
         if (!short.TryParse(LocField.Text, out value) || value > 10000)
         {

@@ -49,7 +49,8 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
 		return value == -1;
 	}
 	/// <summary>
-	/// Compares against playerRecord.Number as it is at call time, so playerRecord must be assigned first.
+	/// Compares against playerRecord.Number as it is at call time, so playerRecord must be
+	/// assigned first.
 	/// </summary>
 	private bool IsPlayerNumberA(short value)
 	{

@@ -30,9 +30,8 @@ public sealed class ThreeStringRecord
 
     private static void WriteFixedString(BinaryWriter BW, string value, int length)
     {
-        byte[] bytes = new byte[length];
-        byte[] data = Encoding.GetEncoding(1252).GetBytes(value);
-        Array.Copy(data, bytes, Math.Min(data.Length, length));
+        byte[] bytes = Encoding.GetEncoding(1252).GetBytes(value);
+        Array.Resize(ref bytes, length);
         BW.Write(bytes);
     }
 }
