@@ -2157,8 +2157,13 @@ public sealed class EntryForm : Form
         TitledCode LocNationalTeam = (TitledCode)cB_NationalTeam.SelectedItem;
         emptyDate = new GridPoint(Convert.ToInt16(0), Convert.ToInt16(1900));
         // The expiry text must split into at least two parts that each fit in a byte. A missing
-        // separator makes DateSplit[1] throw when the record is built.
+        // separator shows the bad-date message and stops the save, as a bad birth date does.
         string[] DateSplit = tB_Expires.Text.Split('/');
+        if (DateSplit.Length < 2)
+        {
+            MessageDialog.ShowAnimated(LocRM2.GetString(StringResolver.DecodeString(-2052425097), CurrentCI2), LocRM2.GetString(StringResolver.DecodeString(-2052432859), CurrentCI2), MessageDialog.MessageIcon.Information, MessageDialog.MessageButtons.One, MessageDialog.MessageDefault.Zero);
+            return;
+        }
         NamedCode LocNationalityItem = (NamedCode)cB_Nationality.SelectedItem;
         PersonNameEntry SecondNationalityNameItem = null;
         // SelectedIndex 0 is the blank entry added in the constructor, so it maps to a null item

@@ -117,7 +117,7 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
         }
 
         // if user hasn't chosen a nickname, we generate it from first and last name
-        if (playerRecord.Experience == -1)
+        if (System.Convert.ToInt16(this.FullNameComboBox.SelectedValue) == -1)
         {
             playerRecord.FullName = this.GivenNameSelectBox.Text + " " + this.FamilyNameSelectBox.Text;
         }
@@ -152,7 +152,7 @@ public sealed partial class LocalizedForm : System.Windows.Forms.Form
                 ItemRecord findclub2 = mainform.Clubs.Find(findclubq => findclubq.Code == loanIDNameMaster.GetCode());
 
                 int numberofplayers = findclub2.Values.Count(p => p == -1);
-                if (findclub2.Values.Contains(-1) && numberofplayers > 2)
+                if (findclub2.Values.Contains(-1) && numberofplayers > 1)
                 {
                     playerRecord.Squad = loanIDNameMaster.GetCode();
                     playerRecord.ClubName = loanIDNameMaster.GetLabel();

@@ -649,8 +649,8 @@ public sealed partial class PlayerForm : System.Windows.Forms.Form
 
     /// <summary>
     /// Builds one record from the boxes and hands it to the main window, which appends it to the
-    /// player file and the attributes file and reloads. A bad birth date or a missing club shows
-    /// a message and keeps the form open.
+    /// player file and the attributes file and reloads. A bad birth date, a missing club or a
+    /// ratio without its separator shows a message and keeps the form open.
     /// </summary>
     private void butAddPlayer_Click(object sender, EventArgs e)
     {
@@ -669,6 +669,11 @@ public sealed partial class PlayerForm : System.Windows.Forms.Form
         TitledCode callup = (TitledCode)this.callupCombo.SelectedItem;
         NamedCode remarks = this.itemCombo.SelectedItem as NamedCode;
         string[] ratio = this.personText3.Text.Split('/');
+        if (ratio.Length < 2)
+        {
+            MessageDialog.ShowAnimated(this.resources.GetString(StringResolver.DecodeString(-2052425097), this.culture), this.resources.GetString(StringResolver.DecodeString(-2052432859), this.culture), MessageDialog.MessageIcon.Information, MessageDialog.MessageButtons.One, MessageDialog.MessageDefault.Zero);
+            return;
+        }
         GridPoint emptyDate = new GridPoint(0, 1900);
 
         CharacterRecord record = new CharacterRecord();

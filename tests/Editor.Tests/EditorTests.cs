@@ -130,6 +130,22 @@ public class EditorTests
         form.Close();
     }
 
+    [Theory]
+    // Alan Smith (0) takes the nickname Zico; Carl Berg (2) has his cleared.
+    [InlineData(0, 1, "Zico")]
+    [InlineData(2, -1, "Carl Berg")]
+    public void NicknameChosenOnSaveNamesThePlayer(int row, int nickname, string name)
+    {
+        MainForm form = Ui.Main();
+        Ui.Load(form, SampleData.Build());
+        DoubleClick(form, "FirstFastList", "TabPlayers", row);
+        LocalizedForm editor = Ui.Get<LocalizedForm>(form, "playerEditor");
+        Ui.Get<ComboBox>(editor, "FullNameComboBox").SelectedValue = nickname;
+        Ui.Get<Button>(editor, "ActionButton01").PerformClick();
+        Assert.Equal(name, form.Players.Single(p => p.Number == row).FullName);
+        form.Close();
+    }
+
     [Fact]
     public void StaffSavedThroughTheEntryFormAppendsRowsThatReadBackWhole()
     {
@@ -296,8 +312,11 @@ public class EditorTests
         form.Close();
     }
 
-    [Fact]
-    public void StaffWithABadBirthDateIsRefusedAndAppendsNothing()
+    [Theory]
+    [InlineData("31/02/1981", "70/180")]
+    // An expiry without its separator is refused the same way.
+    [InlineData("15/02/1992", "70")]
+    public void StaffWithABadBirthDateIsRefusedAndAppendsNothing(string birth, string expires)
     {
         MainForm form = Ui.Main();
         string folder = SampleData.Build();
@@ -305,7 +324,8 @@ public class EditorTests
         Ui.Shown.Clear();
         DoubleClick(form, "ContractedPlayersListView", "TabAssistants", 0);
         EntryForm editor = Ui.Get<EntryForm>(form, "assistantEditor");
-        Ui.Get<TextBox>(editor, "tB_DateOfBirth").Text = "31/02/1981";
+        Ui.Get<TextBox>(editor, "tB_DateOfBirth").Text = birth;
+        Ui.Get<TextBox>(editor, "tB_Expires").Text = expires;
         Ui.Get<ComboBox>(editor, "cB_Club").SelectedIndex = 0;
         Ui.Get<Button>(editor, "button1").PerformClick();
         Ui.Until(() => Ui.Shown.Count == 1);
@@ -332,12 +352,20 @@ public class EditorTests
         form.Close();
     }
 
-    [Fact]
-    public void PlayerMovedToAnotherClubLeavesOneSquadForTheOther()
+    [Theory]
+    [InlineData(0)]
+    // A club with exactly two free places takes the player, as a first loan there does.
+    [InlineData(37)]
+    public void PlayerMovedToAnotherClubLeavesOneSquadForTheOther(int taken)
     {
         MainForm form = Ui.Main();
         string folder = SampleData.Build();
         Ui.Load(form, folder);
+        ItemRecord southport = form.Clubs.Single(c => c.Code == 11);
+        short[] others = Enumerable.Range(100, taken).Select(n => (short)n).ToArray();
+        southport.Values.RemoveRange(1, taken);
+        southport.Values.InsertRange(1, others);
+        southport.Flags += (byte)taken;
         DoubleClick(form, "FirstFastList", "TabPlayers", 0);
         LocalizedForm editor = Ui.Get<LocalizedForm>(form, "playerEditor");
         Ui.Get<ListView>(form, "PlayerDetailList").Items[1].Selected = true;
@@ -351,8 +379,8 @@ public class EditorTests
         Assert.Equal(11, Read(folder, "dPlayerContract.dat", 12, r => new PlayerRecord(r)).Single(p => p.Number == 0).Squad);
         List<ItemRecord> clubs = Read(folder, "dCity.dat", 11, r => new ItemRecord(r));
         Assert.Equal(new short[] { 3 }, clubs.Single(c => c.Code == 10).Values.Where(v => v != -1));
-        Assert.Equal(new short[] { 1, 0 }, clubs.Single(c => c.Code == 11).Values.Where(v => v != -1));
-        Assert.Equal(new[] { 1, 2 }, new[] { 10, 11 }.Select(code => (int)clubs.Single(c => c.Code == code).Flags));
+        Assert.Equal(new short[] { 1 }.Concat(others).Concat(new short[] { 0 }), clubs.Single(c => c.Code == 11).Values.Where(v => v != -1));
+        Assert.Equal(new[] { 1, 2 + taken }, new[] { 10, 11 }.Select(code => (int)clubs.Single(c => c.Code == code).Flags));
         form.Close();
     }
 }

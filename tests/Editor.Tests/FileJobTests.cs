@@ -221,6 +221,24 @@ public class FileJobTests : IDisposable
     }
 
     [Fact]
+    public void AddCharacterWithARatioLackingItsSeparatorIsRefusedAndAppendsNothing()
+    {
+        MainForm form = Loaded(out string folder);
+        ClickAndFill<PlayerForm>(form, "viewMenuItem", dialog =>
+        {
+            Ui.Get<TextBox>(dialog, "personText2").Text = "15/03/1990";
+            Ui.Get<TextBox>(dialog, "personText3").Text = "10";
+            Ui.Get<ComboBox>(dialog, "listCombo").SelectedIndex = 0;
+            Ui.Shown.Clear();
+            Ui.Get<Button>(dialog, "applyButton").PerformClick();
+            Ui.Until(() => Ui.Shown.Count == 1);
+            Assert.False(dialog.IsDisposed);
+            dialog.Close();
+        });
+        Assert.Equal(6, Read(folder, "dPlayerContract.dat", r => new PlayerRecord(r)).Count);
+    }
+
+    [Fact]
     public void AddCityAppendsACityAFixedAndAnItemRecordAndReloads()
     {
         MainForm form = Ui.Main();
