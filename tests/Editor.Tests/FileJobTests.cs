@@ -206,6 +206,13 @@ public class FileJobTests : IDisposable
                 ComboBox combo = Ui.Get<ComboBox>(dialog, list);
                 Assert.Contains(combo.Items.Cast<object>().Select(combo.GetItemText), text => text.StartsWith("Nationland") || text.StartsWith("Emil"));
             }
+            // A ratio without its separator is refused with a message, and the form stays open.
+            Ui.Get<TextBox>(dialog, "personText3").Text = "10";
+            Ui.Shown.Clear();
+            Ui.Get<Button>(dialog, "applyButton").PerformClick();
+            Ui.Until(() => Ui.Shown.Count == 1);
+            Assert.False(dialog.IsDisposed);
+            Ui.Get<TextBox>(dialog, "personText3").Text = "10/20";
             Ui.Get<Button>(dialog, "applyButton").PerformClick();
         });
         // After the reload the two-part names read as the loader joins them.
@@ -218,24 +225,6 @@ public class FileJobTests : IDisposable
             new object[] { players.Count, added.Number, added.PictureID, added.BirthYear, added.ContractYears, DateHelper.ToDate(added.Position.X, added.Position.Y), added.Potential, added.Ambition });
         List<PlayerAttributes> attributes = Read(folder, "dClubManager.dat", r => new PlayerAttributes(r));
         Assert.Equal(new object[] { 4, (short)4, (ushort)38934 }, new object[] { attributes.Count, attributes.Last().Attribute01, attributes.Last().Attribute20 });
-    }
-
-    [Fact]
-    public void AddCharacterWithARatioLackingItsSeparatorIsRefusedAndAppendsNothing()
-    {
-        MainForm form = Loaded(out string folder);
-        ClickAndFill<PlayerForm>(form, "viewMenuItem", dialog =>
-        {
-            Ui.Get<TextBox>(dialog, "personText2").Text = "15/03/1990";
-            Ui.Get<TextBox>(dialog, "personText3").Text = "10";
-            Ui.Get<ComboBox>(dialog, "listCombo").SelectedIndex = 0;
-            Ui.Shown.Clear();
-            Ui.Get<Button>(dialog, "applyButton").PerformClick();
-            Ui.Until(() => Ui.Shown.Count == 1);
-            Assert.False(dialog.IsDisposed);
-            dialog.Close();
-        });
-        Assert.Equal(6, Read(folder, "dPlayerContract.dat", r => new PlayerRecord(r)).Count);
     }
 
     [Fact]
